@@ -1,0 +1,1165 @@
+using DRAVEVIO.DTM500.Library;
+using GALNOBEX.Src;
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+namespace CYVAREX.Src.Extras
+{/// <summary>
+ /// Provides the user control to calibrate the current outputs of the device.
+ /// </summary>
+ public sealed class CalibrationCurrentout : UserControl, IView
+    {
+        #region class members
+        private const string COMPONENT_NAME = "Calibration - Current Output";
+        GALNOBEX.Src.IAlwaysView _objAlwaysView;
+        IDlg objDlg;
+        IAppletItemManager _objAppItemManager;
+        #endregion class members
+
+        /// <summary>
+        /// Creates the instance of CalibrationCurrentout.
+        /// </summary>
+        public CalibrationCurrentout()
+        {
+            InitializeComponent();
+        }
+
+        internal void SetAlwaysView(GALNOBEX.Src.IAlwaysView alwaysView)
+        {
+            this._objAlwaysView = alwaysView;
+        }
+
+        internal void RefreshStrings()
+        {
+        }
+        #region IView Members
+
+        /// <summary>
+        /// The full-calibration stop is forced on every close, whether or not an output is being
+        /// calibrated. This needs SetAlwaysView to have run, since _objAlwaysView is used without a
+        /// null check.
+        /// </summary>
+        DRAVEVIO.DTM500.Library.ViewResult DRAVEVIO.DTM500.Library.IView.Destroy()
+        {
+            // stopping any running calibration before the view closes.
+            _objAlwaysView.ForceSequence("STOPFULLCALIBRATION");
+            return ViewResult.trOk;
+        }
+
+        DRAVEVIO.DTM500.Library.ViewResult DRAVEVIO.DTM500.Library.IView.Hide()
+        {
+            return ViewResult.trOk;
+        }
+
+        DRAVEVIO.DTM500.Library.ViewResult DRAVEVIO.DTM500.Library.IView.NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
+        {
+
+            try
+            {
+                // Notifications that arrive before SetAppletItemManagRef has stored the manager
+                // are reported as errors instead of being handled.
+                if (_objAppItemManager == null)
+                {
+                    return ViewResult.trError;
+                }
+
+                string strItemName;
+                _objAppItemManager.GetItemName(lAppletItemHandle, out strItemName);
+
+                // Only the transmitter type and the two option-card slots change the layout; all
+                // other registered items, including dummyobjectforregistration, fall through with
+                // no action.
+                switch (strItemName)
+                {
+                    case "PhysicalBlock_optioncardSlot1":
+                    case "PhysicalBlock_optioncardSlot2":
+                        // On a Standard transmitter every group stays disabled, so slot changes
+                        // are ignored there; if they were handled, OptionCardSlotChanged could
+                        // re-enable groups 2 and 3 behind TransmitterTypeChanged.
+                        if (_objAlwaysView.TransmitterTypeValue != GALNOBEX.Src.AlwaysView.TransmitterType.Standard)
+                        {
+                            // Notifications can arrive off the UI thread. BeginInvoke queues the
+                            // update without blocking, so the method returns trOk before the
+                            // controls have actually changed.
+                            if (this.InvokeRequired)
+                            {
+                                MethodInvoker mCallback = new MethodInvoker(OptionCardSlotChanged);
+
+                                this.BeginInvoke(mCallback);
+                            }
+                            else
+                            {
+                                OptionCardSlotChanged();
+                            }
+                        }
+                        break;
+                    case "PhysicalBlockFEB_transmType":
+                        if (this.InvokeRequired)
+                        {
+                            MethodInvoker mCallback = new MethodInvoker(TransmitterTypeChanged);
+
+                            this.BeginInvoke(mCallback);
+                        }
+                        else
+                        {
+                            TransmitterTypeChanged();
+                        }
+                        break;
+                    default:
+                        break;
+                }
+
+                return ViewResult.trOk;
+            }
+            catch (NullReferenceException)
+            {
+                return ViewResult.trError;
+            }
+            catch (Exception)
+            {
+                return ViewResult.trError;
+            }
+        }
+
+        /// <summary>
+        /// Stores the manager and hands it, together with the dialog and always-view references, to
+        /// the static DTMHelper, then registers for change notifications. Every item is attempted
+        /// even if an earlier one fails, and trError is returned if any of them failed.
+        /// </summary>
+        DRAVEVIO.DTM500.Library.ViewResult DRAVEVIO.DTM500.Library.IView.SetAppletItemManagRef(int lViewHandle, DRAVEVIO.DTM500.Library.IAppletItemManager clsAppletItemManager)
+        {
+            try
+            {
+                int lErrorID = -1;
+                _objAppItemManager = clsAppletItemManager;
+                bool isSuccess = true;
+                // objDlg is never assigned in this class, so DTMHelper.ObjDlg receives whatever
+                // value the field holds at this point.
+                DTMHelper.ObjDlg = objDlg;
+                // SetAlwaysView must be called before this method, or DTMHelper receives a null
+                // always-view.
+                DTMHelper.ObjAlwaysView = _objAlwaysView;
+                //Assigning AppletItemManager to DTMHelper static class
+                DTMHelper.AppletItemManager = _objAppItemManager;
+
+
+                // Registers the view for change notifications of these objects.
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("PhysicalBlockFEB_transmType", false, lViewHandle, ref lErrorID, 0, 0) != GeneralCodes.Completed)
+                {
+                    isSuccess = false;
+                }
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("PhysicalBlock_optioncardSlot1", false, lViewHandle, ref lErrorID, 0, 0) != GeneralCodes.Completed)
+                {
+                    isSuccess = false;
+                }
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("PhysicalBlock_optioncardSlot2", false, lViewHandle, ref lErrorID, 0, 0) != GeneralCodes.Completed)
+                {
+                    isSuccess = false;
+                }
+                if (_objAppItemManager.fncRegisterViewAtAppletItem("dummyobjectforregistration", false, lViewHandle, ref lErrorID, 0, 0) != GeneralCodes.Completed)
+                {
+                    isSuccess = false;
+                }
+
+
+                if (!isSuccess)
+                {
+                    return ViewResult.trError;
+                }
+
+                return ViewResult.trOk;
+            }
+            catch (NullReferenceException)
+            {
+                return ViewResult.trError;
+            }
+            catch (Exception)
+            {
+                return ViewResult.trError;
+            }
+        }
+
+        DRAVEVIO.DTM500.Library.ViewResult DRAVEVIO.DTM500.Library.IView.Show()
+        {
+            return ViewResult.trOk;
+        }
+
+        #endregion IView Members
+
+        #region Eventhandlers
+
+        /// <summary>
+        /// Event calls the event handler to load the factory default configuration of the device.
+        /// </summary>
+        /// <param name="sender">The sender.</param>
+        /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
+        private void BtnLoadFactorySettingsClick(object sender, System.EventArgs e)
+        {
+
+            // The reset item is written and its sequence is forced only when the user confirms
+            // with OK; Cancel leaves the device untouched.
+            if (objDlg.DTGMessageBox(this._objAlwaysView.LoadResString("FACTORYRESET_MESSAGE"), MessageBoxButtons.OKCancel,
+            MessageBoxIcon.Question, MessageBoxDefaultButton.Button1,
+                   0, this._objAlwaysView.LoadResString("FACTORYRESET"), "", 0) == DialogResult.OK)
+            {
+                DTMHelper.PutItemValue("Coordinator_resetToFactoryDefault", 1, DataType.UINT32);
+                _objAlwaysView.ForceSequence("RESETFACTORYDEFAULT");
+            }
+        }
+
+        /// <summary>
+        /// Event calls the event handler to reset the device.
+        /// </summary>
+        /// <param name="sender">The sender.</param>
+        /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
+        private void btnReset_Click(object sender, System.EventArgs e)
+        {
+
+            if (objDlg.DTGMessageBox(this._objAlwaysView.LoadResString("DEVICERESET_MESSAGE"), MessageBoxButtons.OKCancel,
+            MessageBoxIcon.Question, MessageBoxDefaultButton.Button1,
+                   0, this._objAlwaysView.LoadResString("DEVICE_RESET"), "", 0) == DialogResult.OK)
+            {
+                // The item is written before the sequence is forced, so the sequence runs with the
+                // reset value already set.
+                DTMHelper.PutItemValue("ResetDevice", 1, DataType.UINT32);
+                _objAlwaysView.ForceSequence("RESET_DEVICE");
+            }
+        }
+
+        private bool _isStartCalibrationCO1Clicked = false;
+        private void BtnStartCalibrationCO1Click(object sender, EventArgs e)
+        {
+            rbtTrim4mACO1.Enabled = true;
+            rbtTrim20mACO1.Enabled = true;
+            // Raising the flag around the Checked assignment tells RbtTrim4MAco1CheckedChanged
+            // that this click is starting the calibration, so it skips its own CALIBRATIONCO1START
+            // and the sequence is forced only once, by the last line here. Setting Checked fires
+            // CheckedChanged synchronously, which is why the flag must be set before and cleared
+            // right after.
+            _isStartCalibrationCO1Clicked = true;
+            rbtTrim4mACO1.Checked = true;
+            _isStartCalibrationCO1Clicked = false;
+            _objAlwaysView.ForceSequence("CALIBRATIONCO1START");
+        }
+
+        private bool _isStartCalibrationCO2Clicked = false;
+        private void BtnStartCalibrationCO2Click(object sender, EventArgs e)
+        {
+            rbtTrim4mACO2.Enabled = true;
+            rbtTrim20mACO2.Enabled = true;
+            // Same guard as output 1: the flag keeps RbtTrim4MAco2CheckedChanged from forcing
+            // CALIBRATIONCO2START a second time while this click selects the 4 mA trim.
+            _isStartCalibrationCO2Clicked = true;
+            rbtTrim4mACO2.Checked = true;
+            _isStartCalibrationCO2Clicked = false;
+            _objAlwaysView.ForceSequence("CALIBRATIONCO2START");
+        }
+
+        private bool _isStartCalibrationCO3Clicked = false;
+        private void BtnStartCalibrationCO3Click(object sender, EventArgs e)
+        {
+            rbtTrim4mACO3.Enabled = true;
+            rbtTrim20mACO3.Enabled = true;
+            // Same guard as output 1: the flag keeps RbtTrim4MAco3CheckedChanged from forcing
+            // CALIBRATIONCO3START a second time while this click selects the 4 mA trim.
+            _isStartCalibrationCO3Clicked = true;
+            rbtTrim4mACO3.Checked = true;
+            _isStartCalibrationCO3Clicked = false;
+            _objAlwaysView.ForceSequence("CALIBRATIONCO3START");
+        }
+
+        private void BtnStopCalibrationCO1Click(object sender, EventArgs e)
+        {
+            // The stop sequence is forced before the controls are reset. Clearing Checked fires
+            // the CheckedChanged handlers, which in this state only disable the adjust controls
+            // and force no sequence.
+            _objAlwaysView.ForceSequence("CALIBRATIONCO1STOP");
+            rbtTrim4mACO1.Enabled = false;
+            rbtTrim20mACO1.Enabled = false;
+            // Both radio buttons are cleared so that the next start fires CheckedChanged on
+            // rbtTrim4mACO1 even if it was the one selected before; a button that is already
+            // checked raises no CheckedChanged.
+            rbtTrim4mACO1.Checked = false;
+            rbtTrim20mACO1.Checked = false;
+        }
+
+        private void BtnStopCalibrationCO2Click(object sender, EventArgs e)
+        {
+            _objAlwaysView.ForceSequence("CALIBRATIONCO2STOP");
+            rbtTrim4mACO2.Enabled = false;
+            rbtTrim20mACO2.Enabled = false;
+            rbtTrim4mACO2.Checked = false;
+            rbtTrim20mACO2.Checked = false;
+        }
+
+        private void BtnStopCalibrationCO3Click(object sender, EventArgs e)
+        {
+            _objAlwaysView.ForceSequence("CALIBRATIONCO3STOP");
+            rbtTrim4mACO3.Enabled = false;
+            rbtTrim20mACO3.Enabled = false;
+            rbtTrim4mACO3.Checked = false;
+            rbtTrim20mACO3.Checked = false;
+        }
+
+        private void RbtTrim4MAco1CheckedChanged(object sender, EventArgs e)
+        {
+            if (rbtTrim4mACO1.Checked)
+            {
+                txtAdjust4mACO1.Enabled = true;
+                btnAdjust4mACO1.Enabled = true;
+                // With the flag clear, the user moved back from 20 mA to 4 mA by hand, so the
+                // start sequence is forced again here; the flag is set only while the start button
+                // itself selects 4 mA.
+                if (!_isStartCalibrationCO1Clicked)
+                {
+                    _objAlwaysView.ForceSequence("CALIBRATIONCO1START");
+                }
+            }
+            else if (!rbtTrim4mACO1.Checked)
+            {
+                txtAdjust4mACO1.Enabled = false;
+                btnAdjust4mACO1.Enabled = false;
+            }
+        }
+
+        private void RbtTrim20MAco1CheckedChanged(object sender, EventArgs e)
+        {
+            if (rbtTrim20mACO1.Checked)
+            {
+                txtAdjust20mACO1.Enabled = true;
+                btnAdjust20mACO1.Enabled = true;
+                // Choosing 20 mA forces the 20 mA trim sequence on every check, while choosing 4
+                // mA reuses the start sequence rather than a separate 4 mA trim sequence.
+                _objAlwaysView.ForceSequence("20MACO1TRIM");
+            }
+            else if (!rbtTrim20mACO1.Checked)
+            {
+                txtAdjust20mACO1.Enabled = false;
+                btnAdjust20mACO1.Enabled = false;
+            }
+        }
+
+        private void RbtTrim4MAco2CheckedChanged(object sender, EventArgs e)
+        {
+            if (rbtTrim4mACO2.Checked)
+            {
+                txtAdjust4mACO2.Enabled = true;
+                btnAdjust4mACO2.Enabled = true;
+                if (!_isStartCalibrationCO2Clicked)
+                {
+                    _objAlwaysView.ForceSequence("CALIBRATIONCO2START");
+                }
+            }
+            else if (!rbtTrim4mACO2.Checked)
+            {
+                txtAdjust4mACO2.Enabled = false;
+                btnAdjust4mACO2.Enabled = false;
+            }
+        }
+
+        private void RbtTrim20MAco2CheckedChanged(object sender, EventArgs e)
+        {
+            if (rbtTrim20mACO2.Checked)
+            {
+                txtAdjust20mACO2.Enabled = true;
+                btnAdjust20mACO2.Enabled = true;
+                _objAlwaysView.ForceSequence("20MACO2TRIM");
+            }
+            else if (!rbtTrim20mACO2.Checked)
+            {
+                txtAdjust20mACO2.Enabled = false;
+                btnAdjust20mACO2.Enabled = false;
+            }
+        }
+
+        private void RbtTrim4MAco3CheckedChanged(object sender, EventArgs e)
+        {
+
+            if (rbtTrim4mACO3.Checked)
+            {
+                txtAdjust4mACO3.Enabled = true;
+                btnAdjust4mACO3.Enabled = true;
+                if (!_isStartCalibrationCO3Clicked)
+                {
+                    _objAlwaysView.ForceSequence("CALIBRATIONCO3START");
+                }
+            }
+            else if (!rbtTrim4mACO3.Checked)
+            {
+                txtAdjust4mACO3.Enabled = false;
+                btnAdjust4mACO3.Enabled = false;
+            }
+        }
+
+        private void RbtTrim20MAco3CheckedChanged(object sender, EventArgs e)
+        {
+            if (rbtTrim20mACO3.Checked)
+            {
+                txtAdjust20mACO3.Enabled = true;
+                btnAdjust20mACO3.Enabled = true;
+                _objAlwaysView.ForceSequence("20MACO3TRIM");
+            }
+            else if (!rbtTrim20mACO3.Checked)
+            {
+                txtAdjust20mACO3.Enabled = false;
+                btnAdjust20mACO3.Enabled = false;
+            }
+        }
+
+        private void BtnAdjust4MAco1Click(object sender, EventArgs e)
+        {
+            _objAlwaysView.ForceSequence("SEQUENCEADJUST4MACO1");
+        }
+
+        private void BtnAdjust20MAco1Click(object sender, EventArgs e)
+        {
+            _objAlwaysView.ForceSequence("SEQUENCEADJUST20MACO1");
+        }
+
+        private void BtnAdjust4MAco2Click(object sender, EventArgs e)
+        {
+            _objAlwaysView.ForceSequence("SEQUENCEADJUST4MACO2");
+        }
+
+        private void BtnAdjust20MAco2Click(object sender, EventArgs e)
+        {
+            _objAlwaysView.ForceSequence("SEQUENCEADJUST20MACO2");
+        }
+
+        private void BtnAdjust4MAco3Click(object sender, EventArgs e)
+        {
+            _objAlwaysView.ForceSequence("SEQUENCEADJUST4MACO3");
+        }
+
+        private void BtnAdjust20MAco3Click(object sender, EventArgs e)
+        {
+
+            _objAlwaysView.ForceSequence("SEQUENCEADJUST20MACO3");
+        }
+
+        #endregion Eventhandlers
+
+        #region MethodsCallback
+        private void OptionCardSlotChanged()
+        {
+            // Slot 1 controls output 2 and slot 2 controls output 3. A group is enabled only when
+            // its slot reads exactly 1; any other value disables it.
+            uint option1 = DTMHelper.GetUIntObjectValue("PhysicalBlock_optioncardSlot1", false);
+            uint option2 = DTMHelper.GetUIntObjectValue("PhysicalBlock_optioncardSlot2", false);
+
+            grpCalibrationCO2.Enabled = (option1 == 1) ? true : false;
+            grpCalibrationCO3.Enabled = (option2 == 1) ? true : false;
+
+        }
+
+        /// <summary>
+        /// Output 1 is re-enabled first and the slot states are applied, and then all three groups
+        /// are disabled if the transmitter is Standard. The Standard check has to run last so that
+        /// it overrides the slot result.
+        /// </summary>
+        private void TransmitterTypeChanged()
+        {
+            grpCalibrationCO1.Enabled = true;
+            OptionCardSlotChanged();
+            if (_objAlwaysView.TransmitterTypeValue == GALNOBEX.Src.AlwaysView.TransmitterType.Standard)
+            {//Not applicable to Standard
+                grpCalibrationCO1.Enabled = false;
+                grpCalibrationCO2.Enabled = false;
+                grpCalibrationCO3.Enabled = false;
+            }
+        }
+        #endregion MethodsCallback
+
+        #region Windows Form Designer generated code
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.GroupBox grpCalibrationCO1;
+        private System.Windows.Forms.Button btnStopCalibrationCO1;
+        private System.Windows.Forms.Button btnStartCalibrationCO1;
+        private System.Windows.Forms.RadioButton rbtTrim4mACO1;
+        private System.Windows.Forms.RadioButton rbtTrim20mACO1;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtAdjust20mACO1;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtAdjust4mACO1;
+        private System.Windows.Forms.Button btnAdjust4mACO1;
+        private System.Windows.Forms.Button btnAdjust20mACO1;
+        private System.Windows.Forms.GroupBox grpCalibrationCO2;
+        private System.Windows.Forms.Button btnAdjust4mACO2;
+        private System.Windows.Forms.Button btnAdjust20mACO2;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtAdjust20mACO2;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtAdjust4mACO2;
+        private System.Windows.Forms.RadioButton rbtTrim20mACO2;
+        private System.Windows.Forms.RadioButton rbtTrim4mACO2;
+        private System.Windows.Forms.Button btnStopCalibrationCO2;
+        private System.Windows.Forms.Button btnStartCalibrationCO2;
+        private System.Windows.Forms.GroupBox grpCalibrationCO3;
+        private System.Windows.Forms.Button btnAdjust4mACO3;
+        private System.Windows.Forms.Button btnAdjust20mACO3;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtAdjust20mACO3;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtAdjust4mACO3;
+        private System.Windows.Forms.RadioButton rbtTrim20mACO3;
+        private System.Windows.Forms.RadioButton rbtTrim4mACO3;
+        private System.Windows.Forms.Button btnStopCalibrationCO3;
+        private System.Windows.Forms.Button btnStartCalibrationCO3;
+
+        private readonly DTGDebuggerHelper _objDebugger = DTGDebuggerHelper.GetInstance;
+
+        #endregion
+
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.grpCalibrationCO1 = new System.Windows.Forms.GroupBox();
+            this.btnAdjust4mACO1 = new System.Windows.Forms.Button();
+            this.btnAdjust20mACO1 = new System.Windows.Forms.Button();
+            this.txtAdjust20mACO1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtAdjust4mACO1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.rbtTrim20mACO1 = new System.Windows.Forms.RadioButton();
+            this.rbtTrim4mACO1 = new System.Windows.Forms.RadioButton();
+            this.btnStopCalibrationCO1 = new System.Windows.Forms.Button();
+            this.btnStartCalibrationCO1 = new System.Windows.Forms.Button();
+            this.grpCalibrationCO2 = new System.Windows.Forms.GroupBox();
+            this.btnAdjust4mACO2 = new System.Windows.Forms.Button();
+            this.btnAdjust20mACO2 = new System.Windows.Forms.Button();
+            this.txtAdjust20mACO2 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtAdjust4mACO2 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.rbtTrim20mACO2 = new System.Windows.Forms.RadioButton();
+            this.rbtTrim4mACO2 = new System.Windows.Forms.RadioButton();
+            this.btnStopCalibrationCO2 = new System.Windows.Forms.Button();
+            this.btnStartCalibrationCO2 = new System.Windows.Forms.Button();
+            this.grpCalibrationCO3 = new System.Windows.Forms.GroupBox();
+            this.btnAdjust4mACO3 = new System.Windows.Forms.Button();
+            this.btnAdjust20mACO3 = new System.Windows.Forms.Button();
+            this.txtAdjust20mACO3 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtAdjust4mACO3 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.rbtTrim20mACO3 = new System.Windows.Forms.RadioButton();
+            this.rbtTrim4mACO3 = new System.Windows.Forms.RadioButton();
+            this.btnStopCalibrationCO3 = new System.Windows.Forms.Button();
+            this.btnStartCalibrationCO3 = new System.Windows.Forms.Button();
+            this.grpCalibrationCO1.SuspendLayout();
+            this.grpCalibrationCO2.SuspendLayout();
+            this.grpCalibrationCO3.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // grpCalibrationCO1
+            // 
+            this.grpCalibrationCO1.Controls.Add(this.btnAdjust4mACO1);
+            this.grpCalibrationCO1.Controls.Add(this.btnAdjust20mACO1);
+            this.grpCalibrationCO1.Controls.Add(this.txtAdjust20mACO1);
+            this.grpCalibrationCO1.Controls.Add(this.txtAdjust4mACO1);
+            this.grpCalibrationCO1.Controls.Add(this.rbtTrim20mACO1);
+            this.grpCalibrationCO1.Controls.Add(this.rbtTrim4mACO1);
+            this.grpCalibrationCO1.Controls.Add(this.btnStopCalibrationCO1);
+            this.grpCalibrationCO1.Controls.Add(this.btnStartCalibrationCO1);
+            this.grpCalibrationCO1.Location = new System.Drawing.Point(18, 11);
+            this.grpCalibrationCO1.Name = "grpCalibrationCO1";
+            this.grpCalibrationCO1.Size = new System.Drawing.Size(759, 105);
+            this.grpCalibrationCO1.TabIndex = 0;
+            this.grpCalibrationCO1.TabStop = false;
+            this.grpCalibrationCO1.Text = "Calibration CO1";
+            // 
+            // btnAdjust4mACO1
+            // 
+            this.btnAdjust4mACO1.Enabled = false;
+            this.btnAdjust4mACO1.Location = new System.Drawing.Point(554, 29);
+            this.btnAdjust4mACO1.Name = "btnAdjust4mACO1";
+            this.btnAdjust4mACO1.Size = new System.Drawing.Size(164, 23);
+            this.btnAdjust4mACO1.TabIndex = 7;
+            this.btnAdjust4mACO1.Text = "Adjust";
+            this.btnAdjust4mACO1.UseVisualStyleBackColor = true;
+            this.btnAdjust4mACO1.Click += new System.EventHandler(this.BtnAdjust4MAco1Click);
+            // 
+            // btnAdjust20mACO1
+            // 
+            this.btnAdjust20mACO1.Enabled = false;
+            this.btnAdjust20mACO1.Location = new System.Drawing.Point(554, 62);
+            this.btnAdjust20mACO1.Name = "btnAdjust20mACO1";
+            this.btnAdjust20mACO1.Size = new System.Drawing.Size(164, 23);
+            this.btnAdjust20mACO1.TabIndex = 6;
+            this.btnAdjust20mACO1.Text = "Adjust";
+            this.btnAdjust20mACO1.UseVisualStyleBackColor = true;
+            this.btnAdjust20mACO1.Click += new System.EventHandler(this.BtnAdjust20MAco1Click);
+            // 
+            // txtAdjust20mACO1
+            // 
+            this.txtAdjust20mACO1.AcceptsReturn = false;
+            this.txtAdjust20mACO1.AlignmentLabel = System.Drawing.ContentAlignment.MiddleLeft;
+            this.txtAdjust20mACO1.AlignmentUnit = System.Drawing.ContentAlignment.MiddleLeft;
+            this.txtAdjust20mACO1.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.txtAdjust20mACO1.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.txtAdjust20mACO1.AutoSize = true;
+            this.txtAdjust20mACO1.BackColorControl = System.Drawing.SystemColors.Window;
+            this.txtAdjust20mACO1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.txtAdjust20mACO1.CaptionLabel = "";
+            this.txtAdjust20mACO1.CaptionUnit = "mA";
+            this.txtAdjust20mACO1.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            this.txtAdjust20mACO1.CycleTimeText = ((short)(0));
+            this.txtAdjust20mACO1.CycleTimeUnit = ((short)(0));
+            this.txtAdjust20mACO1.Enabled = false;
+            this.txtAdjust20mACO1.HideSelection = true;
+            this.txtAdjust20mACO1.LabelTextId = "MIN";
+            this.txtAdjust20mACO1.LeftLabel = 0;
+            this.txtAdjust20mACO1.LeftText = 31;
+            this.txtAdjust20mACO1.LeftUnit = 117;
+            this.txtAdjust20mACO1.Lines = new string[0];
+            this.txtAdjust20mACO1.Location = new System.Drawing.Point(377, 63);
+            this.txtAdjust20mACO1.MaxLength = 32767;
+            this.txtAdjust20mACO1.MaxLimt = "";
+            this.txtAdjust20mACO1.MinLimt = "";
+            this.txtAdjust20mACO1.Multiline = false;
+            this.txtAdjust20mACO1.Name = "txtAdjust20mACO1";
+            this.txtAdjust20mACO1.ObjectNameDispVal = "";
+            this.txtAdjust20mACO1.ObjectNameText = "Adjust20mACO1";
+            this.txtAdjust20mACO1.ObjectNameUnit = "";
+            this.txtAdjust20mACO1.PasswordChar = '\0';
+            this.txtAdjust20mACO1.ReadOnly = false;
+            this.txtAdjust20mACO1.RegisterStatusText = false;
+            this.txtAdjust20mACO1.RegisterStatusUnit = false;
+            this.txtAdjust20mACO1.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.txtAdjust20mACO1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
+            this.txtAdjust20mACO1.SetPrecision = 2;
+            this.txtAdjust20mACO1.ShowIcon = true;
+            this.txtAdjust20mACO1.Size = new System.Drawing.Size(146, 20);
+            this.txtAdjust20mACO1.SuppressResize = true;
+            this.txtAdjust20mACO1.TabIndex = 5;
+            this.txtAdjust20mACO1.Tag = "1";
+            this.txtAdjust20mACO1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtAdjust20mACO1.TextWidth = 80;
+            this.txtAdjust20mACO1.ToolTipIcon = null;
+            this.txtAdjust20mACO1.ToolTipText = "";
+            this.txtAdjust20mACO1.UnitTextId = "MA";
+            this.txtAdjust20mACO1.UseSystemPasswordChar = false;
+            this.txtAdjust20mACO1.VisibleLabel = true;
+            this.txtAdjust20mACO1.VisibleUnit = true;
+            this.txtAdjust20mACO1.WidthLabel = 1;
+            this.txtAdjust20mACO1.WidthUnit = 30;
+            this.txtAdjust20mACO1.WordWrap = true;
+            // 
+            // txtAdjust4mACO1
+            // 
+            this.txtAdjust4mACO1.AcceptsReturn = false;
+            this.txtAdjust4mACO1.AlignmentLabel = System.Drawing.ContentAlignment.MiddleLeft;
+            this.txtAdjust4mACO1.AlignmentUnit = System.Drawing.ContentAlignment.MiddleLeft;
+            this.txtAdjust4mACO1.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.txtAdjust4mACO1.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.txtAdjust4mACO1.AutoSize = true;
+            this.txtAdjust4mACO1.BackColorControl = System.Drawing.SystemColors.Window;
+            this.txtAdjust4mACO1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.txtAdjust4mACO1.CaptionLabel = "";
+            this.txtAdjust4mACO1.CaptionUnit = "mA";
+            this.txtAdjust4mACO1.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            this.txtAdjust4mACO1.CycleTimeText = ((short)(0));
+            this.txtAdjust4mACO1.CycleTimeUnit = ((short)(0));
+            this.txtAdjust4mACO1.Enabled = false;
+            this.txtAdjust4mACO1.HideSelection = true;
+            this.txtAdjust4mACO1.LabelTextId = "MIN";
+            this.txtAdjust4mACO1.LeftLabel = 0;
+            this.txtAdjust4mACO1.LeftText = 31;
+            this.txtAdjust4mACO1.LeftUnit = 117;
+            this.txtAdjust4mACO1.Lines = new string[0];
+            this.txtAdjust4mACO1.Location = new System.Drawing.Point(377, 30);
+            this.txtAdjust4mACO1.MaxLength = 32767;
+            this.txtAdjust4mACO1.MaxLimt = "";
+            this.txtAdjust4mACO1.MinLimt = "";
+            this.txtAdjust4mACO1.Multiline = false;
+            this.txtAdjust4mACO1.Name = "txtAdjust4mACO1";
+            this.txtAdjust4mACO1.ObjectNameDispVal = "";
+            this.txtAdjust4mACO1.ObjectNameText = "Adjust4mACO1";
+            this.txtAdjust4mACO1.ObjectNameUnit = "";
+            this.txtAdjust4mACO1.PasswordChar = '\0';
+            this.txtAdjust4mACO1.ReadOnly = false;
+            this.txtAdjust4mACO1.RegisterStatusText = false;
+            this.txtAdjust4mACO1.RegisterStatusUnit = false;
+            this.txtAdjust4mACO1.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.txtAdjust4mACO1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
+            this.txtAdjust4mACO1.SetPrecision = 2;
+            this.txtAdjust4mACO1.ShowIcon = true;
+            this.txtAdjust4mACO1.Size = new System.Drawing.Size(146, 20);
+            this.txtAdjust4mACO1.SuppressResize = true;
+            this.txtAdjust4mACO1.TabIndex = 4;
+            this.txtAdjust4mACO1.Tag = "1";
+            this.txtAdjust4mACO1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtAdjust4mACO1.TextWidth = 80;
+            this.txtAdjust4mACO1.ToolTipIcon = null;
+            this.txtAdjust4mACO1.ToolTipText = "";
+            this.txtAdjust4mACO1.UnitTextId = "MA";
+            this.txtAdjust4mACO1.UseSystemPasswordChar = false;
+            this.txtAdjust4mACO1.VisibleLabel = true;
+            this.txtAdjust4mACO1.VisibleUnit = true;
+            this.txtAdjust4mACO1.WidthLabel = 1;
+            this.txtAdjust4mACO1.WidthUnit = 30;
+            this.txtAdjust4mACO1.WordWrap = true;
+            // 
+            // rbtTrim20mACO1
+            // 
+            this.rbtTrim20mACO1.AutoSize = true;
+            this.rbtTrim20mACO1.Enabled = false;
+            this.rbtTrim20mACO1.Location = new System.Drawing.Point(250, 65);
+            this.rbtTrim20mACO1.Name = "rbtTrim20mACO1";
+            this.rbtTrim20mACO1.Size = new System.Drawing.Size(78, 17);
+            this.rbtTrim20mACO1.TabIndex = 3;
+            this.rbtTrim20mACO1.TabStop = true;
+            this.rbtTrim20mACO1.Text = "Trim 20 mA";
+            this.rbtTrim20mACO1.UseVisualStyleBackColor = true;
+            this.rbtTrim20mACO1.CheckedChanged += new System.EventHandler(this.RbtTrim20MAco1CheckedChanged);
+            // 
+            // rbtTrim4mACO1
+            // 
+            this.rbtTrim4mACO1.AutoSize = true;
+            this.rbtTrim4mACO1.Enabled = false;
+            this.rbtTrim4mACO1.Location = new System.Drawing.Point(250, 32);
+            this.rbtTrim4mACO1.Name = "rbtTrim4mACO1";
+            this.rbtTrim4mACO1.Size = new System.Drawing.Size(69, 17);
+            this.rbtTrim4mACO1.TabIndex = 2;
+            this.rbtTrim4mACO1.TabStop = true;
+            this.rbtTrim4mACO1.Text = "Trim 4mA";
+            this.rbtTrim4mACO1.UseVisualStyleBackColor = true;
+            this.rbtTrim4mACO1.CheckedChanged += new System.EventHandler(this.RbtTrim4MAco1CheckedChanged);
+            // 
+            // btnStopCalibrationCO1
+            // 
+            this.btnStopCalibrationCO1.Location = new System.Drawing.Point(18, 62);
+            this.btnStopCalibrationCO1.Name = "btnStopCalibrationCO1";
+            this.btnStopCalibrationCO1.Size = new System.Drawing.Size(164, 23);
+            this.btnStopCalibrationCO1.TabIndex = 1;
+            this.btnStopCalibrationCO1.Text = "Stop Calibration";
+            this.btnStopCalibrationCO1.UseVisualStyleBackColor = true;
+            this.btnStopCalibrationCO1.Click += new System.EventHandler(this.BtnStopCalibrationCO1Click);
+            // 
+            // btnStartCalibrationCO1
+            // 
+            this.btnStartCalibrationCO1.Location = new System.Drawing.Point(18, 29);
+            this.btnStartCalibrationCO1.Name = "btnStartCalibrationCO1";
+            this.btnStartCalibrationCO1.Size = new System.Drawing.Size(164, 23);
+            this.btnStartCalibrationCO1.TabIndex = 0;
+            this.btnStartCalibrationCO1.Text = "Start Calibration";
+            this.btnStartCalibrationCO1.UseVisualStyleBackColor = true;
+            this.btnStartCalibrationCO1.Click += new System.EventHandler(this.BtnStartCalibrationCO1Click);
+            // 
+            // grpCalibrationCO2
+            // 
+            this.grpCalibrationCO2.Controls.Add(this.btnAdjust4mACO2);
+            this.grpCalibrationCO2.Controls.Add(this.btnAdjust20mACO2);
+            this.grpCalibrationCO2.Controls.Add(this.txtAdjust20mACO2);
+            this.grpCalibrationCO2.Controls.Add(this.txtAdjust4mACO2);
+            this.grpCalibrationCO2.Controls.Add(this.rbtTrim20mACO2);
+            this.grpCalibrationCO2.Controls.Add(this.rbtTrim4mACO2);
+            this.grpCalibrationCO2.Controls.Add(this.btnStopCalibrationCO2);
+            this.grpCalibrationCO2.Controls.Add(this.btnStartCalibrationCO2);
+            this.grpCalibrationCO2.Location = new System.Drawing.Point(18, 119);
+            this.grpCalibrationCO2.Name = "grpCalibrationCO2";
+            this.grpCalibrationCO2.Size = new System.Drawing.Size(759, 105);
+            this.grpCalibrationCO2.TabIndex = 1;
+            this.grpCalibrationCO2.TabStop = false;
+            this.grpCalibrationCO2.Text = "Calibration CO2";
+            // 
+            // btnAdjust4mACO2
+            // 
+            this.btnAdjust4mACO2.Enabled = false;
+            this.btnAdjust4mACO2.Location = new System.Drawing.Point(554, 29);
+            this.btnAdjust4mACO2.Name = "btnAdjust4mACO2";
+            this.btnAdjust4mACO2.Size = new System.Drawing.Size(164, 23);
+            this.btnAdjust4mACO2.TabIndex = 7;
+            this.btnAdjust4mACO2.Text = "Adjust";
+            this.btnAdjust4mACO2.UseVisualStyleBackColor = true;
+            this.btnAdjust4mACO2.Click += new System.EventHandler(this.BtnAdjust4MAco2Click);
+            // 
+            // btnAdjust20mACO2
+            // 
+            this.btnAdjust20mACO2.Enabled = false;
+            this.btnAdjust20mACO2.Location = new System.Drawing.Point(554, 62);
+            this.btnAdjust20mACO2.Name = "btnAdjust20mACO2";
+            this.btnAdjust20mACO2.Size = new System.Drawing.Size(164, 23);
+            this.btnAdjust20mACO2.TabIndex = 6;
+            this.btnAdjust20mACO2.Text = "Adjust";
+            this.btnAdjust20mACO2.UseVisualStyleBackColor = true;
+            this.btnAdjust20mACO2.Click += new System.EventHandler(this.BtnAdjust20MAco2Click);
+            // 
+            // txtAdjust20mACO2
+            // 
+            this.txtAdjust20mACO2.AcceptsReturn = false;
+            this.txtAdjust20mACO2.AlignmentLabel = System.Drawing.ContentAlignment.MiddleLeft;
+            this.txtAdjust20mACO2.AlignmentUnit = System.Drawing.ContentAlignment.MiddleLeft;
+            this.txtAdjust20mACO2.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.txtAdjust20mACO2.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.txtAdjust20mACO2.AutoSize = true;
+            this.txtAdjust20mACO2.BackColorControl = System.Drawing.SystemColors.Window;
+            this.txtAdjust20mACO2.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.txtAdjust20mACO2.CaptionLabel = "";
+            this.txtAdjust20mACO2.CaptionUnit = "mA";
+            this.txtAdjust20mACO2.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            this.txtAdjust20mACO2.CycleTimeText = ((short)(0));
+            this.txtAdjust20mACO2.CycleTimeUnit = ((short)(0));
+            this.txtAdjust20mACO2.Enabled = false;
+            this.txtAdjust20mACO2.HideSelection = true;
+            this.txtAdjust20mACO2.LabelTextId = "MIN";
+            this.txtAdjust20mACO2.LeftLabel = 0;
+            this.txtAdjust20mACO2.LeftText = 31;
+            this.txtAdjust20mACO2.LeftUnit = 117;
+            this.txtAdjust20mACO2.Lines = new string[0];
+            this.txtAdjust20mACO2.Location = new System.Drawing.Point(377, 63);
+            this.txtAdjust20mACO2.MaxLength = 32767;
+            this.txtAdjust20mACO2.MaxLimt = "";
+            this.txtAdjust20mACO2.MinLimt = "";
+            this.txtAdjust20mACO2.Multiline = false;
+            this.txtAdjust20mACO2.Name = "txtAdjust20mACO2";
+            this.txtAdjust20mACO2.ObjectNameDispVal = "";
+            this.txtAdjust20mACO2.ObjectNameText = "Adjust20mACO2";
+            this.txtAdjust20mACO2.ObjectNameUnit = "";
+            this.txtAdjust20mACO2.PasswordChar = '\0';
+            this.txtAdjust20mACO2.ReadOnly = false;
+            this.txtAdjust20mACO2.RegisterStatusText = false;
+            this.txtAdjust20mACO2.RegisterStatusUnit = false;
+            this.txtAdjust20mACO2.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.txtAdjust20mACO2.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
+            this.txtAdjust20mACO2.SetPrecision = 2;
+            this.txtAdjust20mACO2.ShowIcon = true;
+            this.txtAdjust20mACO2.Size = new System.Drawing.Size(146, 20);
+            this.txtAdjust20mACO2.SuppressResize = true;
+            this.txtAdjust20mACO2.TabIndex = 5;
+            this.txtAdjust20mACO2.Tag = "1";
+            this.txtAdjust20mACO2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtAdjust20mACO2.TextWidth = 80;
+            this.txtAdjust20mACO2.ToolTipIcon = null;
+            this.txtAdjust20mACO2.ToolTipText = "";
+            this.txtAdjust20mACO2.UnitTextId = "MA";
+            this.txtAdjust20mACO2.UseSystemPasswordChar = false;
+            this.txtAdjust20mACO2.VisibleLabel = true;
+            this.txtAdjust20mACO2.VisibleUnit = true;
+            this.txtAdjust20mACO2.WidthLabel = 1;
+            this.txtAdjust20mACO2.WidthUnit = 30;
+            this.txtAdjust20mACO2.WordWrap = true;
+            // 
+            // txtAdjust4mACO2
+            // 
+            this.txtAdjust4mACO2.AcceptsReturn = false;
+            this.txtAdjust4mACO2.AlignmentLabel = System.Drawing.ContentAlignment.MiddleLeft;
+            this.txtAdjust4mACO2.AlignmentUnit = System.Drawing.ContentAlignment.MiddleLeft;
+            this.txtAdjust4mACO2.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.txtAdjust4mACO2.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.txtAdjust4mACO2.AutoSize = true;
+            this.txtAdjust4mACO2.BackColorControl = System.Drawing.SystemColors.Window;
+            this.txtAdjust4mACO2.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.txtAdjust4mACO2.CaptionLabel = "";
+            this.txtAdjust4mACO2.CaptionUnit = "mA";
+            this.txtAdjust4mACO2.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            this.txtAdjust4mACO2.CycleTimeText = ((short)(0));
+            this.txtAdjust4mACO2.CycleTimeUnit = ((short)(0));
+            this.txtAdjust4mACO2.Enabled = false;
+            this.txtAdjust4mACO2.HideSelection = true;
+            this.txtAdjust4mACO2.LabelTextId = "MIN";
+            this.txtAdjust4mACO2.LeftLabel = 0;
+            this.txtAdjust4mACO2.LeftText = 31;
+            this.txtAdjust4mACO2.LeftUnit = 117;
+            this.txtAdjust4mACO2.Lines = new string[0];
+            this.txtAdjust4mACO2.Location = new System.Drawing.Point(377, 30);
+            this.txtAdjust4mACO2.MaxLength = 32767;
+            this.txtAdjust4mACO2.MaxLimt = "";
+            this.txtAdjust4mACO2.MinLimt = "";
+            this.txtAdjust4mACO2.Multiline = false;
+            this.txtAdjust4mACO2.Name = "txtAdjust4mACO2";
+            this.txtAdjust4mACO2.ObjectNameDispVal = "";
+            this.txtAdjust4mACO2.ObjectNameText = "Adjust4mACO2";
+            this.txtAdjust4mACO2.ObjectNameUnit = "";
+            this.txtAdjust4mACO2.PasswordChar = '\0';
+            this.txtAdjust4mACO2.ReadOnly = false;
+            this.txtAdjust4mACO2.RegisterStatusText = false;
+            this.txtAdjust4mACO2.RegisterStatusUnit = false;
+            this.txtAdjust4mACO2.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.txtAdjust4mACO2.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
+            this.txtAdjust4mACO2.SetPrecision = 2;
+            this.txtAdjust4mACO2.ShowIcon = true;
+            this.txtAdjust4mACO2.Size = new System.Drawing.Size(146, 20);
+            this.txtAdjust4mACO2.SuppressResize = true;
+            this.txtAdjust4mACO2.TabIndex = 4;
+            this.txtAdjust4mACO2.Tag = "1";
+            this.txtAdjust4mACO2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtAdjust4mACO2.TextWidth = 80;
+            this.txtAdjust4mACO2.ToolTipIcon = null;
+            this.txtAdjust4mACO2.ToolTipText = "";
+            this.txtAdjust4mACO2.UnitTextId = "MA";
+            this.txtAdjust4mACO2.UseSystemPasswordChar = false;
+            this.txtAdjust4mACO2.VisibleLabel = true;
+            this.txtAdjust4mACO2.VisibleUnit = true;
+            this.txtAdjust4mACO2.WidthLabel = 1;
+            this.txtAdjust4mACO2.WidthUnit = 30;
+            this.txtAdjust4mACO2.WordWrap = true;
+            // 
+            // rbtTrim20mACO2
+            // 
+            this.rbtTrim20mACO2.AutoSize = true;
+            this.rbtTrim20mACO2.Enabled = false;
+            this.rbtTrim20mACO2.Location = new System.Drawing.Point(250, 65);
+            this.rbtTrim20mACO2.Name = "rbtTrim20mACO2";
+            this.rbtTrim20mACO2.Size = new System.Drawing.Size(78, 17);
+            this.rbtTrim20mACO2.TabIndex = 3;
+            this.rbtTrim20mACO2.TabStop = true;
+            this.rbtTrim20mACO2.Text = "Trim 20 mA";
+            this.rbtTrim20mACO2.UseVisualStyleBackColor = true;
+            this.rbtTrim20mACO2.CheckedChanged += new System.EventHandler(this.RbtTrim20MAco2CheckedChanged);
+            // 
+            // rbtTrim4mACO2
+            // 
+            this.rbtTrim4mACO2.AutoSize = true;
+            this.rbtTrim4mACO2.Enabled = false;
+            this.rbtTrim4mACO2.Location = new System.Drawing.Point(250, 32);
+            this.rbtTrim4mACO2.Name = "rbtTrim4mACO2";
+            this.rbtTrim4mACO2.Size = new System.Drawing.Size(69, 17);
+            this.rbtTrim4mACO2.TabIndex = 2;
+            this.rbtTrim4mACO2.TabStop = true;
+            this.rbtTrim4mACO2.Text = "Trim 4mA";
+            this.rbtTrim4mACO2.UseVisualStyleBackColor = true;
+            this.rbtTrim4mACO2.CheckedChanged += new System.EventHandler(this.RbtTrim4MAco2CheckedChanged);
+            // 
+            // btnStopCalibrationCO2
+            // 
+            this.btnStopCalibrationCO2.Location = new System.Drawing.Point(18, 62);
+            this.btnStopCalibrationCO2.Name = "btnStopCalibrationCO2";
+            this.btnStopCalibrationCO2.Size = new System.Drawing.Size(164, 23);
+            this.btnStopCalibrationCO2.TabIndex = 1;
+            this.btnStopCalibrationCO2.Text = "Stop Calibration";
+            this.btnStopCalibrationCO2.UseVisualStyleBackColor = true;
+            this.btnStopCalibrationCO2.Click += new System.EventHandler(this.BtnStopCalibrationCO2Click);
+            // 
+            // btnStartCalibrationCO2
+            // 
+            this.btnStartCalibrationCO2.Location = new System.Drawing.Point(18, 29);
+            this.btnStartCalibrationCO2.Name = "btnStartCalibrationCO2";
+            this.btnStartCalibrationCO2.Size = new System.Drawing.Size(164, 23);
+            this.btnStartCalibrationCO2.TabIndex = 0;
+            this.btnStartCalibrationCO2.Text = "Start Calibration";
+            this.btnStartCalibrationCO2.UseVisualStyleBackColor = true;
+            this.btnStartCalibrationCO2.Click += new System.EventHandler(this.BtnStartCalibrationCO2Click);
+            // 
+            // grpCalibrationCO3
+            // 
+            this.grpCalibrationCO3.Controls.Add(this.btnAdjust4mACO3);
+            this.grpCalibrationCO3.Controls.Add(this.btnAdjust20mACO3);
+            this.grpCalibrationCO3.Controls.Add(this.txtAdjust20mACO3);
+            this.grpCalibrationCO3.Controls.Add(this.txtAdjust4mACO3);
+            this.grpCalibrationCO3.Controls.Add(this.rbtTrim20mACO3);
+            this.grpCalibrationCO3.Controls.Add(this.rbtTrim4mACO3);
+            this.grpCalibrationCO3.Controls.Add(this.btnStopCalibrationCO3);
+            this.grpCalibrationCO3.Controls.Add(this.btnStartCalibrationCO3);
+            this.grpCalibrationCO3.Location = new System.Drawing.Point(18, 227);
+            this.grpCalibrationCO3.Name = "grpCalibrationCO3";
+            this.grpCalibrationCO3.Size = new System.Drawing.Size(759, 105);
+            this.grpCalibrationCO3.TabIndex = 2;
+            this.grpCalibrationCO3.TabStop = false;
+            this.grpCalibrationCO3.Text = "Calibration CO3";
+            // 
+            // btnAdjust4mACO3
+            // 
+            this.btnAdjust4mACO3.Enabled = false;
+            this.btnAdjust4mACO3.Location = new System.Drawing.Point(554, 29);
+            this.btnAdjust4mACO3.Name = "btnAdjust4mACO3";
+            this.btnAdjust4mACO3.Size = new System.Drawing.Size(164, 23);
+            this.btnAdjust4mACO3.TabIndex = 7;
+            this.btnAdjust4mACO3.Text = "Adjust";
+            this.btnAdjust4mACO3.UseVisualStyleBackColor = true;
+            this.btnAdjust4mACO3.Click += new System.EventHandler(this.BtnAdjust4MAco3Click);
+            // 
+            // btnAdjust20mACO3
+            // 
+            this.btnAdjust20mACO3.Enabled = false;
+            this.btnAdjust20mACO3.Location = new System.Drawing.Point(554, 62);
+            this.btnAdjust20mACO3.Name = "btnAdjust20mACO3";
+            this.btnAdjust20mACO3.Size = new System.Drawing.Size(164, 23);
+            this.btnAdjust20mACO3.TabIndex = 6;
+            this.btnAdjust20mACO3.Text = "Adjust";
+            this.btnAdjust20mACO3.UseVisualStyleBackColor = true;
+            this.btnAdjust20mACO3.Click += new System.EventHandler(this.BtnAdjust20MAco3Click);
+            // 
+            // txtAdjust20mACO3
+            // 
+            this.txtAdjust20mACO3.AcceptsReturn = false;
+            this.txtAdjust20mACO3.AlignmentLabel = System.Drawing.ContentAlignment.MiddleLeft;
+            this.txtAdjust20mACO3.AlignmentUnit = System.Drawing.ContentAlignment.MiddleLeft;
+            this.txtAdjust20mACO3.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.txtAdjust20mACO3.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.txtAdjust20mACO3.AutoSize = true;
+            this.txtAdjust20mACO3.BackColorControl = System.Drawing.SystemColors.Window;
+            this.txtAdjust20mACO3.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.txtAdjust20mACO3.CaptionLabel = "";
+            this.txtAdjust20mACO3.CaptionUnit = "mA";
+            this.txtAdjust20mACO3.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            this.txtAdjust20mACO3.CycleTimeText = ((short)(0));
+            this.txtAdjust20mACO3.CycleTimeUnit = ((short)(0));
+            this.txtAdjust20mACO3.Enabled = false;
+            this.txtAdjust20mACO3.HideSelection = true;
+            this.txtAdjust20mACO3.LabelTextId = "MIN";
+            this.txtAdjust20mACO3.LeftLabel = 0;
+            this.txtAdjust20mACO3.LeftText = 31;
+            this.txtAdjust20mACO3.LeftUnit = 117;
+            this.txtAdjust20mACO3.Lines = new string[0];
+            this.txtAdjust20mACO3.Location = new System.Drawing.Point(377, 63);
+            this.txtAdjust20mACO3.MaxLength = 32767;
+            this.txtAdjust20mACO3.MaxLimt = "";
+            this.txtAdjust20mACO3.MinLimt = "";
+            this.txtAdjust20mACO3.Multiline = false;
+            this.txtAdjust20mACO3.Name = "txtAdjust20mACO3";
+            this.txtAdjust20mACO3.ObjectNameDispVal = "";
+            this.txtAdjust20mACO3.ObjectNameText = "Adjust20mACO3";
+            this.txtAdjust20mACO3.ObjectNameUnit = "";
+            this.txtAdjust20mACO3.PasswordChar = '\0';
+            this.txtAdjust20mACO3.ReadOnly = false;
+            this.txtAdjust20mACO3.RegisterStatusText = false;
+            this.txtAdjust20mACO3.RegisterStatusUnit = false;
+            this.txtAdjust20mACO3.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.txtAdjust20mACO3.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
+            this.txtAdjust20mACO3.SetPrecision = 2;
+            this.txtAdjust20mACO3.ShowIcon = true;
+            this.txtAdjust20mACO3.Size = new System.Drawing.Size(146, 20);
+            this.txtAdjust20mACO3.SuppressResize = true;
+            this.txtAdjust20mACO3.TabIndex = 5;
+            this.txtAdjust20mACO3.Tag = "1";
+            this.txtAdjust20mACO3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtAdjust20mACO3.TextWidth = 80;
+            this.txtAdjust20mACO3.ToolTipIcon = null;
+            this.txtAdjust20mACO3.ToolTipText = "";
+            this.txtAdjust20mACO3.UnitTextId = "MA";
+            this.txtAdjust20mACO3.UseSystemPasswordChar = false;
+            this.txtAdjust20mACO3.VisibleLabel = true;
+            this.txtAdjust20mACO3.VisibleUnit = true;
+            this.txtAdjust20mACO3.WidthLabel = 1;
+            this.txtAdjust20mACO3.WidthUnit = 30;
+            this.txtAdjust20mACO3.WordWrap = true;
+            // 
+            // txtAdjust4mACO3
+            // 
+            this.txtAdjust4mACO3.AcceptsReturn = false;
+            this.txtAdjust4mACO3.AlignmentLabel = System.Drawing.ContentAlignment.MiddleLeft;
+            this.txtAdjust4mACO3.AlignmentUnit = System.Drawing.ContentAlignment.MiddleLeft;
+            this.txtAdjust4mACO3.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
+            this.txtAdjust4mACO3.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
+            this.txtAdjust4mACO3.AutoSize = true;
+            this.txtAdjust4mACO3.BackColorControl = System.Drawing.SystemColors.Window;
+            this.txtAdjust4mACO3.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.txtAdjust4mACO3.CaptionLabel = "";
+            this.txtAdjust4mACO3.CaptionUnit = "mA";
+            this.txtAdjust4mACO3.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            this.txtAdjust4mACO3.CycleTimeText = ((short)(0));
+            this.txtAdjust4mACO3.CycleTimeUnit = ((short)(0));
+            this.txtAdjust4mACO3.Enabled = false;
+            this.txtAdjust4mACO3.HideSelection = true;
+            this.txtAdjust4mACO3.LabelTextId = "MIN";
+            this.txtAdjust4mACO3.LeftLabel = 0;
+            this.txtAdjust4mACO3.LeftText = 31;
+            this.txtAdjust4mACO3.LeftUnit = 117;
+            this.txtAdjust4mACO3.Lines = new string[0];
+            this.txtAdjust4mACO3.Location = new System.Drawing.Point(377, 30);
+            this.txtAdjust4mACO3.MaxLength = 32767;
+            this.txtAdjust4mACO3.MaxLimt = "";
+            this.txtAdjust4mACO3.MinLimt = "";
+            this.txtAdjust4mACO3.Multiline = false;
+            this.txtAdjust4mACO3.Name = "txtAdjust4mACO3";
+            this.txtAdjust4mACO3.ObjectNameDispVal = "";
+            this.txtAdjust4mACO3.ObjectNameText = "Adjust4mACO3";
+            this.txtAdjust4mACO3.ObjectNameUnit = "";
+            this.txtAdjust4mACO3.PasswordChar = '\0';
+            this.txtAdjust4mACO3.ReadOnly = false;
+            this.txtAdjust4mACO3.RegisterStatusText = false;
+            this.txtAdjust4mACO3.RegisterStatusUnit = false;
+            this.txtAdjust4mACO3.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.txtAdjust4mACO3.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
+            this.txtAdjust4mACO3.SetPrecision = 2;
+            this.txtAdjust4mACO3.ShowIcon = true;
+            this.txtAdjust4mACO3.Size = new System.Drawing.Size(146, 20);
+            this.txtAdjust4mACO3.SuppressResize = true;
+            this.txtAdjust4mACO3.TabIndex = 4;
+            this.txtAdjust4mACO3.Tag = "1";
+            this.txtAdjust4mACO3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtAdjust4mACO3.TextWidth = 80;
+            this.txtAdjust4mACO3.ToolTipIcon = null;
+            this.txtAdjust4mACO3.ToolTipText = "";
+            this.txtAdjust4mACO3.UnitTextId = "MA";
+            this.txtAdjust4mACO3.UseSystemPasswordChar = false;
+            this.txtAdjust4mACO3.VisibleLabel = true;
+            this.txtAdjust4mACO3.VisibleUnit = true;
+            this.txtAdjust4mACO3.WidthLabel = 1;
+            this.txtAdjust4mACO3.WidthUnit = 30;
+            this.txtAdjust4mACO3.WordWrap = true;
+            // 
+            // rbtTrim20mACO3
+            // 
+            this.rbtTrim20mACO3.AutoSize = true;
+            this.rbtTrim20mACO3.Enabled = false;
+            this.rbtTrim20mACO3.Location = new System.Drawing.Point(250, 65);
+            this.rbtTrim20mACO3.Name = "rbtTrim20mACO3";
+            this.rbtTrim20mACO3.Size = new System.Drawing.Size(78, 17);
+            this.rbtTrim20mACO3.TabIndex = 3;
+            this.rbtTrim20mACO3.TabStop = true;
+            this.rbtTrim20mACO3.Text = "Trim 20 mA";
+            this.rbtTrim20mACO3.UseVisualStyleBackColor = true;
+            this.rbtTrim20mACO3.CheckedChanged += new System.EventHandler(this.RbtTrim20MAco3CheckedChanged);
+            // 
+            // rbtTrim4mACO3
+            // 
+            this.rbtTrim4mACO3.AutoSize = true;
+            this.rbtTrim4mACO3.Enabled = false;
+            this.rbtTrim4mACO3.Location = new System.Drawing.Point(250, 32);
+            this.rbtTrim4mACO3.Name = "rbtTrim4mACO3";
+            this.rbtTrim4mACO3.Size = new System.Drawing.Size(69, 17);
+            this.rbtTrim4mACO3.TabIndex = 2;
+            this.rbtTrim4mACO3.TabStop = true;
+            this.rbtTrim4mACO3.Text = "Trim 4mA";
+            this.rbtTrim4mACO3.UseVisualStyleBackColor = true;
+            this.rbtTrim4mACO3.CheckedChanged += new System.EventHandler(this.RbtTrim4MAco3CheckedChanged);
+            // 
+            // btnStopCalibrationCO3
+            // 
+            this.btnStopCalibrationCO3.Location = new System.Drawing.Point(18, 62);
+            this.btnStopCalibrationCO3.Name = "btnStopCalibrationCO3";
+            this.btnStopCalibrationCO3.Size = new System.Drawing.Size(164, 23);
+            this.btnStopCalibrationCO3.TabIndex = 1;
+            this.btnStopCalibrationCO3.Text = "Stop Calibration";
+            this.btnStopCalibrationCO3.UseVisualStyleBackColor = true;
+            this.btnStopCalibrationCO3.Click += new System.EventHandler(this.BtnStopCalibrationCO3Click);
+            // 
+            // btnStartCalibrationCO3
+            // 
+            this.btnStartCalibrationCO3.Location = new System.Drawing.Point(18, 29);
+            this.btnStartCalibrationCO3.Name = "btnStartCalibrationCO3";
+            this.btnStartCalibrationCO3.Size = new System.Drawing.Size(164, 23);
+            this.btnStartCalibrationCO3.TabIndex = 0;
+            this.btnStartCalibrationCO3.Text = "Start Calibration";
+            this.btnStartCalibrationCO3.UseVisualStyleBackColor = true;
+            this.btnStartCalibrationCO3.Click += new System.EventHandler(this.BtnStartCalibrationCO3Click);
+            // 
+            // CalibrationCurrentout
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.grpCalibrationCO3);
+            this.Controls.Add(this.grpCalibrationCO2);
+            this.Controls.Add(this.grpCalibrationCO1);
+            this.Name = "CalibrationCurrentout";
+            this.Size = new System.Drawing.Size(801, 354);
+            this.grpCalibrationCO1.ResumeLayout(false);
+            this.grpCalibrationCO1.PerformLayout();
+            this.grpCalibrationCO2.ResumeLayout(false);
+            this.grpCalibrationCO2.PerformLayout();
+            this.grpCalibrationCO3.ResumeLayout(false);
+            this.grpCalibrationCO3.PerformLayout();
+            this.ResumeLayout(false);
+
+        }
+    }
+}
