@@ -293,11 +293,11 @@ namespace GALNOBEX.Src
             {
                 add
                 {
-                    OnCultureChanged += new EventHandler<CultureArgsEventArgs>(this.CultureChanged);
+                    OnCultureChanged += value;
                 }
                 remove
                 {
-                    OnCultureChanged -= new EventHandler<CultureArgsEventArgs>(this.CultureChanged);
+                    OnCultureChanged -= value;
                 }
             }
 
@@ -1038,6 +1038,8 @@ namespace GALNOBEX.Src
                 _objSequenceManager.RegisterSequence("Parameterize_Download_AllValues", intPeriod);
                 _objSequenceManager.RegisterSequence("Parameterize_Download_FCX1xx_Version", intPeriod);
                 _objSequenceManager.RegisterSequence("EasySetup_Download", intPeriod);
+                _objSequenceManager.RegisterSequence("EasySetup_Download_FCX1xx_Version", intPeriod);
+                _objSequenceManager.RegisterSequence("EasySetup_Download_FCX4xx_Version", intPeriod);
                 _objSequenceManager.RegisterSequence("StartUserAdjust", intPeriod);
                 _objSequenceManager.RegisterSequence("EASYSETUP_QFLOWRATE_UNIT", intPeriod);
                 _objSequenceManager.RegisterSequence("EASYSETUP_MASSTOTALIZER_UNIT", intPeriod);
@@ -1171,7 +1173,8 @@ namespace GALNOBEX.Src
                                             OperateUploadCompleted(this, new CustomEventArgs());
                                     }
 
-                                    if ((_objCurrentSequence.Identifier == "Upload") || (_objCurrentSequence.Identifier == "Parameterize_Upload"))
+                                    if ((_objCurrentSequence.Identifier == "Upload") || (_objCurrentSequence.Identifier == "Parameterize_Upload") ||
+                                        (_objCurrentSequence.Identifier == "Upload_FCX1xx_Version") || (_objCurrentSequence.Identifier == "Parameterize_Upload_FCX1xx_Version"))
                                     {
                                         if (FullorPartialUploadCompleted != null)
                                             FullorPartialUploadCompleted(this, new CustomEventArgs());
@@ -1371,7 +1374,7 @@ namespace GALNOBEX.Src
                         // With the service or super user level, the Is_active bit is cleared from
                         // the firmware update menu state while connected. All other state bits are
                         // kept as they are.
-                        var itemStatus = (double)_objDtgItems.GetItemCurrentValue("&&Menu_State&&FirmwareUpdate");
+                        var itemStatus = Convert.ToDouble(_objDtgItems.GetItemCurrentValue("&&Menu_State&&FirmwareUpdate"), _objCurrentCulture);
                         if (((int)itemStatus & (int)MenuStatusMasks.Is_active) != 0)
                         {
                             itemStatus = (int)itemStatus & ~(int)MenuStatusMasks.Is_active;
@@ -1464,8 +1467,7 @@ namespace GALNOBEX.Src
                     _objResourseServer.SetCulture((object)_intCountrycode);
                     _objCurrentCulture = new CultureInfo(_intCountrycode);
 
-                    if (null!=OnCultureChanged)
-                        OnCultureChanged += new EventHandler<CultureArgsEventArgs>(this.CultureChanged);
+                    CultureChanged(this, new CultureArgsEventArgs());
                 }
             }
 

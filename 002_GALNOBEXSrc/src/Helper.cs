@@ -3,9 +3,7 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using System.Xml.Serialization;
 using System.Xml.XPath;
-using DTGSVItemManager;
 using DRAVEVIO.DTM500.Library;
-using GALNOBEX.Forms;
 
 namespace GALNOBEX.Src
 {

@@ -688,6 +688,8 @@ namespace GALNOBEX.Src
             }
 
             tmpM = dtgItems.Register(DataTypeId.String, "&&private_PM&&TagName", false, DTGSVItemType.Internal);
+            tmpM = dtgItems.Register(DataTypeId.String, "&&private_PM&&Descriptor", false, DTGSVItemType.Internal);
+            tmpM = dtgItems.Register(DataTypeId.Integer8, "&&private_Fdt&&Locked", false, DTGSVItemType.Internal);
 
             if (null == tmpM)
             {
@@ -757,6 +759,13 @@ namespace GALNOBEX.Src
             }
 
             tmpM = dtgItems.Register(DataTypeId.PackedAscii, "TAG", false, DTGSVItemType.Internal);
+
+            if (null == tmpM)
+            {
+                result = false;
+            }
+
+            tmpM = dtgItems.Register(DataTypeId.PackedAscii, "descriptor", false, DTGSVItemType.Internal);
 
             if (null == tmpM)
             {

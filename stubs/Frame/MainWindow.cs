@@ -1,0 +1,106 @@
+// Stand-in for the FDT frame application's main window (outside code).
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DRAVEVIO.DTM500.Library;
+using Jigfdt.Fdt100;
+
+namespace Frame
+{
+    public class MainWindow : Form
+    {
+        private readonly Dtm _dtm;
+        private readonly ListBox _functions = new ListBox { Dock = DockStyle.Fill };
+        private readonly Label _status = new Label { Dock = DockStyle.Top, Height = 24 };
+        private readonly TextBox _log = new TextBox { Dock = DockStyle.Bottom, Height = 120, Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical };
+        private readonly Dictionary<string, Type> _functionTypes;
+        private int _nextInvokeId = 1;
+
+        public MainWindow(Dtm dtm)
+        {
+            _dtm = dtm;
+            Text = "FDT frame";
+            Size = new Size(520, 460);
+            var buttons = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 34 };
+            AddButton(buttons, "Connect", () => _dtm.Connect());
+            AddButton(buttons, "Disconnect", () => _dtm.Disconnect());
+            AddButton(buttons, "Upload", () => UploadDownload(OnlineParameterizeRequest.Upload));
+            AddButton(buttons, "Download", () => UploadDownload(OnlineParameterizeRequest.Download));
+            AddButton(buttons, "Open", () => Open(Convert.ToString(_functions.SelectedItem)));
+            _functionTypes = FunctionTypes();
+            _functions.Items.AddRange(_functionTypes.Keys.Cast<object>().ToArray());
+            _functions.DoubleClick += (s, e) => Open(Convert.ToString(_functions.SelectedItem));
+            Controls.Add(_functions);
+            Controls.Add(_log);
+            Controls.Add(buttons);
+            Controls.Add(_status);
+            ShowStatus();
+        }
+
+        /// <summary>The DTM's functions: the classes that implement IDtmActiveXControl, by name.</summary>
+        private static Dictionary<string, Type> FunctionTypes()
+        {
+            Assembly assembly = Assembly.Load("CYVAREX");
+            return assembly.GetTypes().Where(t => typeof(IDtmActiveXControl).IsAssignableFrom(t) && !t.IsAbstract)
+                .OrderBy(t => t.Name).ToDictionary(t => t.Name, t => t);
+        }
+
+        private void AddButton(Control parent, string text, Action action)
+        {
+            var button = new Button { Text = text, AutoSize = true };
+            button.Click += (s, e) =>
+            {
+                action();
+                ShowStatus();
+            };
+            parent.Controls.Add(button);
+        }
+
+        public void Log(string text)
+        {
+            _log.AppendText(text + Environment.NewLine);
+            Console.WriteLine(text);
+        }
+
+        private void ShowStatus()
+        {
+            _status.Text = (_dtm.Store.IsConnected ? "Connected" : "Disconnected") + "   TAG: " + _dtm.Get("&&private_PM&&TagName");
+        }
+
+        private void UploadDownload(OnlineParameterizeRequest request)
+        {
+            var driver = (IUploadDownloadHandlingByDriver)_dtm.FetchStartAlwaysView();
+            GeneralCodes result = driver.Do(request, ok => Log(request + " finished: " + (ok ? "success" : "failure")), null);
+            Log(request + " requested: " + result);
+        }
+
+        /// <summary>Opens a function as FDT does: control, window, handle, then Init on this thread.</summary>
+        public void Open(string function)
+        {
+            Type type;
+            if (function == null || !_functionTypes.TryGetValue(function, out type))
+            {
+                Log("No function " + function);
+                return;
+            }
+            var control = (Control)Activator.CreateInstance(type);
+            var window = new Form { Text = function, ClientSize = control.Size };
+            control.Dock = DockStyle.Fill;
+            window.Controls.Add(control);
+            window.CreateControl();
+            control.CreateControl();
+            string invokeId = (_nextInvokeId++).ToString();
+            window.FormClosing += (s, e) => ((IDtmActiveXControl)control).PrepareToRelease();
+            if (!((IDtmActiveXControl)control).Init(invokeId, function, _dtm))
+            {
+                Log(function + ": Init failed");
+                window.Dispose();
+                return;
+            }
+            window.Show(this);
+        }
+    }
+}

@@ -1,0 +1,25 @@
+// Stand-in for the FDT frame application (outside code): it opens the DTM and its functions.
+using System;
+using System.Windows.Forms;
+using DRAVEVIO.DTM500.Library;
+
+namespace Frame
+{
+    internal static class Program
+    {
+        /// <summary>Frame.exe [function]: opens the DTM; with a function's name, opens that function at once.</summary>
+        [STAThread]
+        private static void Main(string[] args)
+        {
+            Application.EnableVisualStyles();
+            var dtm = new Dtm(Device.LoadDefault());
+            using (var main = new MainWindow(dtm))
+            {
+                if (args.Length > 0)
+                    main.Shown += (s, e) => main.Open(args[0]);
+                Application.Run(main);
+            }
+            dtm.Close();
+        }
+    }
+}

@@ -1,0 +1,366 @@
+// Stand-in for the DTM framework's item store (outside code). An item has a name, a handle, a
+// data type, a current value (the instance data set) and a shadow value (the device side). Any
+// name resolves. Views registered on an item are told when the value they watch really changes.
+// Sequences run against the device stand-in, as DESIGN.md describes.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+
+namespace DRAVEVIO.DTM500.Library
+{
+    public sealed class AppletItem
+    {
+        public int Handle;
+        public string Name;
+        public DataTypeId Type;
+        public object Current;
+        public object Shadow;
+    }
+
+    public sealed class AppletItemManager : IAppletItemManager
+    {
+        private const int STATE_CHANGED = 1;
+        private readonly Dictionary<string, AppletItem> _byName = new Dictionary<string, AppletItem>();
+        private readonly List<AppletItem> _byHandle = new List<AppletItem> { null };
+        private readonly Dictionary<int, IView> _views = new Dictionary<int, IView>();
+        private readonly List<Registration> _registrations = new List<Registration>();
+        private readonly Queue<KeyValuePair<string, bool>> _pendingSequences = new Queue<KeyValuePair<string, bool>>();
+        private int _nextViewHandle = 1;
+        private int _dispatchDepth;
+        private string _runningSequence;
+
+        private sealed class Registration
+        {
+            public int ViewHandle;
+            public int ItemHandle;
+            public bool Shadow;
+            public int UserLong;
+        }
+
+        /// <summary>The data set starts as the device's values were last stored; the shadow side is unread.</summary>
+        public AppletItemManager(Device device)
+        {
+            Device = device;
+            foreach (string name in device.Names)
+                Resolve(name).Current = device.Read(name);
+        }
+
+        public Device Device { get; private set; }
+
+        /// <summary>Names of the sequences that ran, in order (for the Frame's log).</summary>
+        public List<string> SequenceLog { get; } = new List<string>();
+
+        public AppletItem Resolve(string name)
+        {
+            AppletItem item;
+            if (!_byName.TryGetValue(name, out item))
+            {
+                item = new AppletItem { Handle = _byHandle.Count, Name = name, Type = Device.TypeOf(name) };
+                _byName.Add(name, item);
+                _byHandle.Add(item);
+            }
+            return item;
+        }
+
+        public AppletItem ItemByHandle(int handle)
+        {
+            return handle > 0 && handle < _byHandle.Count ? _byHandle[handle] : null;
+        }
+
+        #region Views and registrations
+        public GeneralCodes fncStartFormbyRef(ref IView view, string formName)
+        {
+            return fncRegisterView(view);
+        }
+
+        public GeneralCodes fncRegisterView(IView view)
+        {
+            if (view == null)
+                return GeneralCodes.E_FAIL;
+            int handle = _nextViewHandle++;
+            _views.Add(handle, view);
+            view.SetAppletItemManagRef(handle, this);
+            return GeneralCodes.OK;
+        }
+
+        public GeneralCodes fncUnRegisterView(object view)
+        {
+            foreach (int handle in _views.Where(v => ReferenceEquals(v.Value, view)).Select(v => v.Key).ToList())
+            {
+                _views.Remove(handle);
+                _registrations.RemoveAll(r => r.ViewHandle == handle);
+            }
+            return GeneralCodes.OK;
+        }
+
+        public IView ViewByHandle(int viewHandle)
+        {
+            IView view;
+            return _views.TryGetValue(viewHandle, out view) ? view : null;
+        }
+
+        public AppletItem RegisterViewAtItem(string name, bool shadow, int viewHandle, int userLong)
+        {
+            AppletItem item = Resolve(name);
+            if (!_registrations.Any(r => r.ViewHandle == viewHandle && r.ItemHandle == item.Handle && r.Shadow == shadow))
+                _registrations.Add(new Registration { ViewHandle = viewHandle, ItemHandle = item.Handle, Shadow = shadow, UserLong = userLong });
+            return item;
+        }
+
+        public void UnRegisterViewAtItem(int viewHandle, int itemHandle, bool shadow)
+        {
+            _registrations.RemoveAll(r => r.ViewHandle == viewHandle && r.ItemHandle == itemHandle && r.Shadow == shadow);
+        }
+
+        public bool IsRegistered(int viewHandle, int itemHandle)
+        {
+            return _registrations.Any(r => r.ViewHandle == viewHandle && r.ItemHandle == itemHandle);
+        }
+
+        private void Notify(AppletItem item, bool shadow)
+        {
+            _dispatchDepth++;
+            try
+            {
+                foreach (Registration r in _registrations.Where(x => x.ItemHandle == item.Handle && x.Shadow == shadow).ToList())
+                {
+                    IView view = ViewByHandle(r.ViewHandle);
+                    if (view != null && _registrations.Contains(r))
+                        view.NotifyChanged(item.Handle, shadow, STATE_CHANGED, r.UserLong);
+                }
+            }
+            finally
+            {
+                _dispatchDepth--;
+            }
+            RunPendingSequences();
+        }
+        #endregion
+
+        #region Values
+        public static bool ValuesEqual(object a, object b)
+        {
+            if (a == null || b == null)
+                return a == null && b == null;
+            if (a is IEnumerable && !(a is string) && b is IEnumerable && !(b is string))
+                return ((IEnumerable)a).Cast<object>().Select(Convert.ToString).SequenceEqual(((IEnumerable)b).Cast<object>().Select(Convert.ToString));
+            if (IsNumber(a) && IsNumber(b))
+                return Convert.ToDouble(a, CultureInfo.InvariantCulture) == Convert.ToDouble(b, CultureInfo.InvariantCulture);
+            return Equals(a, b) || string.Equals(Convert.ToString(a, CultureInfo.InvariantCulture), Convert.ToString(b, CultureInfo.InvariantCulture));
+        }
+
+        private static bool IsNumber(object value)
+        {
+            return value is IConvertible && !(value is string) && !(value is char) && !(value is DateTime);
+        }
+
+        /// <summary>Writes the current value (instance data set); registered views hear of a real change.</summary>
+        public void SetCurrent(AppletItem item, object value)
+        {
+            if (ValuesEqual(item.Current, value))
+                return;
+            item.Current = value;
+            Notify(item, false);
+        }
+
+        public void SetShadow(AppletItem item, object value)
+        {
+            if (ValuesEqual(item.Shadow, value))
+                return;
+            item.Shadow = value;
+            Notify(item, true);
+        }
+
+        public object GetValue(AppletItem item, bool shadow)
+        {
+            return shadow ? item.Shadow : item.Current;
+        }
+
+        private GeneralCodes Read<T>(int handle, bool shadow, ref T value, Func<object, T> convert)
+        {
+            AppletItem item = ItemByHandle(handle);
+            if (item == null)
+                return GeneralCodes.E_FAIL;
+            try
+            {
+                value = convert(GetValue(item, shadow));
+                return GeneralCodes.OK;
+            }
+            catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException)
+            {
+                return GeneralCodes.E_FAIL;
+            }
+        }
+
+        private GeneralCodes Write(int handle, object value)
+        {
+            AppletItem item = ItemByHandle(handle);
+            if (item == null)
+                return GeneralCodes.E_FAIL;
+            SetCurrent(item, value);
+            return GeneralCodes.OK;
+        }
+
+        public GeneralCodes GetItemHandle(string name, out int handle)
+        {
+            handle = string.IsNullOrEmpty(name) ? 0 : Resolve(name).Handle;
+            return handle == 0 ? GeneralCodes.E_FAIL : GeneralCodes.OK;
+        }
+
+        public GeneralCodes GetUInt(int handle, ref int value, bool shadow)
+        {
+            return Read(handle, shadow, ref value, v => Convert.ToInt32(v, CultureInfo.InvariantCulture));
+        }
+
+        public GeneralCodes GetUIntValue(int handle, ref int value)
+        {
+            return GetUInt(handle, ref value, false);
+        }
+
+        public GeneralCodes GetFloat(int handle, ref float value, bool shadow)
+        {
+            return Read(handle, shadow, ref value, v => Convert.ToSingle(v, CultureInfo.InvariantCulture));
+        }
+
+        public GeneralCodes fncGetFloatValue(int handle, ref float value)
+        {
+            return GetFloat(handle, ref value, false);
+        }
+
+        public GeneralCodes GetDouble(int handle, ref double value, bool shadow)
+        {
+            return Read(handle, shadow, ref value, v => Convert.ToDouble(v, CultureInfo.InvariantCulture));
+        }
+
+        public GeneralCodes fncGetAsString(int handle, ref string value, bool shadow)
+        {
+            return Read(handle, shadow, ref value, v => Convert.ToString(v, CultureInfo.InvariantCulture) ?? string.Empty);
+        }
+
+        public GeneralCodes fncGetHartDate(int handle, ref int[] value, bool shadow)
+        {
+            return Read(handle, shadow, ref value, v => v == null ? null : ((IEnumerable)v).Cast<object>().Select(Convert.ToInt32).ToArray());
+        }
+
+        public GeneralCodes PutUIntValue(int handle, int value, bool shadow)
+        {
+            return Write(handle, value);
+        }
+
+        public GeneralCodes fncPutFloatValue(int handle, float value)
+        {
+            return Write(handle, value);
+        }
+
+        public GeneralCodes fncPutValueAsString(int handle, string value)
+        {
+            AppletItem item = ItemByHandle(handle);
+            if (item == null)
+                return GeneralCodes.E_FAIL;
+            try
+            {
+                object typed = item.Current == null || item.Current is string
+                    ? value : Convert.ChangeType(value, item.Current.GetType(), CultureInfo.InvariantCulture);
+                return Write(handle, typed);
+            }
+            catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException)
+            {
+                return GeneralCodes.E_FAIL;
+            }
+        }
+        #endregion
+
+        #region Sequences
+        public bool IsConnected
+        {
+            get { return ValuesEqual(Resolve("&&private&&Connect").Current, (int)ConnectState.Connected); }
+        }
+
+        /// <summary>
+        /// Runs a sequence against the device. A name with Upload, Read or READ copies the device's
+        /// values to the shadow side; any other writes the changed current values (all of them when
+        /// forced) to the device and then to the shadow side. A start asked for while views are
+        /// being told of a change, or while another runs, runs once they have all been told.
+        /// </summary>
+        public GeneralCodes RunSequence(string name, bool force)
+        {
+            if (string.IsNullOrEmpty(name) || !IsConnected)
+                return GeneralCodes.E_FAIL;
+            bool read = name.Contains("Upload") || name.Contains("Read") || name.Contains("READ");
+            List<AppletItem> toSend = read ? null : DeviceItems().Where(i => force || !ValuesEqual(i.Current, i.Shadow)).ToList();
+            if (!read && toSend.Count == 0 && !force)
+                return GeneralCodes.SequenceNotNeeded;
+            if (_dispatchDepth > 0 || _runningSequence != null)
+            {
+                _pendingSequences.Enqueue(new KeyValuePair<string, bool>(name, force));
+                return _runningSequence != null ? GeneralCodes.SequenceRunningInBackground : GeneralCodes.OK;
+            }
+
+            AppletItem sequence = Resolve(name);
+            SequenceLog.Add(name);
+            _runningSequence = name;
+            try
+            {
+                SetSequenceState(sequence, Sequence.ACTIVE);
+                if (read)
+                {
+                    foreach (AppletItem item in DeviceItems())
+                        SetShadow(item, Device.Read(item.Name));
+                }
+                else
+                {
+                    SetSequenceState(sequence, Sequence.INACTIVE);
+                    foreach (AppletItem item in toSend.Where(i => i.Current != null))
+                    {
+                        Device.Write(item.Name, item.Current);
+                        SetShadow(item, item.Current);
+                    }
+                }
+            }
+            finally
+            {
+                _runningSequence = null;
+            }
+            SetSequenceState(sequence, Sequence.COMPLETE);
+            return GeneralCodes.OK;
+        }
+
+        /// <summary>Copies the shadow values (as the device last gave them) into the data set.</summary>
+        public GeneralCodes Adjust()
+        {
+            foreach (AppletItem item in DeviceItems())
+                SetCurrent(item, item.Shadow);
+            return GeneralCodes.OK;
+        }
+
+        /// <summary>A sequence's state is an event: views hear of each state, even a repeated one.</summary>
+        private void SetSequenceState(AppletItem sequence, Sequence state)
+        {
+            sequence.Current = (int)state;
+            Notify(sequence, false);
+        }
+
+        /// <summary>Sets a sequence's state without telling the views (DOAction).</summary>
+        public void SetSequenceStateQuietly(string name, Sequence state)
+        {
+            Resolve(name).Current = (int)state;
+        }
+
+        private void RunPendingSequences()
+        {
+            while (_dispatchDepth == 0 && _runningSequence == null && _pendingSequences.Count > 0)
+            {
+                KeyValuePair<string, bool> next = _pendingSequences.Dequeue();
+                RunSequence(next.Key, next.Value);
+            }
+        }
+
+        private IEnumerable<AppletItem> DeviceItems()
+        {
+            return Device.Names.Select(Resolve).ToList();
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,100 @@
+// Stand-in for the DTM object of the maker's framework (outside code): it creates the start-always
+// view by type name, joins it and the function views to the item store over the device stand-in,
+// and delivers the frame's private items (country code, user level, FDT lock, connect state).
+using System;
+using System.Collections.Generic;
+using Jigfdt.Fdt100;
+
+namespace DRAVEVIO.DTM500.Library
+{
+    public sealed class Dtm : IDtm, IFDTManagerCallback
+    {
+        public const string START_ALWAYS_VIEW = "GALNOBEX.Src.AlwaysView, GALNOBEX";
+        private readonly AppletItemManager _store;
+        private IDTMStartAlwaysCallback _alwaysView;
+
+        public Dtm(Device device, int countryCode = 1033, SV4USER userLevel = SV4USER.SV4USER_SPECIALIST)
+        {
+            _store = new AppletItemManager(device);
+            _alwaysView = (IDTMStartAlwaysCallback)Activator.CreateInstance(Type.GetType(START_ALWAYS_VIEW, true));
+            _alwaysView.Initialize(this);
+            _store.fncRegisterView((IView)_alwaysView);
+            Put("&&private&&CountryCode", countryCode);
+            Put("&&private&&UserLevel", (int)userLevel);
+            Put("&&private_Fdt&&Locked", false);
+            Put("&&private&&Connect", (int)ConnectState.Disconnected);
+        }
+
+        public AppletItemManager Store
+        {
+            get { return _store; }
+        }
+
+        /// <summary>Requests the frame made to open views (the invoke id and the view's name), as About does.</summary>
+        public List<KeyValuePair<string, string>> OpenViewRequests { get; } = new List<KeyValuePair<string, string>>();
+
+        public void Put(string name, object value)
+        {
+            _store.SetCurrent(_store.Resolve(name), value);
+        }
+
+        public object Get(string name, bool shadow = false)
+        {
+            return _store.GetValue(_store.Resolve(name), shadow);
+        }
+
+        /// <summary>Goes online and reads the device's identification.</summary>
+        public void Connect()
+        {
+            Put("&&private&&Connect", (int)ConnectState.Connected);
+            _store.RunSequence("Identify_Upload", true);
+        }
+
+        public void Disconnect()
+        {
+            Put("&&private&&Connect", (int)ConnectState.Disconnected);
+        }
+
+        public IDTMStartAlwaysCallback FetchStartAlwaysView()
+        {
+            return _alwaysView;
+        }
+
+        public bool InvokeSVAppletRegisterView(ref IView view, string invokeId, string functionCall)
+        {
+            return view != null;
+        }
+
+        public IAppletItemManager FetchAppletItemmanager()
+        {
+            return _store;
+        }
+
+        public void ProcessAuditTrailVariableEvent(string parameterName, string changedFrom, string changedTo)
+        {
+            DebugTrace.LogError("AuditTrail", parameterName + ": " + changedFrom + " -> " + changedTo);
+        }
+
+        public bool NormalSequenceRequest(string requestId, string sequenceName)
+        {
+            return _store.RunSequence(sequenceName, false) == GeneralCodes.OK;
+        }
+
+        public void OnItemListChanged(ItemListtype type)
+        {
+        }
+
+        public void ReleaseStartAlwaysViewRef()
+        {
+            _alwaysView = null;
+        }
+
+        /// <summary>Shuts the DTM down: the start-always view is destroyed.</summary>
+        public void Close()
+        {
+            var view = _alwaysView as IView;
+            if (view != null)
+                view.Destroy();
+        }
+    }
+}
