@@ -95,6 +95,15 @@ namespace DRAVEVIO.DTM500.Library
             return GeneralCodes.OK;
         }
 
+        /// <summary>Raised after the views were told of a real change; the DTG controls follow their items here.</summary>
+        public event Action<AppletItem, bool> ItemChanged;
+
+        /// <summary>An enumerated item's entries (code and text), or null.</summary>
+        public IDictionary<int, string> Entries(string name)
+        {
+            return Device.Entries(name);
+        }
+
         public IView ViewByHandle(int viewHandle)
         {
             IView view;
@@ -130,6 +139,8 @@ namespace DRAVEVIO.DTM500.Library
                     if (view != null && _registrations.Contains(r))
                         view.NotifyChanged(item.Handle, shadow, STATE_CHANGED, r.UserLong);
                 }
+                if (ItemChanged != null)
+                    ItemChanged(item, shadow);
             }
             finally
             {
