@@ -496,6 +496,16 @@ namespace CYVAREX.Src
     internal const string COORDINATOR_OUTPUTMAPPINGLOGICDO1 = "Coordinator_outputMappingLogicDO1";
 
     /// <summary>
+    /// Description: Used in DigitalOutput to identify the frequency output value of DO1
+    /// </summary>
+    internal const string COORDINATOR_OUTPUTMAPPINGFREQDO1 = "Coordinator_outputMappingFreqDO1";
+
+    /// <summary>
+    /// Description: Used in DigitalOutput to identify the pulse output value of DO1
+    /// </summary>
+    internal const string COORDINATOR_OUTPUTMAPPINGPULSEDO1 = "Coordinator_outputMappingPulseDO1";
+
+    /// <summary>
     /// This holds the same text as the key inside OBJECTLIMITDIGITALOUTPUT_DO2_MODE, without the
     /// "&amp;&amp;ObjectLimit&amp;&amp;" prefix.
     /// </summary>

@@ -17,6 +17,7 @@ namespace Frame
         private readonly Label _status = new Label { Dock = DockStyle.Top, Height = 24 };
         private readonly TextBox _log = new TextBox { Dock = DockStyle.Bottom, Height = 120, Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical };
         private readonly Dictionary<string, Type> _functionTypes;
+        private readonly Dictionary<string, Form> _windows = new Dictionary<string, Form>();
         private int _nextInvokeId = 1;
 
         public MainWindow(Dtm dtm)
@@ -37,7 +38,35 @@ namespace Frame
             Controls.Add(_log);
             Controls.Add(buttons);
             Controls.Add(_status);
+            _dtm.Store.CloseRequested += CloseFunction;
+            _dtm.OpenViewRequested += OpenView;
             ShowStatus();
+        }
+
+        /// <summary>The windows of the functions that are open, by invoke id.</summary>
+        public IDictionary<string, Form> Windows
+        {
+            get { return _windows; }
+        }
+
+        /// <summary>Closes a function's window; closing calls PrepareToRelease once.</summary>
+        public void CloseFunction(string invokeId)
+        {
+            Form window;
+            if (_windows.TryGetValue(invokeId, out window))
+                window.Close();
+        }
+
+        /// <summary>Opens a framework view that a function asked for by its type name.</summary>
+        private void OpenView(string invokeId, string viewName)
+        {
+            Type type = typeof(Dtm).Assembly.GetType(viewName);
+            if (type == null)
+            {
+                Log("No view " + viewName);
+                return;
+            }
+            ((Form)Activator.CreateInstance(type)).Show(this);
         }
 
         /// <summary>The DTM's functions: the classes that implement IDtmActiveXControl, by name.</summary>
@@ -78,13 +107,13 @@ namespace Frame
         }
 
         /// <summary>Opens a function as FDT does: control, window, handle, then Init on this thread.</summary>
-        public void Open(string function)
+        public IDtmActiveXControl Open(string function)
         {
             Type type;
             if (function == null || !_functionTypes.TryGetValue(function, out type))
             {
                 Log("No function " + function);
-                return;
+                return null;
             }
             var control = (Control)Activator.CreateInstance(type);
             var window = new Form { Text = function, ClientSize = control.Size };
@@ -93,14 +122,21 @@ namespace Frame
             window.CreateControl();
             control.CreateControl();
             string invokeId = (_nextInvokeId++).ToString();
-            window.FormClosing += (s, e) => ((IDtmActiveXControl)control).PrepareToRelease();
+            window.FormClosing += (s, e) =>
+            {
+                if (_windows.Remove(invokeId))
+                    ((IDtmActiveXControl)control).PrepareToRelease();
+            };
+            _windows.Add(invokeId, window);
             if (!((IDtmActiveXControl)control).Init(invokeId, function, _dtm))
             {
                 Log(function + ": Init failed");
+                _windows.Remove(invokeId);
                 window.Dispose();
-                return;
+                return null;
             }
             window.Show(this);
+            return (IDtmActiveXControl)control;
         }
     }
 }

@@ -2,10 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using DRAVEVIO.DTM500.GeneralUtility;
 using DRAVEVIO.DTM500.Library;
 using GALNOBEX.Src;
-using DTGSVItemManager.Src;
 
 namespace CYVAREX.Src.Parameterize
 {

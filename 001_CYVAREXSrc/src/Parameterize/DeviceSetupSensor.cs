@@ -1,10 +1,7 @@
 using DRAVEVIO.DTM500.Library;
 using System;
 using System.Windows.Forms;
-using CYVAREX.Src.ConnectionManager;
-using CYVAREX.Src.SAV;
 using GALNOBEX.Src;
-using CYVAREX.Src.Parameter;
 
 namespace CYVAREX.Src.Parameterize
 {

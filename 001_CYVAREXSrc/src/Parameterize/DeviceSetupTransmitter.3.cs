@@ -3,14 +3,8 @@ using System.Timers;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using DRAVEVIO.DTGSVItemManager;
-using DRAVEVIO.DTGResourceServer;
 
-using DTGInterfaces;
-using DTGDebugger;
 using DRAVEVIO.DTM500.Library;
-using DRAVEVIO.DTM500.Library.MenuStateManager;
-using dock = GALNOBEX.Source.DeviceDock.DeviceDockStack;
 
 namespace CYVAREX.Src.Parameterize
 {

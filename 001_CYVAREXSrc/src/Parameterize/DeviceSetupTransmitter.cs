@@ -23,6 +23,7 @@ namespace CYVAREX.Src.Parameterize
         /// </summary>
         private const int COMBO_WIDTH = 150;
         private const int COMBO_WIDTH_LEANT = 170;
+        private const int COMBO_WIDTH_LEFTSIDE = 170;
 
         /// <summary>
         /// IAppletItemManager instance.

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using CYVAREX.Properties;
 using DRAVEVIO.DTM500.Library;
 using GALNOBEX.Src;
 

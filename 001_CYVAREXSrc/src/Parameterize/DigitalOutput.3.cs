@@ -7,11 +7,6 @@ namespace CYVAREX.Src.Parameterize
 	using System.ComponentModel;
 	using System.Windows.Forms;
 	using DRAVEVIO.DTM500.Library;
-	using Jigfdt.fdt100;
-	using DRAVEVIO.DTM500.Library.DTGLblTextUnit;
-	using DRAVEVIO.DTM500.Library.DTGLblCmbUnit;
-	using DRAVEVIO.DTM500.Library.DTGStatusBar;
-	using DRAVEVIO.DTM500.Library.DTGHeaderBar;
 	using System.Runtime.InteropServices;
 	public sealed partial class DigitalOutput : System.Windows.Forms.UserControl, DRAVEVIO.DTM500.Library.IView
 	{

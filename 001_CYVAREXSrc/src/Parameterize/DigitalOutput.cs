@@ -169,7 +169,7 @@ namespace CYVAREX.Src.Parameterize
                     switch (objectName)
                     {
 
-                        case DTMConstants.COORDINATOR_DIGITALOUT1MODE:
+                        case DTMConstants.DIGITALOUTPUT_DO1_MODE:
                             {
                                 _objAppItemManager.GetUIntEx(lAppletItemHandle, ref objectValue, false);
                                 // Notifications may come from a non-UI thread, so the handler is
@@ -217,7 +217,7 @@ namespace CYVAREX.Src.Parameterize
                                 }
                             }
                             break;
-                        case DTMConstants.DIGITALOUTPUT_DIGITALOUT2MODE:
+                        case DTMConstants.DIGITALOUTPUT_DO2_MODE:
                             {
                                 _objAppItemManager.GetUIntEx(lAppletItemHandle, ref objectValue, false);
                                 if (this.InvokeRequired)
@@ -238,7 +238,7 @@ namespace CYVAREX.Src.Parameterize
                             }
                             break;
 
-                        case DTMConstants.DIGITALOUTPUT_DIGITALOUT3MODE:
+                        case DTMConstants.DIGITALOUTPUT_DO3_MODE:
                             {
                                 _objAppItemManager.GetUIntEx(lAppletItemHandle, ref objectValue, false);
                                 if (this.InvokeRequired)
@@ -301,7 +301,7 @@ namespace CYVAREX.Src.Parameterize
                             }
                             break;
 
-                        case DTMConstants.PRIMARYCALCS_DENSIMASSENABLEDSTATE:
+                        case DTMConstants.DENSIMASSONOFF:
                             {
                                 _objAppItemManager.GetUIntEx(lAppletItemHandle, ref objectValue, false);
                                 if (this.InvokeRequired)
@@ -322,7 +322,7 @@ namespace CYVAREX.Src.Parameterize
                             }
                             break;
 
-                        case DTMConstants.PRIMARYCALCS_BATCHFLOWENABLEDSTATE:
+                        case DTMConstants.BATCHFLOWONOFF:
                             {
                                 _objAppItemManager.GetUIntEx(lAppletItemHandle, ref objectValue, false);
                                 if (this.InvokeRequired)
@@ -476,94 +476,94 @@ namespace CYVAREX.Src.Parameterize
                 // whether all of them succeeded.
                 bool isSucessfull = true;
 
-                if (_objAppItemManager.fncRegisterViewAtAppletItem(DTMConstants.COORDINATOR_DIGITALOUT1MODE, false, lViewHandle, ref pid,
-                                                      (int)Refresh.CONTINUOUS, (int)SubDevIdx.DEFAULT) != GeneralCodes.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem(DTMConstants.DIGITALOUTPUT_DO1_MODE, false, lViewHandle, ref pid,
+                                                      (int)DRAVEVIO.DTM500.Library.Refresh.CONTINUOUS, (int)SubDevIdx.DEFAULT) != GeneralCodes.OK)
                 {
                     isSucessfull = false;
                 }
                 if (_objAppItemManager.fncRegisterViewAtAppletItem(DTMConstants.COORDINATOR_OUTPUTMAPPINGLOGICDO1, false, lViewHandle, ref pid,
-                                                      (int)Refresh.CONTINUOUS, (int)SubDevIdx.DEFAULT) != GeneralCodes.OK)
+                                                      (int)DRAVEVIO.DTM500.Library.Refresh.CONTINUOUS, (int)SubDevIdx.DEFAULT) != GeneralCodes.OK)
                 {
                     isSucessfull = false;
                 }
 
-                if (_objAppItemManager.fncRegisterViewAtAppletItem(DTMConstants.DIGITALOUTPUT_DIGITALOUT2MODE, false, lViewHandle, ref pid,
-                                                      (int)Refresh.CONTINUOUS, (int)SubDevIdx.DEFAULT) != GeneralCodes.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem(DTMConstants.DIGITALOUTPUT_DO2_MODE, false, lViewHandle, ref pid,
+                                                      (int)DRAVEVIO.DTM500.Library.Refresh.CONTINUOUS, (int)SubDevIdx.DEFAULT) != GeneralCodes.OK)
                 {
                     isSucessfull = false;
                 }
                 if (_objAppItemManager.fncRegisterViewAtAppletItem(DTMConstants.COORDINATOR_OUTPUTMAPPINGLOGICDO2, false, lViewHandle, ref pid,
-                                                      (int)Refresh.CONTINUOUS, (int)SubDevIdx.DEFAULT) != GeneralCodes.OK)
+                                                      (int)DRAVEVIO.DTM500.Library.Refresh.CONTINUOUS, (int)SubDevIdx.DEFAULT) != GeneralCodes.OK)
                 {
                     isSucessfull = false;
                 }
 
                 if (_objAppItemManager.fncRegisterViewAtAppletItem(DTMConstants.COORDINATOR_OUTPUTMAPPINGLOGICDO3, false, lViewHandle, ref pid,
-                                                      (int)Refresh.CONTINUOUS, (int)SubDevIdx.DEFAULT) != GeneralCodes.OK)
+                                                      (int)DRAVEVIO.DTM500.Library.Refresh.CONTINUOUS, (int)SubDevIdx.DEFAULT) != GeneralCodes.OK)
                 {
                     isSucessfull = false;
                 }
 
-                if (_objAppItemManager.fncRegisterViewAtAppletItem(DTMConstants.PRIMARYCALCS_DENSIMASSENABLEDSTATE, false, lViewHandle, ref pid,
-                                                    (int)Refresh.CONTINUOUS, (int)SubDevIdx.DEFAULT) != GeneralCodes.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem(DTMConstants.DENSIMASSONOFF, false, lViewHandle, ref pid,
+                                                    (int)DRAVEVIO.DTM500.Library.Refresh.CONTINUOUS, (int)SubDevIdx.DEFAULT) != GeneralCodes.OK)
                 {
                     isSucessfull = false;
                 }
 
-                if (_objAppItemManager.fncRegisterViewAtAppletItem(DTMConstants.PRIMARYCALCS_BATCHFLOWENABLEDSTATE, false, lViewHandle, ref pid,
-                                                    (int)Refresh.CONTINUOUS, (int)SubDevIdx.DEFAULT) != GeneralCodes.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem(DTMConstants.BATCHFLOWONOFF, false, lViewHandle, ref pid,
+                                                    (int)DRAVEVIO.DTM500.Library.Refresh.CONTINUOUS, (int)SubDevIdx.DEFAULT) != GeneralCodes.OK)
                 {
                     isSucessfull = false;
                 }
 
-                if (_objAppItemManager.fncRegisterViewAtAppletItem(DTMConstants.DIGITALOUTPUT_DIGITALOUT3MODE, false, lViewHandle, ref pid,
-                                                    (int)Refresh.CONTINUOUS, (int)SubDevIdx.DEFAULT) != GeneralCodes.OK)
+                if (_objAppItemManager.fncRegisterViewAtAppletItem(DTMConstants.DIGITALOUTPUT_DO3_MODE, false, lViewHandle, ref pid,
+                                                    (int)DRAVEVIO.DTM500.Library.Refresh.CONTINUOUS, (int)SubDevIdx.DEFAULT) != GeneralCodes.OK)
                 {
                     isSucessfull = false;
                 }
 
                 //Register PhysicalBlock_optioncardSlot1
                 if (_objAppItemManager.fncRegisterViewAtAppletItem(DTMConstants.PHYSICALBLOCK_OPTIONCARDSLOT1, false, lViewHandle, ref pid,
-                                                    (int)Refresh.CONTINUOUS, (int)SubDevIdx.DEFAULT) != GeneralCodes.OK)
+                                                    (int)DRAVEVIO.DTM500.Library.Refresh.CONTINUOUS, (int)SubDevIdx.DEFAULT) != GeneralCodes.OK)
                 {
                     isSucessfull = false;
                 }
 
                 //Register PhysicalBlock_optioncardSlot2
                 if (_objAppItemManager.fncRegisterViewAtAppletItem(DTMConstants.PHYSICALBLOCK_OPTIONCARDSLOT2, false, lViewHandle, ref pid,
-                                                    (int)Refresh.CONTINUOUS, (int)SubDevIdx.DEFAULT) != GeneralCodes.OK)
+                                                    (int)DRAVEVIO.DTM500.Library.Refresh.CONTINUOUS, (int)SubDevIdx.DEFAULT) != GeneralCodes.OK)
                 {
                     isSucessfull = false;
                 }
 
                 //Register PhysicalBlockFEB_transmType
                 if (_objAppItemManager.fncRegisterViewAtAppletItem("PhysicalBlockFEB_transmType", false, lViewHandle, ref pid,
-                                                    (int)Refresh.CONTINUOUS, (int)SubDevIdx.DEFAULT) != GeneralCodes.OK)
+                                                    (int)DRAVEVIO.DTM500.Library.Refresh.CONTINUOUS, (int)SubDevIdx.DEFAULT) != GeneralCodes.OK)
                 {
                     isSucessfull = false;
                 }
 
                 // Register PulseOutputValue Object
                 if (_objAppItemManager.fncRegisterViewAtAppletItem(DTMConstants.COORDINATOR_OUTPUTMAPPINGPULSEDO1, false, lViewHandle, ref pid,
-                                                    (int)Refresh.CONTINUOUS, (int)SubDevIdx.DEFAULT) != GeneralCodes.OK)
+                                                    (int)DRAVEVIO.DTM500.Library.Refresh.CONTINUOUS, (int)SubDevIdx.DEFAULT) != GeneralCodes.OK)
                 {
                     isSucessfull = false;
                 }
 
                 // Register FrequencyOutputValue Object
                 if (_objAppItemManager.fncRegisterViewAtAppletItem(DTMConstants.COORDINATOR_OUTPUTMAPPINGFREQDO1, false, lViewHandle, ref pid,
-                                                    (int)Refresh.CONTINUOUS, (int)SubDevIdx.DEFAULT) != GeneralCodes.OK)
+                                                    (int)DRAVEVIO.DTM500.Library.Refresh.CONTINUOUS, (int)SubDevIdx.DEFAULT) != GeneralCodes.OK)
                 {
                     isSucessfull = false;
                 }
 
                 if (_objAppItemManager.fncRegisterViewAtAppletItem(DTMConstants.CUSTOMUNIT_MASSTOTALIZER, false, lViewHandle, ref pid,
-                                                    (int)Refresh.CONTINUOUS, (int)SubDevIdx.DEFAULT) != GeneralCodes.OK)
+                                                    (int)DRAVEVIO.DTM500.Library.Refresh.CONTINUOUS, (int)SubDevIdx.DEFAULT) != GeneralCodes.OK)
                 {
                     isSucessfull = false;
                 }
                 if (_objAppItemManager.fncRegisterViewAtAppletItem(DTMConstants.CUSTOMUNIT_VOLUMETOTALIZER, false, lViewHandle, ref pid,
-                                                    (int)Refresh.CONTINUOUS, (int)SubDevIdx.DEFAULT) != GeneralCodes.OK)
+                                                    (int)DRAVEVIO.DTM500.Library.Refresh.CONTINUOUS, (int)SubDevIdx.DEFAULT) != GeneralCodes.OK)
                 {
                     isSucessfull = false;
                 }
@@ -665,7 +665,7 @@ namespace CYVAREX.Src.Parameterize
             cboDO2OutputFlow.Enabled = false;
             // Read from the current device value, not the notification, because the output 2 flow
             // combo depends on both modes.
-            uint do21FunctionValueState = DTMHelper.GetUIntObjectValue(DTMConstants.DIGITALOUTPUT_DIGITALOUT2MODE);
+            uint do21FunctionValueState = DTMHelper.GetUIntObjectValue(DTMConstants.DIGITALOUTPUT_DO2_MODE);
             switch (do1FunctionValue)
             {
                 case 2:
@@ -676,7 +676,7 @@ namespace CYVAREX.Src.Parameterize
                     int[] arrDO2PulseMax = { 1, 1, 1, 1, 1 };
                     // The limit object name is the target item name with the "&&ObjectLimit&&"
                     // prefix; each array element allows (1) or blocks (0) the matching list entry.
-                    DTMHelper.UpdateOctetsSVDObject("&&ObjectLimit&&" + DTMConstants.DIGITALOUTPUT_DIGITALOUT2MODE, arrDO2PulseMax);
+                    DTMHelper.UpdateOctetsSVDObject("&&ObjectLimit&&" + DTMConstants.DIGITALOUTPUT_DO2_MODE, arrDO2PulseMax);
                     // Output 2 flow is offered only while output 1 is in pulse mode (2) and output
                     // 2 is in mode 4; DigitalOutputMode2Changed checks the same pair.
                     if (do21FunctionValueState == 4)
@@ -689,13 +689,13 @@ namespace CYVAREX.Src.Parameterize
                     grpSetupFrequencyOutput.Enabled = true;
                     cboDO1PulseOutputFlow.Enabled = true;
                     int[] arrDO2FrequenceMax = { 1, 1, 0, 0, 0 };
-                    DTMHelper.UpdateOctetsSVDObject("&&ObjectLimit&&" + DTMConstants.DIGITALOUTPUT_DIGITALOUT2MODE, arrDO2FrequenceMax);
+                    DTMHelper.UpdateOctetsSVDObject("&&ObjectLimit&&" + DTMConstants.DIGITALOUTPUT_DO2_MODE, arrDO2FrequenceMax);
                     break;
 
                 case 1:
                     grpSetupLogicalOutput1.Enabled = true;
                     int[] arrDO2LogicMax = { 1, 1, 0, 0, 0 };
-                    DTMHelper.UpdateOctetsSVDObject("&&ObjectLimit&&" + DTMConstants.DIGITALOUTPUT_DIGITALOUT2MODE, arrDO2LogicMax);
+                    DTMHelper.UpdateOctetsSVDObject("&&ObjectLimit&&" + DTMConstants.DIGITALOUTPUT_DO2_MODE, arrDO2LogicMax);
                     break;
             }
         }
@@ -737,7 +737,7 @@ namespace CYVAREX.Src.Parameterize
             grpSetupLogicalOutput2.Enabled = false;
             cboDO2OutputFlow.Enabled = false;
 
-            uint do11FunctionValueState = DTMHelper.GetUIntObjectValue(DTMConstants.COORDINATOR_DIGITALOUT1MODE);
+            uint do11FunctionValueState = DTMHelper.GetUIntObjectValue(DTMConstants.DIGITALOUTPUT_DO1_MODE);
 
             switch (do2FunctionValue)
             {
@@ -771,7 +771,7 @@ namespace CYVAREX.Src.Parameterize
         private void DensiMassOnOffChanged(uint densiMassOnOff)
         {
 
-            uint batchFlowStatus = DTMHelper.GetUIntObjectValue(DTMConstants.PRIMARYCALCS_BATCHFLOWENABLEDSTATE);
+            uint batchFlowStatus = DTMHelper.GetUIntObjectValue(DTMConstants.BATCHFLOWONOFF);
             int[] arrFrequencyMax, arrPulsesMax, arrLogicMax;
             if (densiMassOnOff == 0)
             {
@@ -825,7 +825,7 @@ namespace CYVAREX.Src.Parameterize
         private void BatchFlowOnOffChanged(uint batchFlowOnOff)
         {
             int[] arrLogicMax;
-            uint densiMassStatus = DTMHelper.GetUIntObjectValue(DTMConstants.PRIMARYCALCS_DENSIMASSENABLEDSTATE);
+            uint densiMassStatus = DTMHelper.GetUIntObjectValue(DTMConstants.DENSIMASSONOFF);
             if (batchFlowOnOff == 0)
             {
                 if(densiMassStatus==0)

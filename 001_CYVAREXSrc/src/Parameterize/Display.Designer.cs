@@ -2,9 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
-using DRAVEVIO.DTM500.Library.Observer;
-using DRAVEVIO.DTM500.Library.CtrlItemHandler;
-using DRAVEVIO.DTM500.Library.Log;
 
 namespace CYVAREX.Src.Parameterize
 {

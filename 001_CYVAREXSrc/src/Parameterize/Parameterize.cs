@@ -183,7 +183,6 @@ namespace CYVAREX.Src.Parameterize
                 if ((object)dtm == null)
                     return false;
 
-                DebugTrace.LogError("Jordan", Severity.Error, "Build 05.00.00.11 - Latest build");
                 #region Holding Reference
 
                 // The control stays hidden until InvokeRequiredCheckNeededMethods has built the
@@ -1096,6 +1095,10 @@ namespace CYVAREX.Src.Parameterize
 
                                 break;
                             case EnumCaller.Apply:
+                                // The changes are committed first, so the download below sends
+                                // the values just entered; they stay committed even when the
+                                // sequence fails to start.
+                                dtgCtrlItemHandler1.CommitDataChanges();
                                 // A data set value of 1 compares the device and instance data sets
                                 // before anything is sent. The epsilon test only matches an exact
                                 // 1.0.
@@ -1104,7 +1107,7 @@ namespace CYVAREX.Src.Parameterize
                                     _svItems.CompareDeviceAndInstanceDataset();
                                 }
                                 // With the host not connected, no sequence is started. The changes
-                                // are still committed below.
+                                // stay committed.
                                 if (_objAlwaysView.IsConnected)
                                 {
                                     // Only data set 2 starts the download sequence on Apply. Any
@@ -1118,7 +1121,7 @@ namespace CYVAREX.Src.Parameterize
                                         // and logged below.
                                         if ((int)codes == -2142633982)
                                         {
-                                            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.FCX1XX)
+                                            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.NON_MINT_VERSION)
                                             {
                                                 codes = _svItems.StartSequence("Parameterize_Download_FCX1xx_Version");
                                             }
@@ -1140,10 +1143,6 @@ namespace CYVAREX.Src.Parameterize
                                         }
                                     }
                                 }
-                                // The commit runs whatever the sequence result was, so the
-                                // modified state is cleared even when the sequence failed to
-                                // start.
-                                dtgCtrlItemHandler1.CommitDataChanges();
                                 break;
                             case EnumCaller.OK:
                                 ConditionalClose(caller, sequenceName);
@@ -1255,7 +1254,7 @@ namespace CYVAREX.Src.Parameterize
                         GeneralCodes code = _svItems.StartSequence(sequanceName);
                         if ((int)code == -2142633982)
                         {
-                            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.FCX1XX)
+                            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.NON_MINT_VERSION)
                             {
                                 code = _svItems.StartSequence("Parameterize_Download_FCX1xx_Version");
                             }
@@ -1273,7 +1272,7 @@ namespace CYVAREX.Src.Parameterize
                     GeneralCodes code = _svItems.StartSequence(sequanceName);
                     if ((int)code == -2142633982)
                     {
-                        if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.FCX1XX)
+                        if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.NON_MINT_VERSION)
                         {
                             code = _svItems.StartSequence("Parameterize_Download_FCX1xx_Version");
                         }
@@ -1384,6 +1383,8 @@ namespace CYVAREX.Src.Parameterize
                 {
                     _objAppManager.fncUnRegisterView(current_Output1);
                     _objAppManager.fncUnRegisterView(deviceSetup_Sensor1);
+                    _objAppManager.fncUnRegisterView(deviceInfo_Sensor1);
+                    _objAppManager.fncUnRegisterView(diagnostics1);
                     _objAppManager.fncUnRegisterView(deviceSetup_Transmitter1);
                     _objAppManager.fncUnRegisterView(deviceInfo_Transmitter1);
                     _objAppManager.fncUnRegisterView(digital_Input1);

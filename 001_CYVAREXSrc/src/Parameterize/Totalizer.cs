@@ -4,7 +4,6 @@ using System;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
 using GALNOBEX.Src;
-using CYVAREX.Src.Common;
 
 #endregion Namespace References
 
@@ -426,7 +425,7 @@ namespace CYVAREX.Src.Parameterize
         }
         private void BtnResetMassflowFwdClick(object sender, EventArgs e)
         {
-            _enmDlgResult = _objDlg.DTGMessageBox(_objAlwaysView.LoadResString("RESETANYTOTALIZER"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, 0, _objAlwaysView.LoadResString("RESETTOTALIZERMESSAGE"), "", 0);
+            _enmDlgResult = _objDlg.DTGMessageBox(_objAlwaysView.LoadResString("RESETTOTALIZERMESSAGE"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, 0, _objAlwaysView.LoadResString("RESETANYTOTALIZER"), "", 0);
 
             if (_enmDlgResult == DialogResult.Yes)
             {
@@ -436,7 +435,7 @@ namespace CYVAREX.Src.Parameterize
 
         private void BtnResetMassflowRevClick(object sender, EventArgs e)
         {
-            _enmDlgResult = _objDlg.DTGMessageBox(_objAlwaysView.LoadResString("RESETANYTOTALIZER"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, 0, _objAlwaysView.LoadResString("RESETTOTALIZERMESSAGE"), "", 0);
+            _enmDlgResult = _objDlg.DTGMessageBox(_objAlwaysView.LoadResString("RESETTOTALIZERMESSAGE"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, 0, _objAlwaysView.LoadResString("RESETANYTOTALIZER"), "", 0);
             if (_enmDlgResult == DialogResult.Yes)
             {
                 _objAlwaysView.ForceSequence("ResetMassFlowReverseTotalizer");
@@ -445,7 +444,7 @@ namespace CYVAREX.Src.Parameterize
 
         private void BtnResetVolumeflowFwdClick(object sender, EventArgs e)
         {
-            _enmDlgResult = _objDlg.DTGMessageBox(_objAlwaysView.LoadResString("RESETANYTOTALIZER"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, 0, _objAlwaysView.LoadResString("RESETTOTALIZERMESSAGE"), "", 0);
+            _enmDlgResult = _objDlg.DTGMessageBox(_objAlwaysView.LoadResString("RESETTOTALIZERMESSAGE"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, 0, _objAlwaysView.LoadResString("RESETANYTOTALIZER"), "", 0);
 
             if (_enmDlgResult == DialogResult.Yes)
             {
@@ -455,7 +454,7 @@ namespace CYVAREX.Src.Parameterize
 
         private void BtnResetVolumeflowRevClick(object sender, EventArgs e)
         {
-            _enmDlgResult = _objDlg.DTGMessageBox(_objAlwaysView.LoadResString("RESETANYTOTALIZER"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, 0, _objAlwaysView.LoadResString("RESETTOTALIZERMESSAGE"), "", 0);
+            _enmDlgResult = _objDlg.DTGMessageBox(_objAlwaysView.LoadResString("RESETTOTALIZERMESSAGE"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, 0, _objAlwaysView.LoadResString("RESETANYTOTALIZER"), "", 0);
 
             if (_enmDlgResult == DialogResult.Yes)
             {
@@ -465,7 +464,7 @@ namespace CYVAREX.Src.Parameterize
 
         private void BtnResetNetMassflowFwdClick(object sender, EventArgs e)
         {
-            _enmDlgResult = _objDlg.DTGMessageBox(_objAlwaysView.LoadResString("RESETANYTOTALIZER"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, 0, _objAlwaysView.LoadResString("RESETTOTALIZERMESSAGE"), "", 0);
+            _enmDlgResult = _objDlg.DTGMessageBox(_objAlwaysView.LoadResString("RESETTOTALIZERMESSAGE"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, 0, _objAlwaysView.LoadResString("RESETANYTOTALIZER"), "", 0);
 
             if (_enmDlgResult == DialogResult.Yes)
             {
@@ -475,7 +474,7 @@ namespace CYVAREX.Src.Parameterize
 
         private void BtnResetNetMassflowRevClick(object sender, EventArgs e)
         {
-            _enmDlgResult = _objDlg.DTGMessageBox(_objAlwaysView.LoadResString("RESETANYTOTALIZER"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, 0, _objAlwaysView.LoadResString("RESETTOTALIZERMESSAGE"), "", 0);
+            _enmDlgResult = _objDlg.DTGMessageBox(_objAlwaysView.LoadResString("RESETTOTALIZERMESSAGE"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, 0, _objAlwaysView.LoadResString("RESETANYTOTALIZER"), "", 0);
 
             if (_enmDlgResult == DialogResult.Yes)
             {
@@ -485,7 +484,7 @@ namespace CYVAREX.Src.Parameterize
 
         private void BtnResetNewVolumeflowFwdClick(object sender, EventArgs e)
         {
-            _enmDlgResult = _objDlg.DTGMessageBox(_objAlwaysView.LoadResString("RESETANYTOTALIZER"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, 0, _objAlwaysView.LoadResString("RESETTOTALIZERMESSAGE"), "", 0);
+            _enmDlgResult = _objDlg.DTGMessageBox(_objAlwaysView.LoadResString("RESETTOTALIZERMESSAGE"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, 0, _objAlwaysView.LoadResString("RESETANYTOTALIZER"), "", 0);
 
             if (_enmDlgResult == DialogResult.Yes)
             {
@@ -495,7 +494,7 @@ namespace CYVAREX.Src.Parameterize
 
         private void BtnResetNetVolumeflowRevClick(object sender, EventArgs e)
         {
-            _enmDlgResult = _objDlg.DTGMessageBox(_objAlwaysView.LoadResString("RESETANYTOTALIZER"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, 0, _objAlwaysView.LoadResString("RESETTOTALIZERMESSAGE"), "", 0);
+            _enmDlgResult = _objDlg.DTGMessageBox(_objAlwaysView.LoadResString("RESETTOTALIZERMESSAGE"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, 0, _objAlwaysView.LoadResString("RESETANYTOTALIZER"), "", 0);
 
             if (_enmDlgResult == DialogResult.Yes)
             {
@@ -505,7 +504,7 @@ namespace CYVAREX.Src.Parameterize
 
         private void BtnResetVolumeflowFwdTrefClick(object sender, EventArgs e)
         {
-            _enmDlgResult = _objDlg.DTGMessageBox(_objAlwaysView.LoadResString("RESETANYTOTALIZER"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, 0, _objAlwaysView.LoadResString("RESETTOTALIZERMESSAGE"), "", 0);
+            _enmDlgResult = _objDlg.DTGMessageBox(_objAlwaysView.LoadResString("RESETTOTALIZERMESSAGE"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, 0, _objAlwaysView.LoadResString("RESETANYTOTALIZER"), "", 0);
 
             if (_enmDlgResult == DialogResult.Yes)
             {
@@ -515,7 +514,7 @@ namespace CYVAREX.Src.Parameterize
 
         private void BtnResetVolumeflowRevTrefClick(object sender, EventArgs e)
         {
-            _enmDlgResult = _objDlg.DTGMessageBox(_objAlwaysView.LoadResString("RESETANYTOTALIZER"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, 0, _objAlwaysView.LoadResString("RESETTOTALIZERMESSAGE"), "", 0);
+            _enmDlgResult = _objDlg.DTGMessageBox(_objAlwaysView.LoadResString("RESETTOTALIZERMESSAGE"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, 0, _objAlwaysView.LoadResString("RESETANYTOTALIZER"), "", 0);
 
             if (_enmDlgResult == DialogResult.Yes)
             {

@@ -255,6 +255,37 @@ namespace DRAVEVIO.DTM500.Library
             return Read(handle, shadow, ref value, v => v == null ? null : ((IEnumerable)v).Cast<object>().Select(Convert.ToInt32).ToArray());
         }
 
+        public GeneralCodes GetUIntEx(int handle, ref uint value, bool shadow = false)
+        {
+            return Read(handle, shadow, ref value, v => Convert.ToUInt32(v, CultureInfo.InvariantCulture));
+        }
+
+        public GeneralCodes GetItemName(int handle, out string name)
+        {
+            AppletItem item = ItemByHandle(handle);
+            name = item == null ? null : item.Name;
+            return item == null ? GeneralCodes.E_FAIL : GeneralCodes.OK;
+        }
+
+        public GeneralCodes fncRegisterViewAtAppletItem(string name, bool shadow, int viewHandle, ref int itemHandle, int userLong = 0, int cycleTime = 0)
+        {
+            if (string.IsNullOrEmpty(name) || ViewByHandle(viewHandle) == null)
+                return GeneralCodes.E_FAIL;
+            itemHandle = RegisterViewAtItem(name, shadow, viewHandle, userLong).Handle;
+            return GeneralCodes.OK;
+        }
+
+        public GeneralCodes fncUnRegisterViewAtAppletItem(int viewHandle, int itemHandle, bool shadow)
+        {
+            UnRegisterViewAtItem(viewHandle, itemHandle, shadow);
+            return GeneralCodes.OK;
+        }
+
+        public GeneralCodes fncPutStringValue(int handle, string value)
+        {
+            return Write(handle, value);
+        }
+
         public GeneralCodes PutUIntValue(int handle, int value, bool shadow)
         {
             return Write(handle, value);
@@ -280,6 +311,32 @@ namespace DRAVEVIO.DTM500.Library
             {
                 return GeneralCodes.E_FAIL;
             }
+        }
+        #endregion
+
+        #region Data set
+        /// <summary>The data set as last saved to the project database, by item name.</summary>
+        public Dictionary<string, object> SavedDataSet { get; } = new Dictionary<string, object>();
+
+        public void SaveDataSet()
+        {
+            foreach (AppletItem item in DeviceItems())
+                SavedDataSet[item.Name] = item.Current;
+        }
+
+        /// <summary>Whether the data set holds what the device last gave for every device item.</summary>
+        public bool DataSetMatchesDevice()
+        {
+            return DeviceItems().All(i => ValuesEqual(i.Current, i.Shadow));
+        }
+
+        /// <summary>Raised when a view asks the frame to close its window (CloseActivex).</summary>
+        public event Action<string> CloseRequested;
+
+        public void CloseActivex(string invokeId)
+        {
+            if (CloseRequested != null)
+                CloseRequested(invokeId);
         }
         #endregion
 

@@ -41,6 +41,11 @@ namespace DRAVEVIO.DTM500.Library
             return MessageBox.Show(text, caption, buttons, icon, defaultButton);
         }
 
+        public void DTGErrorMsg(string title, SeverityLevel severity, string message)
+        {
+            DTGMessageBox(message, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, 0, title, string.Empty, 0L);
+        }
+
         public void CleanUp()
         {
         }
@@ -105,10 +110,27 @@ namespace DRAVEVIO.DTM500.Library
         {
             Console.Error.WriteLine("[" + severity + "] " + component + ": " + message);
         }
+
+        /// <summary>Writes a message, broken into lines of at most the given width.</summary>
+        public void WriteLine(string message, int width)
+        {
+            for (int i = 0; i < message.Length; i += width)
+                Console.Error.WriteLine(message.Substring(i, Math.Min(width, message.Length - i)));
+        }
+    }
+
+    public static class PlugInMacros
+    {
+        public const int MAX_MESSAGEBOX_WIDTH = 80;
     }
 
     public static class DebugTrace
     {
+        public static void LogError(string component, Severity severity, string message)
+        {
+            DTGDebuggerHelper.GetInstance.DTGTraceMessage(component, severity, message);
+        }
+
         public static void LogError(string component, string message)
         {
             DTGDebuggerHelper.GetInstance.DTGTraceMessage(component, Severity.Error, message);

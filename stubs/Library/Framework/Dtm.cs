@@ -23,6 +23,23 @@ namespace DRAVEVIO.DTM500.Library
             Put("&&private&&UserLevel", (int)userLevel);
             Put("&&private_Fdt&&Locked", false);
             Put("&&private&&Connect", (int)ConnectState.Disconnected);
+            Put("&&private&&CurrentSource", 1);
+            _store.ItemChanged += OnItemChanged;
+        }
+
+        /// <summary>Raised when a view asks the frame to open a view by name (invoke id, view's type name).</summary>
+        public event Action<string, string> OpenViewRequested;
+
+        /// <summary>A write of the FDT operation item is a request to the frame; it is then cleared.</summary>
+        private void OnItemChanged(AppletItem item, bool shadow)
+        {
+            if (shadow || item.Name != "&&private_FDT&&FDT_Operation" || !"IFdtActiveX::OpenActiveXControlRequest".Equals(item.Current))
+                return;
+            item.Current = string.Empty;
+            var request = new KeyValuePair<string, string>(Convert.ToString(Get("&&private_FDT&&FDT_InvokeId")), Convert.ToString(Get("&&private_FDT&&ActiveX_Viewname")));
+            OpenViewRequests.Add(request);
+            if (OpenViewRequested != null)
+                OpenViewRequested(request.Key, request.Value);
         }
 
         public AppletItemManager Store
@@ -43,16 +60,18 @@ namespace DRAVEVIO.DTM500.Library
             return _store.GetValue(_store.Resolve(name), shadow);
         }
 
-        /// <summary>Goes online and reads the device's identification.</summary>
+        /// <summary>Goes online, makes the device the data source and reads its identification.</summary>
         public void Connect()
         {
             Put("&&private&&Connect", (int)ConnectState.Connected);
+            Put("&&private&&CurrentSource", 2);
             _store.RunSequence("Identify_Upload", true);
         }
 
         public void Disconnect()
         {
             Put("&&private&&Connect", (int)ConnectState.Disconnected);
+            Put("&&private&&CurrentSource", 1);
         }
 
         public IDTMStartAlwaysCallback FetchStartAlwaysView()

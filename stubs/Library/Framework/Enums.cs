@@ -93,7 +93,14 @@ namespace DRAVEVIO.DTM500.Library
 
     public enum DTMSeverityType { Information = 0, Warning = 1, Error = 2 }
 
+    public enum SeverityLevel { Warning, Record, Error, MajorError, Critical }
+
     public enum ItemListtype { MARS }
+
+    /// <summary>How often a registered item is read (the fifth argument of fncRegisterViewAtAppletItem).</summary>
+    public enum Refresh { CONTINUOUS = 1 }
+
+    public enum SubDevIdx { DEFAULT = 0 }
 
     public enum OnlineParameterizeRequest { Upload, Download, EasySetup, CancelPendingSequence }
 

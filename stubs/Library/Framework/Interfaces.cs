@@ -96,6 +96,11 @@ namespace DRAVEVIO.DTM500.Library
         GeneralCodes fncGetAsString(int handle, ref string value, bool shadow);
         GeneralCodes fncPutValueAsString(int handle, string value);
         GeneralCodes fncGetHartDate(int handle, ref int[] value, bool shadow);
+        GeneralCodes fncPutStringValue(int handle, string value);
+        GeneralCodes GetUIntEx(int handle, ref uint value, bool shadow = false);
+        GeneralCodes GetItemName(int handle, out string name);
+        GeneralCodes fncRegisterViewAtAppletItem(string name, bool shadow, int viewHandle, ref int itemHandle, int userLong = 0, int cycleTime = 0);
+        GeneralCodes fncUnRegisterViewAtAppletItem(int viewHandle, int itemHandle, bool shadow);
     }
 
     public interface IDlg
@@ -104,7 +109,19 @@ namespace DRAVEVIO.DTM500.Library
             MessageBoxOptions options, string caption, string helpFile, long helpContext);
         string GetInstallationRoot { get; }
         IAppletItemManager AppletItemMngRef { set; }
+        void DTGErrorMsg(string title, SeverityLevel severity, string message);
         void CleanUp();
+    }
+
+    /// <summary>A view's help context, which the help system reads.</summary>
+    public interface IContextHelp
+    {
+        int ContextHelpID { get; }
+    }
+
+    public interface IDlgHelp
+    {
+        void ShowHelp(Control view, int countryCode, string helpFile);
     }
 
     public interface IResourceServer

@@ -116,6 +116,28 @@ namespace DRAVEVIO.DTM500.Library
             return _store.Adjust();
         }
 
+        /// <summary>The frequently used FDT items are delivered by the DTM object; nothing to register here.</summary>
+        public bool RegisterFDTItems()
+        {
+            return true;
+        }
+
+        public void CloseActivex(string invokeId)
+        {
+            _store.CloseActivex(invokeId);
+        }
+
+        public bool CompareDeviceAndInstanceDataset()
+        {
+            return _store.DataSetMatchesDevice();
+        }
+
+        public GeneralCodes SaveToDatabase(string name)
+        {
+            _store.SaveDataSet();
+            return GeneralCodes.OK;
+        }
+
         /// <summary>The help file's path, relative to the installation root.</summary>
         public string FetchHelpFileName()
         {

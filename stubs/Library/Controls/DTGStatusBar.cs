@@ -1,0 +1,113 @@
+// Stand-in for the DTM framework's DTG controls (outside code): the status bar at the foot of a view.
+// Its own code; members as the project uses them.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DRAVEVIO.DTM500.Library
+{
+    /// <summary>A status strip showing the connection, data source, instance data set, diagnosis, user role and a progress bar.</summary>
+    public class DTGStatusBar : UserControl
+    {
+        private readonly ToolStripStatusLabel _connection = new ToolStripStatusLabel();
+        private readonly ToolStripStatusLabel _dataSource = new ToolStripStatusLabel();
+        private readonly ToolStripStatusLabel _instance = new ToolStripStatusLabel();
+        private readonly ToolStripStatusLabel _diagnosis = new ToolStripStatusLabel();
+        private readonly ToolStripStatusLabel _user = new ToolStripStatusLabel { Spring = true, TextAlign = ContentAlignment.MiddleLeft };
+        private readonly ToolStripProgressBar _progress = new ToolStripProgressBar();
+        private ConnectionState _connectionState;
+        private DataSource _dataSetSource;
+        private InstanceDataSet _instanceDataSet;
+        private DeviceDiagnosisStatus _diagnosisStatus;
+        private string _userRole = string.Empty;
+
+        public DTGStatusBar()
+        {
+            var strip = new StatusStrip { Dock = DockStyle.Fill, SizingGrip = false };
+            strip.Items.AddRange(new ToolStripItem[] { _connection, _dataSource, _instance, _diagnosis, _user, _progress });
+            Controls.Add(strip);
+            Size = new Size(600, 22);
+            ConnectionState = ConnectionState.CommStateUnknown;
+            DataSetSource = DataSource.None;
+            InstanceDataSet = InstanceDataSet.NotAvailable;
+            DeviceDiagnosisStatus = DeviceDiagnosisStatus.None;
+        }
+
+        public ConnectionState ConnectionState
+        {
+            get { return _connectionState; }
+            set
+            {
+                _connectionState = value;
+                _connection.Text = value.ToString();
+            }
+        }
+
+        public DataSource DataSetSource
+        {
+            get { return _dataSetSource; }
+            set
+            {
+                _dataSetSource = value;
+                _dataSource.Text = "Source: " + value;
+            }
+        }
+
+        public InstanceDataSet InstanceDataSet
+        {
+            get { return _instanceDataSet; }
+            set
+            {
+                _instanceDataSet = value;
+                _instance.Text = "Data set: " + value;
+            }
+        }
+
+        public DeviceDiagnosisStatus DeviceDiagnosisStatus
+        {
+            get { return _diagnosisStatus; }
+            set
+            {
+                _diagnosisStatus = value;
+                _diagnosis.Text = "Diagnosis: " + value;
+            }
+        }
+
+        public string UserRole
+        {
+            get { return _userRole; }
+            set
+            {
+                _userRole = value ?? string.Empty;
+                _user.Text = _userRole;
+            }
+        }
+
+        public int ProgressBarMinimum
+        {
+            get { return _progress.Minimum; }
+            set { _progress.Minimum = value; }
+        }
+
+        public int ProgressBarMaximum
+        {
+            get { return _progress.Maximum; }
+            set { _progress.Maximum = value; }
+        }
+
+        /// <summary>Kept within the minimum and maximum.</summary>
+        public int ProgressBarValue
+        {
+            get { return _progress.Value; }
+            set { _progress.Value = Math.Max(_progress.Minimum, Math.Min(_progress.Maximum, value)); }
+        }
+
+        public bool ChangeDirectOnDevice { get; set; }
+        public bool CommunicationActive { get; set; }
+        public bool CommunicationInProgress { get; set; }
+        public bool CustomSequenceRegiser { get; set; }
+        public bool DirectMode { get; set; }
+        public bool IsCommunicationSet { get; set; }
+        public string[] SequenceObjects { get; set; } = new string[0];
+    }
+}
