@@ -8,16 +8,10 @@ namespace DRAVEVIO.DTM500.Library
     /// A label. Registered, it shows the resource text of LabelTextID and, when ObjectNameLabel names
     /// an item, that item's current value (following its changes); otherwise its text stays as set.
     /// </summary>
-    public class DTGLabel : Label, IRegUnregister
+    public class DTGLabel : ItemLabel
     {
-        private readonly ItemBinding _binding;
         private ToolTip _toolTip;
         private string _toolTipTextId = string.Empty;
-
-        public DTGLabel()
-        {
-            _binding = new ItemBinding(this, value => ShowValue());
-        }
 
         public string ObjectNameLabel { get; set; } = string.Empty;
         public string LabelTextID { get; set; } = string.Empty;
@@ -41,47 +35,23 @@ namespace DRAVEVIO.DTM500.Library
             }
         }
 
-        public GeneralCodes Register(IAppletItemManager clsAppletItemManager, IResource Parent)
+        protected override string ItemName
         {
-            GeneralCodes result = _binding.Attach(clsAppletItemManager, Parent, ObjectNameLabel, null, null, false);
-            RefreshResourceString();
-            ShowValue();
-            return result;
+            get { return ObjectNameLabel; }
         }
 
-        public GeneralCodes UnRegister()
-        {
-            _binding.Detach();
-            return GeneralCodes.OK;
-        }
-
-        public bool CommitParameterChange()
-        {
-            return true;
-        }
-
-        public bool DiscardParameterChange()
-        {
-            return true;
-        }
-
-        public DataState ControlDataChanged()
-        {
-            return DataState.Identical;
-        }
-
-        public bool RefreshResourceString()
+        public override bool RefreshResourceString()
         {
             if (!string.IsNullOrEmpty(LabelTextID))
-                Text = _binding.Text(LabelTextID, Text) ?? string.Empty;
+                Text = Binding.Text(LabelTextID, Text) ?? string.Empty;
             ShowToolTip();
             return true;
         }
 
-        private void ShowValue()
+        protected override void ShowValue()
         {
-            if (_binding.Item != null)
-                Text = ItemBinding.Format(_binding.Value, SetPrecision, _binding.Entries(_binding.Item));
+            if (Binding.Item != null)
+                Text = ItemBinding.Format(Binding.Value, SetPrecision, Binding.Entries(Binding.Item));
         }
 
         private void ShowToolTip()
@@ -90,17 +60,13 @@ namespace DRAVEVIO.DTM500.Library
                 return;
             if (_toolTip == null)
                 _toolTip = new ToolTip();
-            _toolTip.SetToolTip(this, _binding.Text(_toolTipTextId, string.Empty) ?? string.Empty);
+            _toolTip.SetToolTip(this, Binding.Text(_toolTipTextId, string.Empty) ?? string.Empty);
         }
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing)
-            {
-                _binding.Detach();
-                if (_toolTip != null)
-                    _toolTip.Dispose();
-            }
+            if (disposing && _toolTip != null)
+                _toolTip.Dispose();
             base.Dispose(disposing);
         }
     }

@@ -11,47 +11,34 @@ namespace DRAVEVIO.DTM500.Library
     /// their entry text) and its unit. Typing leaves an edit pending until it is committed (written
     /// to the item) or discarded; MinLimt/MaxLimt bound it.
     /// </summary>
-    public class DTGLabelTextUnit : UserControl, IRegUnregister
+    public class DTGLabelTextUnit : LabelledControl, IRegUnregister
     {
         private static readonly Color InvalidColor = Color.MistyRose;
-        private readonly Label _label = new Label { AutoEllipsis = true };
         private readonly TextBox _text = new TextBox();
-        private readonly Label _unit = new Label { AutoEllipsis = true };
-        private readonly ItemBinding _binding;
-        private ToolTip _toolTip;
-        private string _captionLabel = string.Empty;
-        private string _captionUnit = string.Empty;
         private string _shown = string.Empty;
         private bool _showing;
-        private bool _autoSize;
         private bool _spaceConstraint;
         private short _precision;
-        private int _leftLabel, _widthLabel = 100, _leftText = 100, _textWidth = 100, _leftUnit = 204, _widthUnit = 60;
+        private int _leftText = 100, _textWidth = 100;
         private Color _backColorControl = SystemColors.Window;
 
-        public DTGLabelTextUnit()
+        public DTGLabelTextUnit() : base(204, 60)
         {
-            _binding = new ItemBinding(this, OnItemChanged);
-            _label.TextAlign = ContentAlignment.MiddleLeft;
-            _unit.TextAlign = ContentAlignment.MiddleLeft;
             _text.TextChanged += OnTextBoxChanged;
-            Controls.Add(_label);
-            Controls.Add(_text);
-            Controls.Add(_unit);
-            Size = new Size(270, 20);
-            LayoutParts();
+            AddParts(new Size(270, 20));
+        }
+
+        protected override Control Part
+        {
+            get { return _text; }
         }
 
         #region Binding
         public string ObjectNameText { get; set; } = string.Empty;
-        public string ObjectNameUnit { get; set; } = string.Empty;
         public string ObjectNameDispVal { get; set; } = string.Empty;
-        public string LabelTextId { get; set; } = string.Empty;
-        public string UnitTextId { get; set; } = string.Empty;
         public string MinLimt { get; set; } = string.Empty;
         public string MaxLimt { get; set; } = string.Empty;
         public bool RegisterStatusText { get; set; }
-        public bool RegisterStatusUnit { get; set; }
         /// <summary>Read cycles of the value and the unit; stored only (the value shown is the current one).</summary>
         public short CycleTimeText { get; set; }
         public short CycleTimeUnit { get; set; }
@@ -63,29 +50,23 @@ namespace DRAVEVIO.DTM500.Library
             set
             {
                 _precision = value;
-                if (_binding.IsRegistered && !IsPending)
+                if (Binding.IsRegistered && !IsPending)
                     ShowValue();
             }
         }
 
         public GeneralCodes Register(IAppletItemManager clsAppletItemManager, IResource Parent)
         {
-            GeneralCodes result = _binding.Attach(clsAppletItemManager, Parent, ObjectNameText, ObjectNameUnit, ObjectNameDispVal, false);
+            GeneralCodes result = Binding.Attach(clsAppletItemManager, Parent, ObjectNameText, ObjectNameUnit, ObjectNameDispVal, false);
             RefreshResourceString();
-            if (_binding.IsRegistered)
+            if (Binding.IsRegistered)
                 ShowValue();
             return result;
         }
 
-        public GeneralCodes UnRegister()
+        protected override bool IsPending
         {
-            _binding.Detach();
-            return GeneralCodes.OK;
-        }
-
-        private bool IsPending
-        {
-            get { return _binding.Item != null && _text.Text != _shown; }
+            get { return Binding.Item != null && _text.Text != _shown; }
         }
 
         public DataState ControlDataChanged()
@@ -93,7 +74,7 @@ namespace DRAVEVIO.DTM500.Library
             if (!IsPending)
                 return DataState.Identical;
             object value;
-            if (!_binding.TryParse(_text.Text, out value) || !_binding.WithinLimits(value, MinLimt, MaxLimt))
+            if (!Binding.TryParse(_text.Text, out value) || !Binding.WithinLimits(value, MinLimt, MaxLimt))
                 return DataState.InValidData;
             return DataState.Modified;
         }
@@ -103,46 +84,26 @@ namespace DRAVEVIO.DTM500.Library
             if (!IsPending)
                 return true;
             object value;
-            if (!_binding.TryParse(_text.Text, out value) || !_binding.WithinLimits(value, MinLimt, MaxLimt))
+            if (!Binding.TryParse(_text.Text, out value) || !Binding.WithinLimits(value, MinLimt, MaxLimt))
                 return false;
             _shown = _text.Text;
-            _binding.Write(value);
+            Binding.Write(value);
             ShowValue();
             return true;
         }
 
         public bool DiscardParameterChange()
         {
-            if (_binding.IsRegistered)
+            if (Binding.IsRegistered)
                 ShowValue();
             return true;
         }
 
-        public bool RefreshResourceString()
+        protected override void ShowValue()
         {
-            _label.Text = _binding.Text(LabelTextId, _captionLabel) ?? string.Empty;
-            ShowUnit();
-            return true;
-        }
-
-        private void OnItemChanged(bool value)
-        {
-            ShowUnit();
-            if (value && !IsPending)
-                ShowValue();
-        }
-
-        private void ShowUnit()
-        {
-            if (_binding.IsRegistered)
-                _unit.Text = _binding.UnitText(UnitTextId, _captionUnit) ?? string.Empty;
-        }
-
-        private void ShowValue()
-        {
-            if (_binding.Display == null)
+            if (Binding.Display == null)
                 return;
-            _shown = ItemBinding.Format(_binding.DisplayValue, _precision, _binding.Entries(_binding.Display));
+            _shown = ItemBinding.Format(Binding.DisplayValue, _precision, Binding.Entries(Binding.Display));
             _showing = true;
             _text.Text = _shown;
             _showing = false;
@@ -163,12 +124,6 @@ namespace DRAVEVIO.DTM500.Library
         #endregion
 
         #region Text
-        public override string Text
-        {
-            get { return _text.Text; }
-            set { _text.Text = value; }
-        }
-
         /// <summary>The value as typed or shown, without caption or unit.</summary>
         public string DigitalText
         {
@@ -271,83 +226,11 @@ namespace DRAVEVIO.DTM500.Library
         public AutoCompleteSource AutoCompleteSource { get; set; }
         #endregion
 
-        #region Caption, unit, icon, tool tip
-        /// <summary>The caption when no LabelTextId gives one.</summary>
-        public string CaptionLabel
-        {
-            get { return _label.Text; }
-            set
-            {
-                _captionLabel = value ?? string.Empty;
-                _label.Text = _captionLabel;
-            }
-        }
-
-        /// <summary>The unit shown; set, it is the unit when neither unit item nor UnitTextId gives one.</summary>
-        public string CaptionUnit
-        {
-            get { return _unit.Text; }
-            set
-            {
-                _captionUnit = value ?? string.Empty;
-                _unit.Text = _captionUnit;
-            }
-        }
-
-        public ContentAlignment AlignmentLabel
-        {
-            get { return _label.TextAlign; }
-            set { _label.TextAlign = value; }
-        }
-
-        public ContentAlignment AlignmentUnit
-        {
-            get { return _unit.TextAlign; }
-            set { _unit.TextAlign = value; }
-        }
-
-        public bool VisibleLabel
-        {
-            get { return _label.Visible; }
-            set { _label.Visible = value; }
-        }
-
-        public bool VisibleUnit
-        {
-            get { return _unit.Visible; }
-            set { _unit.Visible = value; }
-        }
-
+        #region Icon
         public ParameterIcon SetIcon { get; set; }
-        public bool ShowIcon { get; set; }
-        public object ToolTipIcon { get; set; }
-
-        public string ToolTipText
-        {
-            get { return _toolTip == null ? string.Empty : _toolTip.GetToolTip(_text); }
-            set
-            {
-                if (_toolTip == null)
-                    _toolTip = new ToolTip();
-                _toolTip.SetToolTip(_text, value ?? string.Empty);
-                _toolTip.SetToolTip(_label, value ?? string.Empty);
-            }
-        }
         #endregion
 
         #region Layout
-        public int LeftLabel
-        {
-            get { return _leftLabel; }
-            set { _leftLabel = value; LayoutParts(); }
-        }
-
-        public int WidthLabel
-        {
-            get { return _widthLabel; }
-            set { _widthLabel = value; LayoutParts(); }
-        }
-
         public int LeftText
         {
             get { return _leftText; }
@@ -360,27 +243,6 @@ namespace DRAVEVIO.DTM500.Library
             set { _textWidth = value; LayoutParts(); }
         }
 
-        public int LeftUnit
-        {
-            get { return _leftUnit; }
-            set { _leftUnit = value; LayoutParts(); }
-        }
-
-        public int WidthUnit
-        {
-            get { return _widthUnit; }
-            set { _widthUnit = value; LayoutParts(); }
-        }
-
-        public bool SuppressResize { get; set; }
-
-        /// <summary>Stored only: the parts keep the widths they are given.</summary>
-        public override bool AutoSize
-        {
-            get { return _autoSize; }
-            set { _autoSize = value; }
-        }
-
         /// <summary>With the constraint, the unit follows the text box directly.</summary>
         public void UseSpaceConstraint(bool useConstraint)
         {
@@ -388,32 +250,16 @@ namespace DRAVEVIO.DTM500.Library
             LayoutParts();
         }
 
-        protected override void OnResize(EventArgs e)
+        protected override int UnitLeft
         {
-            base.OnResize(e);
-            LayoutParts();
+            get { return _spaceConstraint ? _leftText + _textWidth + 2 : LeftUnit; }
         }
 
-        private void LayoutParts()
+        protected override void LayoutPart(int height)
         {
-            int height = Math.Max(1, Height);
             int textHeight = _text.Multiline ? height : Math.Min(height, _text.PreferredHeight);
-            int leftUnit = _spaceConstraint ? _leftText + _textWidth + 2 : _leftUnit;
-            _label.SetBounds(_leftLabel, 0, Math.Max(0, _widthLabel), height);
             _text.SetBounds(_leftText, 0, Math.Max(0, _textWidth), textHeight);
-            _unit.SetBounds(leftUnit, 0, Math.Max(0, _widthUnit), height);
         }
         #endregion
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                _binding.Detach();
-                if (_toolTip != null)
-                    _toolTip.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -13,60 +13,41 @@ namespace DRAVEVIO.DTM500.Library
     /// marks 0, selects the entry of the current value, and keeps a new selection pending until it
     /// is committed (written to the item) or discarded.
     /// </summary>
-    public class DTGIntermediateComboBox : UserControl, IRegUnregister
+    public class DTGIntermediateComboBox : LabelledControl, IRegUnregister
     {
-        private readonly Label _label = new Label { AutoEllipsis = true };
         private readonly ComboBox _combo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
-        private readonly Label _unit = new Label { AutoEllipsis = true };
-        private readonly ItemBinding _binding;
-        private ToolTip _toolTip;
-        private string _captionLabel = string.Empty;
-        private string _captionUnit = string.Empty;
         private int _shownIndex = -1;
-        private bool _autoSize;
         private bool _editable = true;
-        private int _leftLabel, _widthLabel = 100, _leftCombo = 100, _comboWidth = -1, _leftUnit = 254, _widthUnit = 40;
+        private int _leftCombo = 100, _comboWidth = -1;
 
-        public DTGIntermediateComboBox()
+        public DTGIntermediateComboBox() : base(254, 40)
         {
-            _binding = new ItemBinding(this, OnItemChanged);
-            _label.TextAlign = ContentAlignment.MiddleLeft;
-            _unit.TextAlign = ContentAlignment.MiddleLeft;
-            Controls.Add(_label);
-            Controls.Add(_combo);
-            Controls.Add(_unit);
-            Size = new Size(300, 21);
-            LayoutParts();
+            AddParts(new Size(300, 21));
+        }
+
+        protected override Control Part
+        {
+            get { return _combo; }
         }
 
         #region Binding
         public string ObjectNameCombo { get; set; } = string.Empty;
-        public string ObjectNameUnit { get; set; } = string.Empty;
-        public string LabelTextId { get; set; } = string.Empty;
-        public string UnitTextId { get; set; } = string.Empty;
         public bool RegisterStatusCombo { get; set; }
-        public bool RegisterStatusUnit { get; set; }
         /// <summary>Read cycle; stored only (the value shown is the current one).</summary>
         public short CycleTimeCombo { get; set; }
 
         public GeneralCodes Register(IAppletItemManager clsAppletItemManager, IResource Parent)
         {
-            GeneralCodes result = _binding.Attach(clsAppletItemManager, Parent, ObjectNameCombo, ObjectNameUnit, null, true);
+            GeneralCodes result = Binding.Attach(clsAppletItemManager, Parent, ObjectNameCombo, ObjectNameUnit, null, true);
             RefreshResourceString();
-            if (_binding.Item != null)
+            if (Binding.Item != null)
                 ShowValue();
             return result;
         }
 
-        public GeneralCodes UnRegister()
+        protected override bool IsPending
         {
-            _binding.Detach();
-            return GeneralCodes.OK;
-        }
-
-        private bool IsPending
-        {
-            get { return _binding.Item != null && _combo.SelectedIndex != _shownIndex; }
+            get { return Binding.Item != null && _combo.SelectedIndex != _shownIndex; }
         }
 
         public DataState ControlDataChanged()
@@ -80,44 +61,24 @@ namespace DRAVEVIO.DTM500.Library
                 return true;
             var entry = (ComboEntry)_combo.SelectedItem;
             _shownIndex = _combo.SelectedIndex;
-            _binding.Write(_binding.CodeValue(entry.Code));
+            Binding.Write(Binding.CodeValue(entry.Code));
             ShowValue();
             return true;
         }
 
         public bool DiscardParameterChange()
         {
-            if (_binding.Item != null)
+            if (Binding.Item != null)
                 ShowValue();
             return true;
-        }
-
-        public bool RefreshResourceString()
-        {
-            _label.Text = _binding.Text(LabelTextId, _captionLabel) ?? string.Empty;
-            ShowUnit();
-            return true;
-        }
-
-        private void OnItemChanged(bool value)
-        {
-            ShowUnit();
-            if (value && !IsPending)
-                ShowValue();
-        }
-
-        private void ShowUnit()
-        {
-            if (_binding.IsRegistered)
-                _unit.Text = _binding.UnitText(UnitTextId, _captionUnit) ?? string.Empty;
         }
 
         /// <summary>Lists the visible entries and selects the current value's; a value without entries shows as its only line.</summary>
-        private void ShowValue()
+        protected override void ShowValue()
         {
-            object value = _binding.Value;
-            List<ComboEntry> entries = _binding.VisibleEntries();
-            if (entries.Count == 0 && value != null && _binding.Entries(_binding.Item) == null)
+            object value = Binding.Value;
+            List<ComboEntry> entries = Binding.VisibleEntries();
+            if (entries.Count == 0 && value != null && Binding.Entries(Binding.Item) == null)
                 entries.Add(new ComboEntry(ItemBinding.IsNumber(value) ? Convert.ToInt32(value, CultureInfo.InvariantCulture) : 0,
                     ItemBinding.Format(value, 2, null)));
             int selected = -1;
@@ -140,12 +101,6 @@ namespace DRAVEVIO.DTM500.Library
         #endregion
 
         #region Selection
-        public override string Text
-        {
-            get { return _combo.Text; }
-            set { _combo.Text = value; }
-        }
-
         public int SelectedIndex
         {
             get { return _combo.SelectedIndex; }
@@ -265,83 +220,11 @@ namespace DRAVEVIO.DTM500.Library
         }
         #endregion
 
-        #region Caption, unit, icon, tool tip
-        /// <summary>The caption when no LabelTextId gives one.</summary>
-        public string CaptionLabel
-        {
-            get { return _label.Text; }
-            set
-            {
-                _captionLabel = value ?? string.Empty;
-                _label.Text = _captionLabel;
-            }
-        }
-
-        /// <summary>The unit shown; set, it is the unit when neither unit item nor UnitTextId gives one.</summary>
-        public string CaptionUnit
-        {
-            get { return _unit.Text; }
-            set
-            {
-                _captionUnit = value ?? string.Empty;
-                _unit.Text = _captionUnit;
-            }
-        }
-
-        public ContentAlignment AlignmentLabel
-        {
-            get { return _label.TextAlign; }
-            set { _label.TextAlign = value; }
-        }
-
-        public ContentAlignment AlignmentUnit
-        {
-            get { return _unit.TextAlign; }
-            set { _unit.TextAlign = value; }
-        }
-
-        public bool VisibleLabel
-        {
-            get { return _label.Visible; }
-            set { _label.Visible = value; }
-        }
-
-        public bool VisibleUnit
-        {
-            get { return _unit.Visible; }
-            set { _unit.Visible = value; }
-        }
-
+        #region Icon
         public ComboParameterIcon SetIcon { get; set; }
-        public bool ShowIcon { get; set; }
-        public object ToolTipIcon { get; set; }
-
-        public string ToolTipText
-        {
-            get { return _toolTip == null ? string.Empty : _toolTip.GetToolTip(_combo); }
-            set
-            {
-                if (_toolTip == null)
-                    _toolTip = new ToolTip();
-                _toolTip.SetToolTip(_combo, value ?? string.Empty);
-                _toolTip.SetToolTip(_label, value ?? string.Empty);
-            }
-        }
         #endregion
 
         #region Layout
-        public int LeftLabel
-        {
-            get { return _leftLabel; }
-            set { _leftLabel = value; LayoutParts(); }
-        }
-
-        public int WidthLabel
-        {
-            get { return _widthLabel; }
-            set { _widthLabel = value; LayoutParts(); }
-        }
-
         public int LeftCombo
         {
             get { return _leftCombo; }
@@ -355,53 +238,12 @@ namespace DRAVEVIO.DTM500.Library
             set { _comboWidth = value; LayoutParts(); }
         }
 
-        public int LeftUnit
+        protected override void LayoutPart(int height)
         {
-            get { return _leftUnit; }
-            set { _leftUnit = value; LayoutParts(); }
-        }
-
-        public int WidthUnit
-        {
-            get { return _widthUnit; }
-            set { _widthUnit = value; LayoutParts(); }
-        }
-
-        public bool SuppressResize { get; set; }
-
-        /// <summary>Stored only: the parts keep the widths they are given.</summary>
-        public override bool AutoSize
-        {
-            get { return _autoSize; }
-            set { _autoSize = value; }
-        }
-
-        protected override void OnResize(EventArgs e)
-        {
-            base.OnResize(e);
-            LayoutParts();
-        }
-
-        private void LayoutParts()
-        {
-            int height = Math.Max(1, Height);
-            int width = _comboWidth >= 0 ? _comboWidth : _leftUnit - _leftCombo - 2;
-            _label.SetBounds(_leftLabel, 0, Math.Max(0, _widthLabel), height);
+            int width = _comboWidth >= 0 ? _comboWidth : LeftUnit - _leftCombo - 2;
             _combo.SetBounds(_leftCombo, 0, Math.Max(0, width), _combo.Height);
-            _unit.SetBounds(_leftUnit, 0, Math.Max(0, _widthUnit), height);
         }
         #endregion
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                _binding.Detach();
-                if (_toolTip != null)
-                    _toolTip.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 
     /// <summary>The combo row as designers place it.</summary>

@@ -11,13 +11,10 @@ namespace DRAVEVIO.DTM500.Library
     /// Shows the current value of the status item ObjectNameStatus (an entry's text where the item
     /// has entries): green for 0, orange otherwise. It has nothing to edit.
     /// </summary>
-    public class DTGStatus : Label, IRegUnregister
+    public class DTGStatus : ItemLabel
     {
-        private readonly ItemBinding _binding;
-
         public DTGStatus()
         {
-            _binding = new ItemBinding(this, value => ShowValue());
             TextAlign = ContentAlignment.MiddleCenter;
             BorderStyle = BorderStyle.FixedSingle;
         }
@@ -27,56 +24,28 @@ namespace DRAVEVIO.DTM500.Library
         public short CycleTimeStatus { get; set; }
         public enmStatusType StatusType { get; set; }
 
-        public GeneralCodes Register(IAppletItemManager clsAppletItemManager, IResource Parent)
+        protected override string ItemName
         {
-            GeneralCodes result = _binding.Attach(clsAppletItemManager, Parent, ObjectNameStatus, null, null, false);
-            ShowValue();
+            get { return ObjectNameStatus; }
+        }
+
+        /// <summary>Also clears the field.</summary>
+        public override GeneralCodes UnRegister()
+        {
+            GeneralCodes result = base.UnRegister();
+            Text = string.Empty;
+            BackColor = SystemColors.Control;
             return result;
         }
 
-        public GeneralCodes UnRegister()
+        protected override void ShowValue()
         {
-            _binding.Detach();
-            Text = string.Empty;
-            BackColor = SystemColors.Control;
-            return GeneralCodes.OK;
-        }
-
-        public bool CommitParameterChange()
-        {
-            return true;
-        }
-
-        public bool DiscardParameterChange()
-        {
-            return true;
-        }
-
-        public DataState ControlDataChanged()
-        {
-            return DataState.Identical;
-        }
-
-        public bool RefreshResourceString()
-        {
-            return true;
-        }
-
-        private void ShowValue()
-        {
-            if (_binding.Item == null)
+            if (Binding.Item == null)
                 return;
-            object value = _binding.Value;
-            Text = ItemBinding.Format(value, 0, _binding.Entries(_binding.Item));
+            object value = Binding.Value;
+            Text = ItemBinding.Format(value, 0, Binding.Entries(Binding.Item));
             bool ok = value == null || (ItemBinding.IsNumber(value) && Convert.ToDouble(value, CultureInfo.InvariantCulture) == 0);
             BackColor = value == null ? SystemColors.Control : ok ? Color.LightGreen : Color.Orange;
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-                _binding.Detach();
-            base.Dispose(disposing);
         }
     }
 }
