@@ -182,9 +182,7 @@ namespace CYVAREX.Src
 
         public static void UpdateUIntSVDObject(string objectName, int value)
         {
-            int handle = Handle(objectName);
-            if (handle != -1)
-                Manager.PutUIntValue(handle, value, false);
+            MethodHelper.UpdateUIntSVDObject(objectName, value);
         }
 
         #endregion

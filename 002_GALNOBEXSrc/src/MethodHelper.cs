@@ -617,7 +617,7 @@ namespace GALNOBEX.Src
         /// </summary>
         /// <param name="objectName">name of object.</param>
         /// <param name="value">integer value.</param>
-        internal static void UpdateUIntSVDObject(string objectName, int value)
+        public static void UpdateUIntSVDObject(string objectName, int value)
         {
             try
             {

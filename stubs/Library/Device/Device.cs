@@ -12,7 +12,6 @@ namespace DRAVEVIO.DTM500.Library
     public sealed class Device
     {
         private readonly Dictionary<string, object> _values = new Dictionary<string, object>();
-        private readonly Dictionary<string, DataTypeId> _types = new Dictionary<string, DataTypeId>();
         private readonly Dictionary<string, SortedDictionary<int, string>> _entries = new Dictionary<string, SortedDictionary<int, string>>();
 
         /// <summary>
@@ -28,8 +27,6 @@ namespace DRAVEVIO.DTM500.Library
                     continue;
                 string[] f = line.Split('\t');
                 device._values[f[0]] = Parse(f[1], f.Length > 2 ? f[2] : string.Empty);
-                device._types[f[0]] = f[1] == "enum" ? DataTypeId.SVD_ENUM : f[1] == "float" || f[1] == "double" ? DataTypeId.SVD_REAL
-                    : f[1] == "string" ? DataTypeId.DTGSV_STRING : f[1] == "ints" ? DataTypeId.SV4SVD_INT_ARRAY : DataTypeId.Uint32;
                 if (f.Length > 3)
                     device._entries[f[0]] = new SortedDictionary<int, string>(f[3].Split('|').Select(e => e.Split(new[] { '=' }, 2))
                         .ToDictionary(e => int.Parse(e[0], CultureInfo.InvariantCulture), e => e[1]));
@@ -58,17 +55,6 @@ namespace DRAVEVIO.DTM500.Library
         public IEnumerable<string> Names
         {
             get { return _values.Keys; }
-        }
-
-        public bool Has(string name)
-        {
-            return _values.ContainsKey(name);
-        }
-
-        public DataTypeId TypeOf(string name)
-        {
-            DataTypeId type;
-            return _types.TryGetValue(name, out type) ? type : DataTypeId.Uint32;
         }
 
         public object Read(string name)

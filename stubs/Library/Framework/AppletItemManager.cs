@@ -1,5 +1,5 @@
-// Stand-in for the DTM framework's item store (outside code). An item has a name, a handle, a
-// data type, a current value (the instance data set) and a shadow value (the device side). Any
+// Stand-in for the DTM framework's item store (outside code). An item has a name, a handle,
+// a current value (the instance data set) and a shadow value (the device side). Any
 // name resolves. Views registered on an item are told when the value they watch really changes.
 // Sequences run against the device stand-in, as DESIGN.md describes.
 using System;
@@ -14,7 +14,6 @@ namespace DRAVEVIO.DTM500.Library
     {
         public int Handle;
         public string Name;
-        public DataTypeId Type;
         public object Current;
         public object Shadow;
     }
@@ -57,7 +56,7 @@ namespace DRAVEVIO.DTM500.Library
             AppletItem item;
             if (!_byName.TryGetValue(name, out item))
             {
-                item = new AppletItem { Handle = _byHandle.Count, Name = name, Type = Device.TypeOf(name) };
+                item = new AppletItem { Handle = _byHandle.Count, Name = name };
                 _byName.Add(name, item);
                 _byHandle.Add(item);
             }
