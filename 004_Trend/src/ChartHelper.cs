@@ -565,7 +565,7 @@ namespace Trend
                 if (objTrend.chkLogToFile.Checked)
                 {
                     strcsvContent = new StringBuilder();
-                    strcsvContent.Append(strCustomTimeValue);
+                    strcsvContent.Append(timeValue);
                 }
 
                 // Curve numbers are 1-based and must match the "trendValues" control names in the
@@ -652,7 +652,7 @@ namespace Trend
                                     {
                                         objTrendValues.GetValueTextData(ref strValue, ref strUnit);
                                     }
-                                    strcsvContent.Append(DTGTrendConstants.SEMICOLON + strValue + " " + strUnit);
+                                    strcsvContent.Append(DTGTrendConstants.SEMICOLON + strValue + "," + strUnit);
                                 }
 
                                 // Each series is trimmed once it holds 160000 points, which bounds
@@ -819,7 +819,7 @@ namespace Trend
             // the series during trimming.
             objTrend.blnTrendCleanInProgress = true;
             for (int intCounter = 0; intCounter < DTGTrendConstants.CLEANUP_COUNT; intCounter++)
-                objTrend.chartControl1.Series[intCurveNo].Points.RemoveAt(intCounter);
+                objTrend.chartControl1.Series[intCurveNo].Points.RemoveAt(0);
             objTrend.chartControl1.Refresh();
             Trend.objDebugger.DTGTraceMessage(DTGTrendConstants.APPLICATION_NAME, Severity.Error, "After TrendCleanup points for " + (intCurveNo).ToString(objTrend.objCurrentCultureInfo) + " is " + objTrend.chartControl1.Series[intCurveNo].Points.Count);
             objTrend.blnTrendCleanInProgress = false;
@@ -837,7 +837,7 @@ namespace Trend
             // PlotCustomTimeValues returns early while this flag is set.
             objTrend.blnFastTrendCleanInProgress = true;
             for (int intCounter = 0; intCounter < 40000; intCounter++)
-                objTrend.chartControl1.Series[intCurveNo].Points.RemoveAt(intCounter);
+                objTrend.chartControl1.Series[intCurveNo].Points.RemoveAt(0);
             objTrend.chartControl1.Refresh();
             objTrend.blnFastTrendCleanInProgress = false;
         }

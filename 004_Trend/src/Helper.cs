@@ -154,9 +154,8 @@ namespace Trend
             // present.
             int i2 = 2;
             string[] strTemp = null;
-            // Scans up to five curve controls regardless of intConfigCurveCount; controls missing
-            // from the panel simply consume no entry.
-            for (int curveCount = 1; curveCount <= 5; curveCount++)
+            // Scans the configured curve controls, as many as GetCurrentSettingsValues wrote.
+            for (int curveCount = 1; curveCount <= objTrend.intConfigCurveCount; curveCount++)
             {
                 foreach (Control con in objTrend.grpTrendConfig.Controls)
                 {

@@ -5,13 +5,9 @@ using System.IO;
 using System.Resources;
 using System.Globalization;
 using DRAVEVIO.DTM500.Library;
-using DRAVEVIO.DTGHelper;
 using Syncfusion.Windows.Forms.Chart;
 using Syncfusion.Drawing;
 
-using DRAVEVIO.DTResourceServer;
-using DTGDlg;
-using DRAVEVIO.DTGDebugger;
 
 namespace Trend
 {
@@ -453,7 +449,7 @@ namespace Trend
                     // ignored.
                     arrStrData = strTemp.Split(chrArray);
                     string strTemp1 = arrStrData[0];
-                    if (strTemp1 != objTrend.objHelper.GetTextFromResource(objTrend.grpTrendValues.Text) && strTemp1 != "DTGTrend")
+                    if (strTemp1 != objTrend.grpTrendValues.Text && strTemp1 != "DTGTrend")
                     {
                         objTrend.objDlg.DTGMessageBox(objTrend.objHelper.GetTextFromResource("DTGTREND_CONFIG"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly, objTrend.objHelper.GetTextFromResource("DTGTrend_LoadTrend"), string.Empty, 0);
                         return false;
@@ -580,10 +576,10 @@ namespace Trend
                         }
                         for (int i = 0; i < arrStrData.Length - 1; i++)
                         {
-                            // A value with a space is "number,axis title". The title part
+                            // A value with a comma is "number,axis title". The title part
                             // overrides the axis title, and the part before the comma is the
                             // number.
-                            if (arrStrData[i + 1].Contains(" "))
+                            if (arrStrData[i + 1].Contains(","))
                             {
                                 strLegendValue = arrStrData[i + 1].Split(chrArray1);
                                 if (!blnCanCompare)

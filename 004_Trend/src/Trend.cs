@@ -8,10 +8,8 @@ using System.IO;
 using System.Xml;
 using System.Resources;
 using DRAVEVIO.DTM500.Library;
-using DTGStatic;
 using Syncfusion.Drawing;
 using Syncfusion.Windows.Forms.Chart;
-using Syncfusion.Chart;
 using Syncfusion.Windows;
 using Syncfusion.Windows.Forms;
 using System.Globalization;
@@ -1280,8 +1278,7 @@ namespace Trend
         }
 
         /// <summary>
-        /// Detaches the row handlers and unregisters each configured row. The UpdateAxisMinValue
-        /// and UpdateAxisMaxValue handlers added in ConfigureControls are not removed here.
+        /// Detaches the row handlers and unregisters each configured row.
         /// </summary>
         internal void UnRegisterControls()
         {
@@ -1296,6 +1293,8 @@ namespace Trend
                         trendValues.UpdateMinValue -= trendValues_UpdateMinValue;
                         trendValues.UpdateChartAxis -= trendValues_UpdateChartAxis;
                         trendValues.UpdateSeries -= trendValues_UpdateSeries;
+                        trendValues.UpdateAxisMinValue -= objTrendValues_UpdateAxisMinValue;
+                        trendValues.UpdateAxisMaxValue -= objTrendValues_UpdateAxisMaxValue;
                         trendValues.UnRegisterControl();
                     }
                 }
@@ -1814,6 +1813,7 @@ namespace Trend
             this.cmbXAxisFormat.Name = "cmbXAxisFormat";
             this.cmbXAxisFormat.Size = new System.Drawing.Size(105, 21);
             this.cmbXAxisFormat.TabIndex = 20;
+            this.cmbXAxisFormat.SelectedIndexChanged += new System.EventHandler(this.cmbScale_SelectedIndexChanged);
             // 
             // lblScale
             // 

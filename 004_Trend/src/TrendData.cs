@@ -379,14 +379,13 @@ namespace Trend
         public string GetItemValue(string svdObject, IResource objParent)
         {
             string svdValue = string.Empty;
-            // This reuses intConnectHandle, so after a call NotifyChanged for the connect item
-            // compares against the handle of svdObject instead.
+            int intItemHandle = 0;
             GeneralCodes result = objAppletItemManager.fncRegisterViewAtAppletItem(svdObject, false,
-                                                                                   intViewHandle, ref intConnectHandle,
+                                                                                   intViewHandle, ref intItemHandle,
                                                                                    0, 0);
             if (result == GeneralCodes.OK)
             {
-                result = objAppletItemManager.fncGetAsString(intConnectHandle, ref svdValue, false);
+                result = objAppletItemManager.fncGetAsString(intItemHandle, ref svdValue, false);
                 if (result == GeneralCodes.OK)
                 {
                     result = objAppletItemManager.DDManagInst.GetObjectDataTypeInfo(svdObject, out _strIdentifier, out _typeID,

@@ -194,7 +194,7 @@ namespace CYVAREX.Src.Operate
 
                 barControlSysZeroAdj.Value = 0;
 
-                return ViewResult.IVIEW_FAILURE;
+                return ViewResult.IVIEW_SUCCESS;
             }
             catch (NullReferenceException ex)
             {

@@ -27,6 +27,17 @@ namespace CYVAREX.Src.Operate
         public DRAVEVIO.DTM500.Library.IResource OperateObject { get; set; }
 
         /// <summary>
+        /// Sets the always view, which serves the resource lookups
+        /// </summary>
+        internal GALNOBEX.Src.IAlwaysView SetAlwaysView
+        {
+            set
+            {
+                m_objAlwaysView = value;
+            }
+        }
+
+        /// <summary>
         /// The error objects
         /// </summary>
         private GALNOBEX.Src.IAlwaysView m_objAlwaysView;
@@ -125,6 +136,8 @@ namespace CYVAREX.Src.Operate
             txtTotalQvFwd.CycleTimeText = nCycleTime;
             txtTotalQvFwdTref.CycleTimeText = nCycleTime;
             txtTotalQvRevTref.CycleTimeText = nCycleTime;
+            txtTotalQmSum.CycleTimeText = nCycleTime;
+            txtTotalQvSum.CycleTimeText = nCycleTime;
             txtTotalNetQmDiff.CycleTimeUnit = nCycleTime;
             txtTotalNetQmFWD.CycleTimeUnit = nCycleTime;
             txtTotalNetQmRev.CycleTimeUnit = nCycleTime;
@@ -140,6 +153,8 @@ namespace CYVAREX.Src.Operate
             txtTotalQvFwd.CycleTimeUnit = nCycleTime;
             txtTotalQvFwdTref.CycleTimeUnit = nCycleTime;
             txtTotalQvRevTref.CycleTimeUnit = nCycleTime;
+            txtTotalQmSum.CycleTimeUnit = nCycleTime;
+            txtTotalQvSum.CycleTimeUnit = nCycleTime;
             (txtTotalNetQmDiff).Register(m_objAppItemManager, OperateObject);
             (txtTotalNetQmFWD).Register(m_objAppItemManager, OperateObject);
             (txtTotalNetQmRev).Register(m_objAppItemManager, OperateObject);
@@ -155,6 +170,8 @@ namespace CYVAREX.Src.Operate
             (txtTotalQvFwd).Register(m_objAppItemManager, OperateObject);
             (txtTotalQvFwdTref).Register(m_objAppItemManager, OperateObject);
             (txtTotalQvRevTref).Register(m_objAppItemManager, OperateObject);
+            (txtTotalQmSum).Register(m_objAppItemManager, OperateObject);
+            (txtTotalQvSum).Register(m_objAppItemManager, OperateObject);
         }
 
         /// <summary>
@@ -177,6 +194,8 @@ namespace CYVAREX.Src.Operate
             (txtTotalQvFwd).UnRegister();
             (txtTotalQvFwdTref).UnRegister();
             (txtTotalQvRevTref).UnRegister();
+            (txtTotalQmSum).UnRegister();
+            (txtTotalQvSum).UnRegister();
         }
 
         #endregion
@@ -327,6 +346,8 @@ namespace CYVAREX.Src.Operate
             this.txtTotalQvFwd.OutputCurrent = true;
             this.txtTotalQvFwdTref.OutputCurrent = true;
             this.txtTotalQvRevTref.OutputCurrent = true;
+            this.txtTotalQmSum.OutputCurrent = true;
+            this.txtTotalQvSum.OutputCurrent = true;
             this.txtTotalNetQmSum.OutputCurrent = true;
             this.txtTotalNetQvSum.OutputCurrent = true;
             this.txtTotalQvSumTref.OutputCurrent = true;

@@ -39,7 +39,7 @@ namespace DRAVEVIO.DTM500.Library
         public string MinLimt { get; set; } = string.Empty;
         public string MaxLimt { get; set; } = string.Empty;
         public bool RegisterStatusText { get; set; }
-        /// <summary>Read cycles of the value and the unit; stored only (the value shown is the current one).</summary>
+        /// <summary>Read cycles of the value and the unit: an output value (OutputCurrent) is read from the device every cycle.</summary>
         public short CycleTimeText { get; set; }
         public short CycleTimeUnit { get; set; }
         public bool OutputCurrent { get; set; }
@@ -58,6 +58,8 @@ namespace DRAVEVIO.DTM500.Library
         public GeneralCodes Register(IAppletItemManager clsAppletItemManager, IResource Parent)
         {
             GeneralCodes result = Binding.Attach(clsAppletItemManager, Parent, ObjectNameText, ObjectNameUnit, ObjectNameDispVal, false);
+            if (OutputCurrent)
+                Binding.ReadCyclically(CycleTimeText, CycleTimeUnit);
             RefreshResourceString();
             if (Binding.IsRegistered)
                 ShowValue();

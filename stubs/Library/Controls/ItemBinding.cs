@@ -70,10 +70,22 @@ namespace DRAVEVIO.DTM500.Library
             return GeneralCodes.OK;
         }
 
+        /// <summary>Has the store read the value and the unit item from the device every cycle (0: not read).</summary>
+        public void ReadCyclically(int valueCycle, int unitCycle)
+        {
+            if (Store == null)
+                return;
+            Store.StartCyclicRead(Item, this, valueCycle);
+            Store.StartCyclicRead(Unit, this, unitCycle);
+        }
+
         public void Detach()
         {
             if (Store != null)
+            {
                 Store.ItemChanged -= OnItemChanged;
+                Store.StopCyclicRead(this, null);
+            }
             Store = null;
             Item = Display = Unit = Mask = null;
         }

@@ -42,11 +42,14 @@ namespace DRAVEVIO.DTM500.Library
         public AppletItemManager(Device device)
         {
             Device = device;
+            DDManagInst = new DDManager(device);
             foreach (string name in device.Names)
                 Resolve(name).Current = device.Read(name);
         }
 
         public Device Device { get; private set; }
+
+        public IDDManager DDManagInst { get; private set; }
 
         /// <summary>Names of the sequences that ran, in order (for the Frame's log).</summary>
         public List<string> SequenceLog { get; } = new List<string>();
@@ -271,12 +274,35 @@ namespace DRAVEVIO.DTM500.Library
             if (string.IsNullOrEmpty(name) || ViewByHandle(viewHandle) == null)
                 return GeneralCodes.E_FAIL;
             itemHandle = RegisterViewAtItem(name, shadow, viewHandle, userLong).Handle;
+            if (cycleTime > 0)
+                StartCyclicRead(ItemByHandle(itemHandle), viewHandle, cycleTime);
             return GeneralCodes.OK;
         }
 
         public GeneralCodes fncUnRegisterViewAtAppletItem(int viewHandle, int itemHandle, bool shadow)
         {
             UnRegisterViewAtItem(viewHandle, itemHandle, shadow);
+            StopCyclicRead(viewHandle, ItemByHandle(itemHandle));
+            return GeneralCodes.OK;
+        }
+
+        public GeneralCodes fncGetBooleanValue(int handle, ref bool value)
+        {
+            return Read(handle, false, ref value, v => Convert.ToBoolean(v, CultureInfo.InvariantCulture));
+        }
+
+        public GeneralCodes fncGetStringValue(int handle, ref string value)
+        {
+            return fncGetAsString(handle, ref value, false);
+        }
+
+        /// <summary>Saves one item's current value to the project database.</summary>
+        public GeneralCodes fncSaveParameterToDataBase(int handle)
+        {
+            AppletItem item = ItemByHandle(handle);
+            if (item == null)
+                return GeneralCodes.E_FAIL;
+            SavedDataSet[item.Name] = item.Current;
             return GeneralCodes.OK;
         }
 
@@ -309,6 +335,67 @@ namespace DRAVEVIO.DTM500.Library
             catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException)
             {
                 return GeneralCodes.E_FAIL;
+            }
+        }
+        #endregion
+
+        #region Cyclic reads
+        private sealed class CyclicRead
+        {
+            public object Owner;
+            public AppletItem Item;
+            public int Cycle;
+            public int Elapsed;
+        }
+
+        /// <summary>One read cycle is this many milliseconds: a cycle time of 20 reads every 2 s.</summary>
+        public const int CYCLE_MS = 100;
+        private readonly List<CyclicRead> _cyclicReads = new List<CyclicRead>();
+        private System.Windows.Forms.Timer _cycleTimer;
+
+        /// <summary>
+        /// Reads an item from the device every cycle while connected, for as long as its owner (a
+        /// view handle or a bound control) asks; the timer runs on the thread that asked first.
+        /// </summary>
+        public void StartCyclicRead(AppletItem item, object owner, int cycleTime)
+        {
+            if (item == null || cycleTime <= 0)
+                return;
+            StopCyclicRead(owner, item);
+            _cyclicReads.Add(new CyclicRead { Owner = owner, Item = item, Cycle = cycleTime });
+            if (_cycleTimer == null)
+            {
+                _cycleTimer = new System.Windows.Forms.Timer { Interval = CYCLE_MS };
+                _cycleTimer.Tick += (s, e) => ReadCyclicItems(false);
+                _cycleTimer.Start();
+            }
+        }
+
+        /// <summary>Stops the owner's cyclic read of the item, or of all its items when item is null.</summary>
+        public void StopCyclicRead(object owner, AppletItem item)
+        {
+            _cyclicReads.RemoveAll(r => Equals(r.Owner, owner) && (item == null || r.Item == item));
+        }
+
+        /// <summary>
+        /// Reads the cyclic items that are due (all of them when now is set) from the device into
+        /// the device side and the data set; views and controls hear of the values that changed.
+        /// </summary>
+        public void ReadCyclicItems(bool now)
+        {
+            if (!IsConnected)
+                return;
+            foreach (CyclicRead read in _cyclicReads.ToList())
+            {
+                read.Elapsed += 1;
+                if (!now && read.Elapsed < read.Cycle)
+                    continue;
+                read.Elapsed = 0;
+                object value = Device.Read(read.Item.Name);
+                if (value == null)
+                    continue;
+                SetShadow(read.Item, value);
+                SetCurrent(read.Item, value);
             }
         }
         #endregion

@@ -94,6 +94,11 @@ namespace DRAVEVIO.DTM500.Library
         {
             return new Bitmap(16, 16);
         }
+
+        public Image GetImage(string id)
+        {
+            return new Bitmap(16, 16);
+        }
     }
 
     /// <summary>Tracing: writes to stderr.</summary>

@@ -24,6 +24,7 @@ namespace DRAVEVIO.DTM500.Library
             Put("&&private_Fdt&&Locked", false);
             Put("&&private&&Connect", (int)ConnectState.Disconnected);
             Put("&&private&&CurrentSource", 1);
+            Put("&&private&&UseDefaultSettings", true);
             _store.ItemChanged += OnItemChanged;
         }
 

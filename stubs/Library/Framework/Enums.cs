@@ -118,6 +118,12 @@ namespace DRAVEVIO.DTM500.Library
         DirtyValidated = 2,
     }
 
+    /// <summary>How an item's value is formatted: an enumerated item's value is one of its entries.</summary>
+    public enum FormatId { Default = 0, Enumeration = 1 }
+
+    /// <summary>The connect item's states as the trend reads them.</summary>
+    public enum ConnectStates { NotConnectedToDevice = 0, ConnectIsSet = 1 }
+
     public enum DatasetComparisonStatusFlag { Equal, NotEqual }
 
     public enum DeviceStatusFlag { Ok, Failure }

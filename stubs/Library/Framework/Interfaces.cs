@@ -101,6 +101,18 @@ namespace DRAVEVIO.DTM500.Library
         GeneralCodes GetItemName(int handle, out string name);
         GeneralCodes fncRegisterViewAtAppletItem(string name, bool shadow, int viewHandle, ref int itemHandle, int userLong = 0, int cycleTime = 0);
         GeneralCodes fncUnRegisterViewAtAppletItem(int viewHandle, int itemHandle, bool shadow);
+        IDDManager DDManagInst { get; }
+        GeneralCodes fncGetBooleanValue(int handle, ref bool value);
+        GeneralCodes fncGetStringValue(int handle, ref string value);
+        GeneralCodes fncSaveParameterToDataBase(int handle);
+    }
+
+    /// <summary>The device description: file names and the data types of items.</summary>
+    public interface IDDManager
+    {
+        GeneralCodes GetGeneralFilename(string key, out string relativePath);
+        GeneralCodes GetObjectDataTypeInfo(string item, out string identifier, out DataTypeId typeId, out int typeData, out FormatId formatId, out string formatData);
+        GeneralCodes GetEnumerationData(string formatData, out string identifier, out Dictionary<int, string> entries);
     }
 
     public interface IDlg
@@ -131,5 +143,6 @@ namespace DRAVEVIO.DTM500.Library
         string GetStringFromFile(string id, string resourceName);
         object GetIconFromFile(string id, string resourceName);
         object GetImageFromFile(string id, string resourceName);
+        Image GetImage(string id);
     }
 }
