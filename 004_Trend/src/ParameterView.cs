@@ -186,7 +186,7 @@ namespace Trend
             // Unticking raises CheckStateChanged, which unregisters all parameters and disables
             // the row. An already unticked row is left as it is.
             if (checkValue.Checked)
-                checkValue.Checked = false;
+                checkValue.CheckState = CheckState.Unchecked;
         }
         /// <summary>
         /// Re Register the Value Parameter based on the chart name selected from the Combo box
@@ -259,7 +259,7 @@ namespace Trend
         {
             // Ticking registers with the current combo index first. Changing the index afterwards
             // re-registers and raises UpdateSeries if the index differs.
-            checkValue.Checked = checkState;
+            checkValue.CheckState = checkState ? CheckState.Checked : CheckState.Unchecked;
             LabelCombo.SelectedIndex = comboIndex;
         }
         /// <summary>

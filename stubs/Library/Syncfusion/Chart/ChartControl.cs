@@ -40,6 +40,7 @@ namespace Syncfusion.Windows.Forms.Chart
         private const int XAXIS_HEIGHT = 34;
         private readonly List<KeyValuePair<Rectangle, ChartToolBarItem>> _buttons = new List<KeyValuePair<Rectangle, ChartToolBarItem>>();
         private readonly ToolTip _toolTip = new ToolTip();
+        private readonly Font _toolFont = new Font(FontFamily.GenericSansSerif, 7f);
         private ChartToolBarItem _hovered;
         private ChartPrintDocument _printDocument;
 
@@ -119,8 +120,8 @@ namespace Syncfusion.Windows.Forms.Chart
             return _buttons.Where(b => b.Key.Contains(point)).Select(b => b.Value).FirstOrDefault();
         }
 
-        /// <summary>Buttons left to right: the item's image and its name.</summary>
-        private void DrawToolBar(Graphics g, Rectangle strip, Font font)
+        /// <summary>Buttons left to right: the item's image with its name on it, in a small font.</summary>
+        private void DrawToolBar(Graphics g, Rectangle strip)
         {
             _buttons.Clear();
             using (var back = new SolidBrush(ToolBar.BackColor))
@@ -128,15 +129,15 @@ namespace Syncfusion.Windows.Forms.Chart
             int x = strip.Left + 2;
             foreach (ChartToolBarItem item in ToolBar.Items.Where(i => !string.IsNullOrEmpty(i.Name)))
             {
-                int width = 24 + (int)g.MeasureString(item.Name, font).Width;
+                int width = Math.Max(22, 6 + (int)g.MeasureString(item.Name, _toolFont).Width);
                 var button = new Rectangle(x, strip.Top + 2, width, strip.Height - 4);
                 g.FillRectangle(item == _hovered ? Brushes.White : Brushes.WhiteSmoke, button);
-                g.DrawRectangle(Pens.Gray, button);
                 if (item.Image != null)
-                    g.DrawImage(item.Image, button.Left + 3, button.Top + (button.Height - 16) / 2, 16, 16);
-                g.DrawString(item.Name, font, Brushes.Black, button.Left + 21, button.Top + (button.Height - font.Height) / 2);
+                    g.DrawImage(item.Image, button.Left + (button.Width - 16) / 2, button.Top + (button.Height - 16) / 2, 16, 16);
+                g.DrawRectangle(Pens.Gray, button);
+                g.DrawString(item.Name, _toolFont, Brushes.Black, button.Left + 3, button.Top + (button.Height - _toolFont.Height) / 2);
                 _buttons.Add(new KeyValuePair<Rectangle, ChartToolBarItem>(button, item));
-                x += width + 3;
+                x += width + 2;
             }
         }
         #endregion
@@ -198,7 +199,7 @@ namespace Syncfusion.Windows.Forms.Chart
             Rectangle area = bounds;
             if (!printing && ShowToolbar && ToolBar.Visible && ToolBar.Items.Count > 0)
             {
-                DrawToolBar(g, new Rectangle(area.Left, area.Top, area.Width, TOOLBAR_HEIGHT), font);
+                DrawToolBar(g, new Rectangle(area.Left, area.Top, area.Width, TOOLBAR_HEIGHT));
                 area = Rectangle.FromLTRB(area.Left, area.Top + TOOLBAR_HEIGHT, area.Right, area.Bottom);
             }
             else if (!printing)

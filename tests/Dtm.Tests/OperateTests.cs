@@ -1,0 +1,131 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CYVAREX.Src.Operate;
+using DRAVEVIO.DTM500.Library;
+using Frame;
+using Syncfusion.Windows.Forms.Chart;
+using Xunit;
+
+namespace Dtm.Tests
+{
+    /// <summary>Operate's jobs, opened as the Frame opens it, online.</summary>
+    public class OperateTests : IDisposable
+    {
+        private readonly Device _device = Device.LoadDefault();
+        private readonly DRAVEVIO.DTM500.Library.Dtm _dtm;
+        private readonly MainWindow _frame;
+        private readonly Operate _view;
+
+        public OperateTests()
+        {
+            Dlg.Answers.Clear();
+            Dlg.Shown.Clear();
+            ComDlg.Answers.Clear();
+            _dtm = new DRAVEVIO.DTM500.Library.Dtm(_device);
+            _frame = new MainWindow(_dtm);
+            _frame.Show();
+            _dtm.Connect();
+            _view = (Operate)_frame.Open("Operate");
+            Assert.NotNull(_view);
+        }
+
+        public void Dispose()
+        {
+            foreach (string id in _frame.Windows.Keys.ToList())
+                _frame.CloseFunction(id);
+            _frame.Dispose();
+            _dtm.Close();
+            Dlg.Answers.Clear();
+            ComDlg.Answers.Clear();
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        private static void Call(object owner, string name, params object[] args)
+        {
+            owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
+        }
+
+        /// <summary>Lets the timers run for a while.</summary>
+        private static void Pump(int milliseconds)
+        {
+            var watch = Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < milliseconds)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+        }
+
+        private Trend.Trend Trend
+        {
+            get { return Field<Trend.Trend>(Field<OperateValue>(_view, "operateValue1"), "dtgTrend1"); }
+        }
+
+        private ChartControl Chart
+        {
+            get { return Field<ChartControl>(Trend, "chartControl1"); }
+        }
+
+        private Control Row(int number)
+        {
+            return Field<Control>(Trend, "trendValues" + number);
+        }
+
+        private void Tick(int row, bool on)
+        {
+            Field<CheckBox>(Row(row), "checkValue").CheckState = on ? CheckState.Checked : CheckState.Unchecked;
+        }
+
+        private void Tool(string name)
+        {
+            Call(Trend, "ToolBar_ItemClick", Chart.ToolBar.Items.First(i => i.Name == name), EventArgs.Empty);
+        }
+
+        private static double LastY(ChartSeries series)
+        {
+            var points = (System.Collections.Generic.IList<ChartPoint>)typeof(ChartPointCollection)
+                .GetProperty("All", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(series.Points);
+            return points.Last().Y;
+        }
+
+        [Fact]
+        public void ObserveTicksCurvesThatFollowTheDevice()
+        {
+            Tick(1, true);
+            Tick(2, true);
+            Pump(1500);
+            Assert.Equal(250, LastY(Chart.Series[0]));
+            Assert.Equal(15, LastY(Chart.Series[1]));
+            Assert.Equal("kg/h", Chart.Series[0].YAxis.Title);
+            Assert.Equal(1000, Chart.Series[0].YAxis.Range.Max);
+            Assert.True(Chart.Series[1].YAxis.IsVisible);
+
+            _device.Write("FrontendCalcs_MassFlowValue", 300f);
+            Pump(1500);
+            Assert.Equal(300, LastY(Chart.Series[0]));
+
+            Tick(2, false);
+            Assert.False(Chart.Series[1].Visible);
+            Assert.False(Chart.Series[1].YAxis.IsVisible);
+
+            Field<NumericUpDown>(Trend, "numericUpDown1").Value = 3;
+            Assert.Equal(3000, Field<System.Timers.Timer>(Trend, "chartTimer").Interval);
+
+            var max = Field<DTGLabelTextUnit>(Row(1), "MaxValue");
+            max.Text = "500";
+            Assert.Equal(500, Chart.Series[0].YAxis.Range.Max);
+            var min = Field<DTGLabelTextUnit>(Row(1), "MinValue");
+            Dlg.Answers.Enqueue(DialogResult.OK);
+            min.Text = "600";
+            Call(Row(1), "MinValue_Leave", min, EventArgs.Empty);
+            Assert.Contains("DTGTREND_MINMAX: DTGTREND_MINMAX_RANGE", Dlg.Shown);
+        }
+    }
+}
