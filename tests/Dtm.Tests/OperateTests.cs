@@ -127,5 +127,60 @@ namespace Dtm.Tests
             Call(Row(1), "MinValue_Leave", min, EventArgs.Empty);
             Assert.Contains("DTGTREND_MINMAX: DTGTREND_MINMAX_RANGE", Dlg.Shown);
         }
+
+        /// <summary>Answers the next ChangeTime dialog: first with the given (wrong) range, then with the right one.</summary>
+        private static void AnswerChangeTime(DateTime wrongStart, DateTime wrongEnd, DateTime start, DateTime end)
+        {
+            var timer = new Timer { Interval = 100 };
+            int step = 0;
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.OfType<global::Trend.ChangeTime>().FirstOrDefault();
+                if (dialog == null)
+                    return;
+                Field<DateTimePicker>(dialog, "dtStartTime").Value = step == 0 ? wrongStart : start;
+                Field<DateTimePicker>(dialog, "dtEndTime").Value = step == 0 ? wrongEnd : end;
+                if (++step == 2)
+                    timer.Dispose();
+                Field<Button>(dialog, "btnOk").PerformClick();
+            };
+            timer.Start();
+        }
+
+        private double Zoom
+        {
+            get { return (double)typeof(ChartAxis).GetProperty("ZoomFactor", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Chart.PrimaryXAxis); }
+        }
+
+        [Fact]
+        public void TrendToolsScrollZoomPauseAndChangeTheScale()
+        {
+            Tick(1, true);
+            Pump(1200);
+            Tool("AutoScroll");
+            DateTime start = Chart.PrimaryXAxis.DateTimeRange.Start;
+            Tool("Left");
+            Assert.Equal(start.AddSeconds(-6), Chart.PrimaryXAxis.DateTimeRange.Start);
+            Pump(1200);
+            Tool("Right");
+            Assert.Equal(start, Chart.PrimaryXAxis.DateTimeRange.Start);
+            Tool("ZoomIn");
+            Assert.Equal(0.5, Zoom);
+            Tool("ZoomOut");
+            Assert.Equal(1, Zoom);
+            Tool("AutoScroll");
+            Pump(1200);
+            Assert.True(Chart.PrimaryXAxis.DateTimeRange.Start > start);
+
+            DateTime from = DateTime.Today.AddHours(1), to = DateTime.Today.AddHours(2);
+            AnswerChangeTime(to, from, from, to);
+            Dlg.Answers.Enqueue(DialogResult.OK);
+            Tool("ChangeScale");
+            Assert.Contains("Trend: DTGTREND_DATE_RANGE", Dlg.Shown);
+            Assert.Equal(from, Chart.PrimaryXAxis.DateTimeRange.Start);
+            Assert.Equal(to, Chart.PrimaryXAxis.DateTimeRange.End);
+            Pump(1200);
+            Assert.Equal(from, Chart.PrimaryXAxis.DateTimeRange.Start);
+        }
     }
 }
