@@ -182,5 +182,53 @@ namespace Dtm.Tests
             Pump(1200);
             Assert.Equal(from, Chart.PrimaryXAxis.DateTimeRange.Start);
         }
+
+        /// <summary>Logs the ticked values to the folder for a while.</summary>
+        private void Log(string folder, int milliseconds)
+        {
+            ComDlg.Answers.Enqueue(folder);
+            Field<Button>(Trend, "btnBrowse").PerformClick();
+            Field<CheckBox>(Trend, "chkLogToFile").CheckState = CheckState.Checked;
+            Pump(milliseconds);
+            Field<CheckBox>(Trend, "chkLogToFile").CheckState = CheckState.Unchecked;
+        }
+
+        [Fact]
+        public void LogToFileThenLoadAndCompareInHistory()
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "OperateTrend" + Guid.NewGuid().ToString("N"));
+            try
+            {
+                Tick(1, true);
+                Tick(2, true);
+                Log(folder, 2600);
+                _device.Write("FrontendCalcs_MassFlowValue", 300f);
+                Tick(1, false);
+                Tick(1, true);
+                Log(folder, 2600);
+                string[] logs = System.IO.Directory.GetFiles(folder).OrderBy(System.IO.File.GetCreationTime).ToArray();
+                Assert.Equal(2, logs.Length);
+
+                Tool("History_Online");
+                ComDlg.Answers.Enqueue(logs[0]);
+                Tool("Load");
+                Assert.Equal(2, Chart.Series.Count);
+                Assert.True(Chart.Series[0].Points.Count >= 2);
+                Assert.Equal(250, LastY(Chart.Series[0]));
+                Assert.Equal(15, LastY(Chart.Series[1]));
+                Assert.Equal("kg/h", Chart.Series[0].YAxis.Title);
+
+                ComDlg.Answers.Enqueue(logs[1]);
+                Tool("Compare");
+                Assert.Equal(4, Chart.Series.Count);
+                Assert.Equal(300, LastY(Chart.Series[2]));
+                Assert.Empty(Dlg.Shown);
+            }
+            finally
+            {
+                if (System.IO.Directory.Exists(folder))
+                    System.IO.Directory.Delete(folder, true);
+            }
+        }
     }
 }
