@@ -230,5 +230,63 @@ namespace Dtm.Tests
                     System.IO.Directory.Delete(folder, true);
             }
         }
+
+        /// <summary>Prints the document's pages into bitmaps, as a print preview does.</summary>
+        private static System.Collections.Generic.List<System.Drawing.Bitmap> Render(System.Drawing.Printing.PrintDocument document)
+        {
+            var pages = new System.Collections.Generic.List<System.Drawing.Bitmap>();
+            Call(document, "OnBeginPrint", new System.Drawing.Printing.PrintEventArgs());
+            System.Drawing.Printing.PrintPageEventArgs page;
+            do
+            {
+                var bitmap = new System.Drawing.Bitmap(1100, 850);
+                using (var graphics = System.Drawing.Graphics.FromImage(bitmap))
+                {
+                    graphics.Clear(System.Drawing.Color.White);
+                    page = new System.Drawing.Printing.PrintPageEventArgs(graphics, new System.Drawing.Rectangle(50, 80, 1000, 700),
+                        new System.Drawing.Rectangle(0, 0, 1100, 850), document.DefaultPageSettings);
+                    Call(document, "OnPrintPage", page);
+                }
+                pages.Add(bitmap);
+            }
+            while (page.HasMorePages && pages.Count < 10);
+            return pages;
+        }
+
+        [Fact]
+        public void PrintHasTheParameterPagesWithTheDeviceValuesThenTheTrend()
+        {
+            Tick(1, true);
+            Pump(1200);
+            System.Drawing.Printing.PrintDocument document = null;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                // The preview, and the messages and progress it shows where no printer is installed.
+                var dialogs = Application.OpenForms.Cast<Form>().Where(f => f is PrintPreviewDialog || f.GetType().Name == "PrintingDialog" || f.GetType().Name == "MessageBoxForm").Reverse().ToList();
+                foreach (Form form in dialogs)
+                {
+                    if (form is PrintPreviewDialog)
+                        document = ((PrintPreviewDialog)form).Document;
+                    form.Close();
+                }
+                if (document != null && dialogs.Count == 0)
+                    timer.Dispose();
+            };
+            timer.Start();
+            Tool("Print");
+            Assert.IsType<global::Trend.MultiPrintDocument>(document);
+
+            var sections = Field<global::Trend.DataManager[]>(Trend, "_dataManger");
+            Assert.Equal(new[] { "FT-101", "COR MASS FLOW", "4711" }, Field<global::Trend.Parameters[]>(sections[0], "Params").Select(p => p.Value));
+            Assert.Equal(new[] { "kg/h", "m3/h", "kg/m3" }, Field<global::Trend.Parameters[]>(sections[1], "Params").Select(p => p.Value));
+            // Mono's preview finds no printer here: the pages are drawn as the preview draws them.
+            Trend.GetType().GetField("_blnLoading", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(Trend, true);
+            var pages = Render(document);
+            Assert.Equal(2, pages.Count);
+
+            _dtm.Disconnect();
+            Assert.False(Field<System.Timers.Timer>(Trend, "chartTimer").Enabled);
+        }
     }
 }
