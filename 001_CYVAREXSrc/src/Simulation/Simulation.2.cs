@@ -346,6 +346,48 @@ namespace CYVAREX.Src.Simulation
         }
 
         /// <summary>
+        /// Method to narrow the Simulation Modes to the outputs of the device
+        /// </summary>
+        private void FilterSimulationMode()
+        {
+            // Read SVD objects
+            uint uintSlot1 = DTMHelper.GetUIntObjectValue( "PhysicalBlock_optioncardSlot1", false );
+            uint uintSlot2 = DTMHelper.GetUIntObjectValue( "PhysicalBlock_optioncardSlot2", false );
+            // One entry per simulation mode, as in TransmitterTypeChanged: the process values
+            // (1 to 8) and current output 31-32 (9) are always there. The other outputs keep their
+            // mode under the same conditions that show their fields.
+            int[] intSimulationModeArr = { 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1 };
+
+            if(!((uintSlot1 == 1) && (DTMHelper.GetUIntObjectValue( "Coordinator_outputMappingCO2", false ) != 0)))
+            {
+                intSimulationModeArr[10] = 0;
+            }
+            if(!((uintSlot2 == 1) && (DTMHelper.GetUIntObjectValue( "Coordinator_outputMappingCO3", false ) != 0)))
+            {
+                intSimulationModeArr[11] = 0;
+            }
+            if(DTMHelper.GetUIntObjectValue( "Coordinator_digitalOut1Mode", false ) == 0)
+            {
+                intSimulationModeArr[12] = 0;
+            }
+            if(DTMHelper.GetUIntObjectValue( "DigitalOutput_DO2_Mode", false ) == 0)
+            {
+                intSimulationModeArr[13] = 0;
+            }
+            if(!(((uintSlot1 == 3) || (uintSlot2 == 3)) && (DTMHelper.GetUIntObjectValue( "DigitalOutput_DO3_Mode", false ) != 0)))
+            {
+                intSimulationModeArr[14] = 0;
+            }
+            if((uintSlot1 != 2) && (uintSlot2 != 2))
+            {
+                intSimulationModeArr[15] = 0;
+            }
+
+            //update octet value
+            DTMHelper.UpdateOctetsSVDObject( "&&ObjectLimit&&Coordinator_simulationMode", intSimulationModeArr );
+        }
+
+        /// <summary>
         /// This method returns string from Resources
         /// </summary>
         /// <param name="resourceId">Resource ID</param>
@@ -607,7 +649,7 @@ namespace CYVAREX.Src.Simulation
                     case "Coordinator_digitalOut1Mode":
                         // On MINT transmitters the digital output 1 mode change goes to the
                         // handler that does not call FilterSimulationMode.
-                        if (this._objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT)
+                        if (this._objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
                         {
                             if (this.InvokeRequired)
                             {
@@ -632,7 +674,7 @@ namespace CYVAREX.Src.Simulation
                         break;
 
                     case "DigitalOutput_DO2_Mode":
-                        if (this._objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT)
+                        if (this._objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
                         {
                             if (this.InvokeRequired)
                             {
@@ -659,7 +701,7 @@ namespace CYVAREX.Src.Simulation
                     case "DigitalOutput_DO3_Mode":
                         // On MINT transmitters changes to DO3 and to the CO2 and CO3 mappings are
                         // ignored, so the V-terminal controls are never refreshed for that type.
-                        if (this._objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT)
+                        if (this._objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
                         {
                             break;
                         }                        
@@ -676,7 +718,7 @@ namespace CYVAREX.Src.Simulation
                         break;
 
                     case "Coordinator_outputMappingCO2":
-                        if (this._objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT)
+                        if (this._objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
                         {
                             break;
                         }                        
@@ -693,7 +735,7 @@ namespace CYVAREX.Src.Simulation
                         break;
 
                     case "Coordinator_outputMappingCO3":
-                        if (this._objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT)
+                        if (this._objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
                         {
                             break;
                         }                        
@@ -747,7 +789,7 @@ namespace CYVAREX.Src.Simulation
                         // Option card slot changes reach two handlers: the group box names first,
                         // then the simulation mode filter. When both are posted, they run on the
                         // UI thread in the order they were queued.
-                        if (this._objAlwaysView.TransmitterTypeValue != AlwaysView.TransmitterType.MINT)
+                        if (this._objAlwaysView.TransmitterTypeValue != AlwaysView.TransmitterType.MINT_VERSION)
                         {
                             if (this.InvokeRequired)
                             {
@@ -975,7 +1017,7 @@ namespace CYVAREX.Src.Simulation
                 // MINT transmitters upload through their own sequence. Every other type uses the
                 // general simulation upload. The start result is not checked, so a sequence that
                 // fails to start does not change the return value.
-                if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT)
+                if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
                 {
                     eStartedOk = _objAlwaysView.StartSequence("Simulation_Upload_FCX1xx_Version");
                 }
@@ -1102,7 +1144,7 @@ namespace CYVAREX.Src.Simulation
             // handle it. Images follow the same rule.
             if (this._objAlwaysView != null)
             {
-                return _objAlwaysView.LoadResIcon(resourceId);
+                return (Icon)_objAlwaysView.LoadResIcon(resourceId);
             }
             return null;
         }
@@ -1115,7 +1157,7 @@ namespace CYVAREX.Src.Simulation
         {
             if (this._objAlwaysView != null)
             {
-                return _objAlwaysView.LoadResImage(resourceId);
+                return (Image)_objAlwaysView.LoadResImage(resourceId);
             }
             return null;
         }

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using CYVAREX.Src.Common;
 using GALNOBEX.Src;
 using DRAVEVIO.DTM500.Library;
 using Jigfdt.Fdt100;
@@ -72,7 +71,7 @@ namespace CYVAREX.Src.Simulation
                 DTMHelper.AppletItemManager = _objAppManager;
 
                 // Transmitters that are not conventional get different group box names.
-                if(_objAlwaysView.TransmitterTypeValue != AlwaysView.TransmitterType.Conventional)
+                if(_objAlwaysView.TransmitterTypeValue != AlwaysView.TransmitterType.MINT_VERSION)
                 {
                     GroupBoxNameChange();
                 }
@@ -107,7 +106,7 @@ namespace CYVAREX.Src.Simulation
         {
             // This relies on the dialog and the always-view already being set; if either is null,
             // a second exception is thrown from here.
-            _objDlg.DTGErrorMsg( _objAlwaysView.LoadResString("DTM_DIAGNOSIS"), SeverityLevel.Error, _objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
+            _objDlg.DTGErrorMsg( _objAlwaysView.LoadResString("SIMULATION"), SeverityLevel.Error, _objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
        // Closing on error runs the same path as Cancel, so simulation is still switched off and
        // the download sequence sent.
        DtgButtonControl1CancelButtonClick(new object(), new EventArgs());
@@ -202,9 +201,9 @@ namespace CYVAREX.Src.Simulation
             }
             catch (NullReferenceException e)
             {
-                // A missing dialog, view or combo box ends up here, which reports the fatal error
-                // and runs this same method again through the cancel handler.
-                CloseOnError(e);
+                // A missing dialog, view or combo box ends up here. It is traced only: reporting it
+                // through CloseOnError would run this same method again through the cancel handler.
+                _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.ERROR, e.Message + e.StackTrace);
             }
         }
 
@@ -216,7 +215,7 @@ namespace CYVAREX.Src.Simulation
             dtgCtrlItemHandler1.CommitDataChanges();
             // Conventional transmitters get the version-specific download sequence; every other
             // transmitter type gets the generic one.
-            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.Conventional)
+            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
             {
                 _objAlwaysView.ForceSequence("Simulation_Download_FCX4xx_Version");
             }

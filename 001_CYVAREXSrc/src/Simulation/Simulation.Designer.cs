@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using Telerik.WinControls.UI;
 using System.Collections.Generic;
-using CYVAREX.Src.Forms;
 using DRAVEVIO.DTM500.Library;
 
 namespace CYVAREX.Src.Simulation
@@ -1923,55 +1922,5 @@ namespace CYVAREX.Src.Simulation
         }
         #endregion
 
-        #region DTM_GENERATED_Instance_Declarations
-        private Telerik.WinControls.UI.RadTreeView radTreeView1;
-        private DRAVEVIO.DTM500.Library.DTGButtonControl dtgButtonControl1;
-        private DRAVEVIO.DTM500.Library.DTGCtrlItemHandler dtgCtrlItemHandler1;
-        private DRAVEVIO.DTM500.Library.DTGHeaderBar dtgHeaderBar1;
-        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtQmMassFlowPerMax;
-        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtQmMassFlowUnitMax;
-        private DRAVEVIO.DTM500.Library.DTGStatusBar dtgStatusBar1;
-        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtQmMassFlowUnitMin;
-        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtQmMassFlowPerMin;
-        private Label lblWindowName;
-        private Panel panel1;
-        private Panel panel2;
-        private Panel panel3;
-        private SplitContainer splitContainer1;
-        private GroupBox grpSetupPulseOutput;
-        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtQmMassFlowPercentage;
-        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtQmMassFlowUnit;
-        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtDO25152Pulse;
-        private DRAVEVIO.DTM500.Library.DTGLblCmbUnit cboDO5152Logic;
-        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtCurrentOutV3V4;
-        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtDO4142Frequency;
-        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtDO4142Pulse;
-        private DRAVEVIO.DTM500.Library.DTGLblCmbUnit cboDigitalInputLogic;
-        private DRAVEVIO.DTM500.Library.DTGLblCmbUnit cboDO4142Logic;
-        private DRAVEVIO.DTM500.Library.DTGLblCmbUnit cboDOV1V2Logic;
-        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtCurrentOutV1V2;
-        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtCurrentOut3132Uco;
-        private GroupBox grpSimulation;
-        private DRAVEVIO.DTM500.Library.DTGLblCmbUnit cboSimulationMode;
-        private GroupBox groupBox1;
-        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtQvMassFlowPer;
-        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtQvMassflowUnit;
-        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtQvMassFlowPerMax;
-        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtQvMassflowUnitMax;
-        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtQvMassFlowPerMin;
-        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtQvMassflowUnitMin;
-        private GroupBox grpDigitalOutput5152;
-        private GroupBox grpDigitalOutputV1V2;
-        private GroupBox grpDigitalOutput4142;
-        private GroupBox groupBox3;
-        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtDensityUnit;
-        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtDensityPercentage;
-        private GroupBox grpDigitalInputV1V2;
-        private GroupBox grpIOut;
-        private TableLayoutPanel tableLayoutPanel1;
-        private GroupBox groupBox4;
-        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtTemperatureUnit;
-        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtTemperaturePer;
-        #endregion
     }
 }

@@ -7,7 +7,6 @@ using System.Globalization;
 using DRAVEVIO.DTM500.Library;
 using GALNOBEX.Src;
 using System.Diagnostics;
-using CYVAREX.Src.DeviceIdentification;
 namespace CYVAREX.Src.Simulation
 {
     public sealed partial class Simulation : UserControl, Jigfdt.Fdt100.IDtmActiveXControl, IView, IResource, IContextHelp
@@ -264,9 +263,9 @@ namespace CYVAREX.Src.Simulation
             dtgHeaderBar1.EnableNavigationButton = false;
             dtgHeaderBar1.VisibleButtonDevice = false;
             dtgHeaderBar1.VisibleButtonDataBase = false;
-            // Node zero is indexed directly, so the tree must hold at least one node when this
-            // runs. Navigation is enabled only when that root has children.
-            if (radTreeView1.Nodes[0] != null)
+            // Nothing fills this tree, so node zero is looked at only when there is one.
+            // Navigation is enabled only when that root has children.
+            if (radTreeView1.Nodes.Count > 0)
             {
                 if (radTreeView1.Nodes[0].Nodes.Count > 0)
                 {
@@ -320,7 +319,7 @@ namespace CYVAREX.Src.Simulation
 
                         // FCX transmitters use their own download sequence name; every other
                         // transmitter type uses the general one.
-                        if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.FCX)
+                        if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
                         {
                             _objAlwaysView.ForceSequence("Simulation_Download_FCX4xx_Version");
                         }

@@ -15,6 +15,12 @@ namespace DRAVEVIO.DTM500.Library
     {
         private readonly List<IRegUnregister> _controls = new List<IRegUnregister>();
 
+        /// <summary>Designers may give it a transparent back colour.</summary>
+        public DTGCtrlItemHandler()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         public bool RegisterStatus { get; set; }
 
         public GeneralCodes Register(IAppletItemManager clsAppletItemManager, IResource parent)

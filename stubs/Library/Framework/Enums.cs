@@ -108,14 +108,15 @@ namespace DRAVEVIO.DTM500.Library
 
     public enum FDTLockStates { UNLOCKED = 0, LOCKED = 1 }
 
-    /// <summary>A control's edit state: 0 unchanged, 1 edited, 2 invalid.</summary>
+    /// <summary>A control's edit state: 0 unchanged, 1 edited, 2 invalid; 3 not known (no controls to ask).</summary>
     public enum DataState
     {
-        Identical = 0, Clean = 0, DataConsistent = 0, Unknown = 0, DataUnknownState = 0, Passive = 0,
+        Identical = 0, Clean = 0, DataConsistent = 0, DataUnknownState = 0, Passive = 0,
         Modified = 1, Dirty = 1, DataModified = 1, COMMIT_REQD = 1, UPDATED = 1, HOST_DEVICE = 1, Write = 1, DirtyUnvalidated = 1,
         Changed = 1, Local = 1,
         InValidData = 2, Invalid = 2, DataInvalid = 2, ERROR = 2, Error = 2, MOVED_TO_OFFLINE = 2, DEVICE = 2, SendFailed = 2,
         DirtyValidated = 2,
+        Unknown = 3,
     }
 
     public enum DatasetComparisonStatusFlag { Equal, NotEqual }
@@ -123,6 +124,9 @@ namespace DRAVEVIO.DTM500.Library
     public enum DeviceStatusFlag { Ok, Failure }
 
     public enum SingleDataAccessType { Read, Write }
+
+    /// <summary>State-info bits of a notification; the item store sets none of them.</summary>
+    public enum FactoryState { ChangedFromDevice = 16 }
 }
 
 namespace DRAVEVIO.DTM500.Library.StandardAPI
