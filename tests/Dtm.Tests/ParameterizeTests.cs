@@ -12,33 +12,16 @@ using Xunit;
 namespace Dtm.Tests
 {
     /// <summary>Parameterize's jobs, opened as the Frame opens it.</summary>
-    public class ParameterizeTests : IDisposable
+    public class ParameterizeTests : FrameTest
     {
-        private readonly Device _device = Device.LoadDefault();
-        private readonly DRAVEVIO.DTM500.Library.Dtm _dtm;
-        private readonly MainWindow _frame;
         private Parameterize _view;
 
-        public ParameterizeTests()
+        public ParameterizeTests() : base(DialogResult.No, device =>
         {
-            Dlg.Answers.Clear();
-            Dlg.Shown.Clear();
-            _device.Write("PhysicalBlock_optioncardSlot1", 1);
-            _device.Write("PhysicalBlock_optioncardSlot2", 2);
-            _dtm = new DRAVEVIO.DTM500.Library.Dtm(_device);
-            _frame = new MainWindow(_dtm);
-            _frame.Show();
-        }
-
-        public void Dispose()
+            device.Write("PhysicalBlock_optioncardSlot1", 1);
+            device.Write("PhysicalBlock_optioncardSlot2", 2);
+        })
         {
-            foreach (int i in Enumerable.Range(0, 4))
-                Dlg.Answers.Enqueue(DialogResult.No);
-            foreach (string id in _frame.Windows.Keys.ToList())
-                _frame.CloseFunction(id);
-            _frame.Dispose();
-            _dtm.Close();
-            Dlg.Answers.Clear();
         }
 
         /// <summary>Opens Parameterize offline, then goes online.</summary>
@@ -47,11 +30,6 @@ namespace Dtm.Tests
             _view = (Parameterize)_frame.Open("Parameterize");
             Assert.NotNull(_view);
             _dtm.Connect();
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
         }
 
         private T Page<T>(string name)
@@ -70,7 +48,7 @@ namespace Dtm.Tests
 
         private void Button(int number)
         {
-            Field<Button[]>(Page<DTGButtonControl>("dtgButtonControl1"), "_buttons")[number - 1].PerformClick();
+            Button(Page<DTGButtonControl>("dtgButtonControl1"), number);
         }
 
         private DTGHeaderBar Header

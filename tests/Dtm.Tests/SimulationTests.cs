@@ -1,44 +1,24 @@
-using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CYVAREX.Src.Simulation;
 using DRAVEVIO.DTM500.Library;
-using Frame;
 using Xunit;
 
 namespace Dtm.Tests
 {
     /// <summary>Simulation's jobs, opened as the Frame opens it.</summary>
-    public class SimulationTests : IDisposable
+    public class SimulationTests : FrameTest
     {
-        private readonly Device _device = Device.LoadDefault();
-        private readonly DRAVEVIO.DTM500.Library.Dtm _dtm;
-        private readonly MainWindow _frame;
         private Simulation _view;
 
-        public SimulationTests()
+        /// <summary>A current output card with CO2 mapped, digital output 1 as a logic output, DO2 off.</summary>
+        public SimulationTests() : base(DialogResult.OK, device =>
         {
-            Dlg.Answers.Clear();
-            Dlg.Shown.Clear();
-            // A current output card with CO2 mapped, digital output 1 as a logic output, DO2 off.
-            _device.Write("PhysicalBlock_optioncardSlot1", 1);
-            _device.Write("Coordinator_outputMappingCO2", 1);
-            _device.Write("Coordinator_digitalOut1Mode", 1);
-            _dtm = new DRAVEVIO.DTM500.Library.Dtm(_device);
-            _frame = new MainWindow(_dtm);
-            _frame.Show();
-        }
-
-        public void Dispose()
+            device.Write("PhysicalBlock_optioncardSlot1", 1);
+            device.Write("Coordinator_outputMappingCO2", 1);
+            device.Write("Coordinator_digitalOut1Mode", 1);
+        })
         {
-            foreach (int i in Enumerable.Range(0, 4))
-                Dlg.Answers.Enqueue(DialogResult.OK);
-            foreach (string id in _frame.Windows.Keys.ToList())
-                _frame.CloseFunction(id);
-            _frame.Dispose();
-            _dtm.Close();
-            Dlg.Answers.Clear();
         }
 
         /// <summary>Goes online, then opens Simulation.</summary>
@@ -51,7 +31,7 @@ namespace Dtm.Tests
 
         private T Field<T>(string name)
         {
-            return (T)typeof(Simulation).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(_view);
+            return Field<T>(_view, name);
         }
 
         private DTGLblCmbUnit Mode
@@ -61,9 +41,7 @@ namespace Dtm.Tests
 
         private void Button(int number)
         {
-            var buttons = (Button[])typeof(DTGButtonControl).GetField("_buttons", BindingFlags.Instance | BindingFlags.NonPublic)
-                .GetValue(Field<DTGButtonControl>("dtgButtonControl1"));
-            buttons[number - 1].PerformClick();
+            Button(Field<DTGButtonControl>("dtgButtonControl1"), number);
         }
 
         private int[] Modes()
