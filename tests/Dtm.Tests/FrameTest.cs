@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using CYVAREX.Src;
 using DRAVEVIO.DTM500.Library;
 using Frame;
 
@@ -21,6 +22,11 @@ namespace Dtm.Tests
         {
             Dlg.Answers.Clear();
             Dlg.Shown.Clear();
+            // A new DTM, as a new frame process has: DTMHelper's shared state still holds the last test's.
+            DTMHelper.AppletItemManager = null;
+            DTMHelper.ObjSvItems = null;
+            DTMHelper.ObjAlwaysView = null;
+            DTMHelper.ObjDlg = null;
             _closeAnswer = closeAnswer;
             device(_device);
             _dtm = new DRAVEVIO.DTM500.Library.Dtm(_device);
