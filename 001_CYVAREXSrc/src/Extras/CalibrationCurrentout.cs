@@ -77,7 +77,7 @@ namespace CYVAREX.Src.Extras
                         // On a Standard transmitter every group stays disabled, so slot changes
                         // are ignored there; if they were handled, OptionCardSlotChanged could
                         // re-enable groups 2 and 3 behind TransmitterTypeChanged.
-                        if (_objAlwaysView.TransmitterTypeValue != GALNOBEX.Src.AlwaysView.TransmitterType.Standard)
+                        if (_objAlwaysView.TransmitterTypeValue != GALNOBEX.Src.AlwaysView.TransmitterType.NON_MINT_VERSION)
                         {
                             // Notifications can arrive off the UI thread. BeginInvoke queues the
                             // update without blocking, so the method returns trOk before the
@@ -134,8 +134,7 @@ namespace CYVAREX.Src.Extras
                 int lErrorID = -1;
                 _objAppItemManager = clsAppletItemManager;
                 bool isSuccess = true;
-                // objDlg is never assigned in this class, so DTMHelper.ObjDlg receives whatever
-                // value the field holds at this point.
+                objDlg = Dlg.GetInstance;
                 DTMHelper.ObjDlg = objDlg;
                 // SetAlwaysView must be called before this method, or DTMHelper receives a null
                 // always-view.
@@ -409,32 +408,38 @@ namespace CYVAREX.Src.Extras
 
         private void BtnAdjust4MAco1Click(object sender, EventArgs e)
         {
+            txtAdjust4mACO1.CommitParameterChange();
             _objAlwaysView.ForceSequence("SEQUENCEADJUST4MACO1");
         }
 
         private void BtnAdjust20MAco1Click(object sender, EventArgs e)
         {
+            txtAdjust20mACO1.CommitParameterChange();
             _objAlwaysView.ForceSequence("SEQUENCEADJUST20MACO1");
         }
 
         private void BtnAdjust4MAco2Click(object sender, EventArgs e)
         {
+            txtAdjust4mACO2.CommitParameterChange();
             _objAlwaysView.ForceSequence("SEQUENCEADJUST4MACO2");
         }
 
         private void BtnAdjust20MAco2Click(object sender, EventArgs e)
         {
+            txtAdjust20mACO2.CommitParameterChange();
             _objAlwaysView.ForceSequence("SEQUENCEADJUST20MACO2");
         }
 
         private void BtnAdjust4MAco3Click(object sender, EventArgs e)
         {
+            txtAdjust4mACO3.CommitParameterChange();
             _objAlwaysView.ForceSequence("SEQUENCEADJUST4MACO3");
         }
 
         private void BtnAdjust20MAco3Click(object sender, EventArgs e)
         {
 
+            txtAdjust20mACO3.CommitParameterChange();
             _objAlwaysView.ForceSequence("SEQUENCEADJUST20MACO3");
         }
 
@@ -462,7 +467,7 @@ namespace CYVAREX.Src.Extras
         {
             grpCalibrationCO1.Enabled = true;
             OptionCardSlotChanged();
-            if (_objAlwaysView.TransmitterTypeValue == GALNOBEX.Src.AlwaysView.TransmitterType.Standard)
+            if (_objAlwaysView.TransmitterTypeValue == GALNOBEX.Src.AlwaysView.TransmitterType.NON_MINT_VERSION)
             {//Not applicable to Standard
                 grpCalibrationCO1.Enabled = false;
                 grpCalibrationCO2.Enabled = false;
@@ -514,6 +519,8 @@ namespace CYVAREX.Src.Extras
         private System.Windows.Forms.RadioButton rbtTrim4mACO3;
         private System.Windows.Forms.Button btnStopCalibrationCO3;
         private System.Windows.Forms.Button btnStartCalibrationCO3;
+        private System.Windows.Forms.Button btnLoadFactorySettings;
+        private System.Windows.Forms.Button btnReset;
 
         private readonly DTGDebuggerHelper _objDebugger = DTGDebuggerHelper.GetInstance;
 
@@ -553,6 +560,8 @@ namespace CYVAREX.Src.Extras
             this.rbtTrim4mACO3 = new System.Windows.Forms.RadioButton();
             this.btnStopCalibrationCO3 = new System.Windows.Forms.Button();
             this.btnStartCalibrationCO3 = new System.Windows.Forms.Button();
+            this.btnLoadFactorySettings = new System.Windows.Forms.Button();
+            this.btnReset = new System.Windows.Forms.Button();
             this.grpCalibrationCO1.SuspendLayout();
             this.grpCalibrationCO2.SuspendLayout();
             this.grpCalibrationCO3.SuspendLayout();
@@ -1143,15 +1152,37 @@ namespace CYVAREX.Src.Extras
             this.btnStartCalibrationCO3.UseVisualStyleBackColor = true;
             this.btnStartCalibrationCO3.Click += new System.EventHandler(this.BtnStartCalibrationCO3Click);
             // 
+            // btnLoadFactorySettings
+            // 
+            this.btnLoadFactorySettings.Location = new System.Drawing.Point(36, 343);
+            this.btnLoadFactorySettings.Name = "btnLoadFactorySettings";
+            this.btnLoadFactorySettings.Size = new System.Drawing.Size(164, 23);
+            this.btnLoadFactorySettings.TabIndex = 3;
+            this.btnLoadFactorySettings.Text = "Factory Settings";
+            this.btnLoadFactorySettings.UseVisualStyleBackColor = true;
+            this.btnLoadFactorySettings.Click += new System.EventHandler(this.BtnLoadFactorySettingsClick);
+            // 
+            // btnReset
+            // 
+            this.btnReset.Location = new System.Drawing.Point(218, 343);
+            this.btnReset.Name = "btnReset";
+            this.btnReset.Size = new System.Drawing.Size(164, 23);
+            this.btnReset.TabIndex = 4;
+            this.btnReset.Text = "Device Reset";
+            this.btnReset.UseVisualStyleBackColor = true;
+            this.btnReset.Click += new System.EventHandler(this.btnReset_Click);
+            // 
             // CalibrationCurrentout
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.btnReset);
+            this.Controls.Add(this.btnLoadFactorySettings);
             this.Controls.Add(this.grpCalibrationCO3);
             this.Controls.Add(this.grpCalibrationCO2);
             this.Controls.Add(this.grpCalibrationCO1);
             this.Name = "CalibrationCurrentout";
-            this.Size = new System.Drawing.Size(801, 354);
+            this.Size = new System.Drawing.Size(801, 380);
             this.grpCalibrationCO1.ResumeLayout(false);
             this.grpCalibrationCO1.PerformLayout();
             this.grpCalibrationCO2.ResumeLayout(false);
