@@ -106,7 +106,7 @@ namespace Frame
             Log(request + " requested: " + result);
         }
 
-        /// <summary>Opens a function as FDT does: control, window, handle, then Init on this thread.</summary>
+        /// <summary>Opens a function as FDT does: control, window, handle, then Init on this thread; returns once it is shown.</summary>
         public IDtmActiveXControl Open(string function)
         {
             Type type;
@@ -136,6 +136,8 @@ namespace Frame
                 return null;
             }
             window.Show(this);
+            // As a frame back in its message loop: the view's first notifications arrive.
+            Application.DoEvents();
             return (IDtmActiveXControl)control;
         }
     }

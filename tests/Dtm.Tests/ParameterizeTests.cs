@@ -116,6 +116,22 @@ namespace Dtm.Tests
         }
 
         [Fact]
+        public void OpenedOnlineStartsOnlineAndApplyReachesTheDevice()
+        {
+            _dtm.Connect();
+            _view = (Parameterize)_frame.Open("Parameterize");
+            Assert.EndsWith("ONLINE", Page<Label>("lblCaption").Text);
+            Assert.True(Header.CheckDevice);
+            var status = Page<DTGStatusBar>("dtgStatusBar1");
+            Assert.Equal(ConnectionState.Connected, status.ConnectionState);
+            Assert.Equal(DataSource.Device, status.DataSetSource);
+
+            Field<DTGLblCmbUnit>(Page<DeviceSetupTransmitter>("deviceSetup_Transmitter1"), "cboUnitQm").SelectedValue = 72;
+            Button(3);
+            Assert.Equal(72, _device.Read("FrontendCalcs_MassFlowValuesUnits"));
+        }
+
+        [Fact]
         public void OkSendsAndClosesCancelPutsTheFieldsBack()
         {
             Open();

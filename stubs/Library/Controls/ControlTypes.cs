@@ -35,10 +35,10 @@ namespace DRAVEVIO.DTM500.Library
     public enum enmStatusType { BaseStatus }
 
     /// <summary>The status bar's connection field.</summary>
-    public enum ConnectionState { CommStateUnknown = 0, Disconnected = 1, OFFLINE = 1, NoCommunication = 1 }
+    public enum ConnectionState { CommStateUnknown = 0, Disconnected = 1, OFFLINE = 1, NoCommunication = 1, Connected = 2 }
 
     /// <summary>The status bar's data source field.</summary>
-    public enum DataSource { None = 0, Nothing = 0, DATABASE = 1, DatabaseEntry = 1 }
+    public enum DataSource { None = 0, Nothing = 0, DATABASE = 1, DatabaseEntry = 1, Device = 2 }
 
     /// <summary>The status bar's instance data set field.</summary>
     public enum InstanceDataSet { NotAvailable = 0, DataTypeDisabled = 0, NEW = 1, Basic_Data = 2 }

@@ -6,9 +6,15 @@ using System.Windows.Forms;
 
 namespace DRAVEVIO.DTM500.Library
 {
-    /// <summary>A status strip showing the connection, data source, instance data set, diagnosis, user role and a progress bar.</summary>
-    public class DTGStatusBar : UserControl
+    /// <summary>
+    /// A status strip showing the connection, data source, instance data set, diagnosis, user role and a
+    /// progress bar. Once registered, the connection and data source follow the store's items.
+    /// </summary>
+    public class DTGStatusBar : UserControl, IRegUnregister
     {
+        private const string CONNECT = "&&private&&Connect";
+        private const string CURRENT_SOURCE = "&&private&&CurrentSource";
+        private readonly ItemBinding _binding;
         private readonly ToolStripStatusLabel _connection = new ToolStripStatusLabel();
         private readonly ToolStripStatusLabel _dataSource = new ToolStripStatusLabel();
         private readonly ToolStripStatusLabel _instance = new ToolStripStatusLabel();
@@ -31,6 +37,55 @@ namespace DRAVEVIO.DTM500.Library
             DataSetSource = DataSource.None;
             InstanceDataSet = InstanceDataSet.NotAvailable;
             DeviceDiagnosisStatus = DeviceDiagnosisStatus.None;
+            _binding = new ItemBinding(this, value => ShowConnection());
+        }
+
+        public GeneralCodes Register(IAppletItemManager clsAppletItemManager, IResource Parent)
+        {
+            GeneralCodes result = _binding.Attach(clsAppletItemManager, Parent, CONNECT, string.Empty, CURRENT_SOURCE, false);
+            if (_binding.IsRegistered)
+                ShowConnection();
+            return result;
+        }
+
+        public GeneralCodes UnRegister()
+        {
+            _binding.Detach();
+            return GeneralCodes.OK;
+        }
+
+        /// <summary>Shows the connect state and the data source that the store holds.</summary>
+        private void ShowConnection()
+        {
+            ConnectionState = Convert.ToInt32(_binding.Value) == (int)ConnectState.Connected ? ConnectionState.Connected : ConnectionState.Disconnected;
+            DataSetSource = (DataSource)Convert.ToInt32(_binding.DisplayValue);
+        }
+
+        public bool CommitParameterChange()
+        {
+            return true;
+        }
+
+        public bool DiscardParameterChange()
+        {
+            return true;
+        }
+
+        public DataState ControlDataChanged()
+        {
+            return DataState.Identical;
+        }
+
+        public bool RefreshResourceString()
+        {
+            return true;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                _binding.Detach();
+            base.Dispose(disposing);
         }
 
         public ConnectionState ConnectionState

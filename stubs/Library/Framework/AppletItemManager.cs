@@ -1,12 +1,14 @@
 // Stand-in for the DTM framework's item store (outside code). An item has a name, a handle,
 // a current value (the instance data set) and a shadow value (the device side). Any
-// name resolves. Views registered on an item are told when the value they watch really changes.
+// name resolves. Views registered on an item are told its present value when they register and
+// again whenever the value they watch really changes.
 // Sequences run against the device stand-in, as DESIGN.md describes.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Windows.Forms;
 
 namespace DRAVEVIO.DTM500.Library
 {
@@ -21,10 +23,14 @@ namespace DRAVEVIO.DTM500.Library
     public sealed class AppletItemManager : IAppletItemManager
     {
         private const int STATE_CHANGED = 1;
+        /// <summary>Added to a first notification whose device value was never read: not a real device value.</summary>
+        private const int STATE_NOT_READ = 8;
         private readonly Dictionary<string, AppletItem> _byName = new Dictionary<string, AppletItem>();
         private readonly List<AppletItem> _byHandle = new List<AppletItem> { null };
         private readonly Dictionary<int, IView> _views = new Dictionary<int, IView>();
         private readonly List<Registration> _registrations = new List<Registration>();
+        private readonly List<Registration> _firstPending = new List<Registration>();
+        private readonly HashSet<int> _settingUp = new HashSet<int>();
         private readonly Queue<KeyValuePair<string, bool>> _pendingSequences = new Queue<KeyValuePair<string, bool>>();
         private int _nextViewHandle = 1;
         private int _dispatchDepth;
@@ -80,7 +86,20 @@ namespace DRAVEVIO.DTM500.Library
                 return GeneralCodes.E_FAIL;
             int handle = _nextViewHandle++;
             _views.Add(handle, view);
-            view.SetAppletItemManagRef(handle, this);
+            _settingUp.Add(handle);
+            try
+            {
+                view.SetAppletItemManagRef(handle, this);
+            }
+            finally
+            {
+                _settingUp.Remove(handle);
+            }
+            foreach (Registration r in _firstPending.Where(r => r.ViewHandle == handle).ToList())
+            {
+                _firstPending.Remove(r);
+                NotifyFirst(r);
+            }
             return GeneralCodes.OK;
         }
 
@@ -113,8 +132,60 @@ namespace DRAVEVIO.DTM500.Library
         {
             AppletItem item = Resolve(name);
             if (!_registrations.Any(r => r.ViewHandle == viewHandle && r.ItemHandle == item.Handle && r.Shadow == shadow))
-                _registrations.Add(new Registration { ViewHandle = viewHandle, ItemHandle = item.Handle, Shadow = shadow, UserLong = userLong });
+            {
+                var registration = new Registration { ViewHandle = viewHandle, ItemHandle = item.Handle, Shadow = shadow, UserLong = userLong };
+                _registrations.Add(registration);
+                DeliverFirst(registration);
+            }
             return item;
+        }
+
+        /// <summary>
+        /// A view learns an item's present value once when it registers at it (a device value not yet read
+        /// is marked as such). A control view gets it from
+        /// its message loop once its handle exists, a view that is still being set up once it is.
+        /// </summary>
+        private void DeliverFirst(Registration registration)
+        {
+            IView view = ViewByHandle(registration.ViewHandle);
+            var control = view as Control;
+            if (control == null)
+            {
+                if (_settingUp.Contains(registration.ViewHandle))
+                    _firstPending.Add(registration);
+                else
+                    NotifyFirst(registration);
+            }
+            else if (control.IsHandleCreated)
+                control.BeginInvoke(new Action(() => NotifyFirst(registration)));
+            else
+            {
+                EventHandler created = null;
+                created = (s, e) =>
+                {
+                    control.HandleCreated -= created;
+                    control.BeginInvoke(new Action(() => NotifyFirst(registration)));
+                };
+                control.HandleCreated += created;
+            }
+        }
+
+        private void NotifyFirst(Registration registration)
+        {
+            IView view = ViewByHandle(registration.ViewHandle);
+            if (view == null || !_registrations.Contains(registration))
+                return;
+            _dispatchDepth++;
+            try
+            {
+                bool unread = registration.Shadow && ItemByHandle(registration.ItemHandle).Shadow == null;
+                view.NotifyChanged(registration.ItemHandle, registration.Shadow, unread ? STATE_CHANGED | STATE_NOT_READ : STATE_CHANGED, registration.UserLong);
+            }
+            finally
+            {
+                _dispatchDepth--;
+            }
+            RunPendingSequences();
         }
 
         public void UnRegisterViewAtItem(int viewHandle, int itemHandle, bool shadow)

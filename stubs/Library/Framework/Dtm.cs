@@ -18,12 +18,12 @@ namespace DRAVEVIO.DTM500.Library
             _store = new AppletItemManager(device);
             _alwaysView = (IDTMStartAlwaysCallback)Activator.CreateInstance(Type.GetType(START_ALWAYS_VIEW, true));
             _alwaysView.Initialize(this);
-            _store.fncRegisterView((IView)_alwaysView);
             Put("&&private&&CountryCode", countryCode);
             Put("&&private&&UserLevel", (int)userLevel);
             Put("&&private_Fdt&&Locked", false);
             Put("&&private&&Connect", (int)ConnectState.Disconnected);
             Put("&&private&&CurrentSource", 1);
+            _store.fncRegisterView((IView)_alwaysView);
             _store.ItemChanged += OnItemChanged;
         }
 
