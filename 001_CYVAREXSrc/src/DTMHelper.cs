@@ -83,7 +83,7 @@ namespace CYVAREX.Src
 
         private static DTGSVItems Items
         {
-            get { return _svItems ?? new DTGSVItems(Manager, 0); }
+            get { return _svItems != null && _svItems.AppletItemManager == Manager ? _svItems : new DTGSVItems(Manager, 0); }
         }
 
         #endregion

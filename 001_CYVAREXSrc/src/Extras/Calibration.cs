@@ -1,11 +1,13 @@
 using DRAVEVIO.DTM500.Library;
 using Jigfdt.Fdt100;
 using System.Windows.Forms;
+
 namespace CYVAREX.Src.Extras
-{/// <summary>
- /// The Calibration function: hosts the user control that calibrates the current outputs.
- /// </summary>
- public sealed class Calibration : UserControl, IDtmActiveXControl
+{
+    /// <summary>
+    /// The Calibration function: hosts the user control that calibrates the current outputs.
+    /// </summary>
+    public sealed class Calibration : UserControl, IDtmActiveXControl
     {
         private readonly CalibrationCurrentout _calibrationCurrentout = new CalibrationCurrentout();
         private readonly DTGCtrlItemHandler _dtgCtrlItemHandler = new DTGCtrlItemHandler();
