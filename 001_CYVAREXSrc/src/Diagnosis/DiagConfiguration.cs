@@ -12,7 +12,6 @@ using System.Globalization;
 using System.Drawing;
 using System.Resources;
 using Telerik.WinControls;
-using DRAVEVIO.DTM500.Library.Debugger;
 
 namespace CYVAREX.Src.Diagnosis
 {
@@ -458,11 +457,11 @@ namespace CYVAREX.Src.Diagnosis
                 radTreeViewConfig.BeginUpdate();
                 // With any other transmitter type the health key stays empty and the root text is
                 // whatever LoadResString gives for it.
-                if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.eMinT)
+                if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
                 {
                     strDeviceHealth = "RES_HEALTH_MINT";
                 }
-                else if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.eIntegral)
+                else if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.NON_MINT_VERSION)
                 {
                     strDeviceHealth = "RES_HEALTH_REMOTEINTEGRAL";
                 }
@@ -756,7 +755,7 @@ namespace CYVAREX.Src.Diagnosis
             this.dtgchkAlarmBell.ImageList = null;
             this.dtgchkAlarmBell.Location = new Point(15, 484);
             this.dtgchkAlarmBell.Name = "dtgchkAlarmBell";
-            this.dtgchkAlarmBell.ObjectNameCheck = "alarmBellEnable";
+            this.dtgchkAlarmBell.ObjectNameCheck = "ALARM_BELL_ENABLE";
             this.dtgchkAlarmBell.RegisterStatus = false;
             this.dtgchkAlarmBell.SetIcon = ChkParameterIcon.Standard;
             this.dtgchkAlarmBell.ShowIcon = true;

@@ -579,6 +579,7 @@ namespace CYVAREX.Src.Diagnosis
                     objAlwaysView.StartSequence(GALNOBEX.Src.Constants.SEQUENCE_NAMURCONFIGURATION_DOWNLOAD);                    
                     break;
                 case "Diagnosis Settings":
+                    dtgCtrlItemHandler1.CommitDataChanges();
                     objAlwaysView.ForceSequence("Download_DiagConfiguration");
                     break;
             }

@@ -233,6 +233,7 @@ namespace CYVAREX.Src.Diagnosis
                 {
                     RefreshUI();
                 }
+                viewStatus = ViewResult.VcOk;
             }
             catch (NullReferenceException nex)
             {

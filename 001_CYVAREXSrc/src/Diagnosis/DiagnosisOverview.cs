@@ -673,19 +673,19 @@ namespace CYVAREX.Src.Diagnosis
                     {
                         // Once the value is written, the pending ValueChangedByUser icon on the
                         // checked node and its category turns into DeviceOk.
-                        if (child_node.ImageIndex == (int)ImageListIconIndex.ValueChangedByUser)
+                        if (child_node.ImageIndex == (int)ImageListIconIndex.Modified)
                         {
-                            child_node.ImageIndex = (int)ImageListIconIndex.DeviceOk;
-                            child_node.SelectedImageIndex = (int)ImageListIconIndex.DeviceOk;
+                            child_node.ImageIndex = (int)ImageListIconIndex.Ok;
+                            child_node.SelectedImageIndex = (int)ImageListIconIndex.Ok;
 
                             //Update Category node img
-                            root_node.ImageIndex = (int)ImageListIconIndex.DeviceOk;
-                            root_node.SelectedImageIndex = (int)ImageListIconIndex.DeviceOk;
+                            root_node.ImageIndex = (int)ImageListIconIndex.Ok;
+                            root_node.SelectedImageIndex = (int)ImageListIconIndex.Ok;
                         }
-                        if (radRootNode.ImageIndex == (int)ImageListIconIndex.ValueChangedByUser)
+                        if (radRootNode.ImageIndex == (int)ImageListIconIndex.Modified)
                         {
-                            radRootNode.ImageIndex = (int)ImageListIconIndex.DeviceOk;
-                            radRootNode.SelectedImageIndex = (int)ImageListIconIndex.DeviceOk;
+                            radRootNode.ImageIndex = (int)ImageListIconIndex.Ok;
+                            radRootNode.SelectedImageIndex = (int)ImageListIconIndex.Ok;
                         }
                         intVal = (int)child_node.Tag;
                     }
@@ -693,15 +693,15 @@ namespace CYVAREX.Src.Diagnosis
                     {
                         //For changing nodes img back from valuechangedbyuser to devicok
                         //Revert Child Node
-                        if (child_node.Nodes.Count > 0 && (child_node.ImageIndex == (int)ImageListIconIndex.ValueChangedByUser))
+                        if (child_node.Nodes.Count > 0 && (child_node.ImageIndex == (int)ImageListIconIndex.Modified))
                         {
                             child_node.Nodes.Clear();
-                            child_node.ImageIndex = (int)ImageListIconIndex.DeviceOk;
-                            child_node.SelectedImageIndex = (int)ImageListIconIndex.DeviceOk;
+                            child_node.ImageIndex = (int)ImageListIconIndex.Ok;
+                            child_node.SelectedImageIndex = (int)ImageListIconIndex.Ok;
 
                             //Update Category node img
-                            root_node.ImageIndex = (int)ImageListIconIndex.DeviceOk;
-                            root_node.SelectedImageIndex = (int)ImageListIconIndex.DeviceOk;
+                            root_node.ImageIndex = (int)ImageListIconIndex.Ok;
+                            root_node.SelectedImageIndex = (int)ImageListIconIndex.Ok;
                         }
                     }
                 }
@@ -887,10 +887,10 @@ namespace CYVAREX.Src.Diagnosis
                 radSimlnDiagnosisTree.BeginUpdate();
                 // Categories start at DeviceOk on each pass and are raised again below. The root
                 // node's icon and text are not touched here.
-                radCategory1.ImageIndex = (int)ImageListIconIndex.DeviceOk;
-                radCategory2.ImageIndex = (int)ImageListIconIndex.DeviceOk;
-                radCategory3.ImageIndex = (int)ImageListIconIndex.DeviceOk;
-                radCategory4.ImageIndex = (int)ImageListIconIndex.DeviceOk;
+                radCategory1.ImageIndex = (int)ImageListIconIndex.Ok;
+                radCategory2.ImageIndex = (int)ImageListIconIndex.Ok;
+                radCategory3.ImageIndex = (int)ImageListIconIndex.Ok;
+                radCategory4.ImageIndex = (int)ImageListIconIndex.Ok;
 
                 Hashtable htTmp = new Hashtable();
                 String strPossCause = String.Empty;
@@ -974,8 +974,8 @@ namespace CYVAREX.Src.Diagnosis
                                         {
                                             diagNode.Nodes.Clear();
                                         }
-                                        diagNode.ImageIndex = (int)ImageListIconIndex.DeviceOk;
-                                        diagNode.SelectedImageIndex = (int)ImageListIconIndex.DeviceOk;
+                                        diagNode.ImageIndex = (int)ImageListIconIndex.Ok;
+                                        diagNode.SelectedImageIndex = (int)ImageListIconIndex.Ok;
                                     }
 
                                 }
@@ -1023,8 +1023,8 @@ namespace CYVAREX.Src.Diagnosis
                                         {
                                             diagNode.Nodes.Clear();
                                         }
-                                        diagNode.ImageIndex = (int)ImageListIconIndex.DeviceOk;
-                                        diagNode.SelectedImageIndex = (int)ImageListIconIndex.DeviceOk;
+                                        diagNode.ImageIndex = (int)ImageListIconIndex.Ok;
+                                        diagNode.SelectedImageIndex = (int)ImageListIconIndex.Ok;
                                     }
 
                                 }
@@ -1072,8 +1072,8 @@ namespace CYVAREX.Src.Diagnosis
                                         {
                                             diagNode.Nodes.Clear();
                                         }
-                                        diagNode.ImageIndex = (int)ImageListIconIndex.DeviceOk;
-                                        diagNode.SelectedImageIndex = (int)ImageListIconIndex.DeviceOk;
+                                        diagNode.ImageIndex = (int)ImageListIconIndex.Ok;
+                                        diagNode.SelectedImageIndex = (int)ImageListIconIndex.Ok;
                                     }
 
                                 }
@@ -1121,8 +1121,8 @@ namespace CYVAREX.Src.Diagnosis
                                         {
                                             diagNode.Nodes.Clear();
                                         }
-                                        diagNode.ImageIndex = (int)ImageListIconIndex.DeviceOk;
-                                        diagNode.SelectedImageIndex = (int)ImageListIconIndex.DeviceOk;
+                                        diagNode.ImageIndex = (int)ImageListIconIndex.Ok;
+                                        diagNode.SelectedImageIndex = (int)ImageListIconIndex.Ok;
                                     }
 
                                 }
@@ -1185,26 +1185,26 @@ namespace CYVAREX.Src.Diagnosis
                 // The overview tree is rebuilt from scratch on each call. The root and every
                 // non-empty category start at DeviceOk, and the conditions found below raise them
                 // again.
-                radRootNode.ImageIndex = (int)ImageListIconIndex.DeviceOk;
+                radRootNode.ImageIndex = (int)ImageListIconIndex.Ok;
                 if (radCategory1.Nodes.Count > 0)
                 {
                     radCategory1.Nodes.Clear();
-                    radCategory1.ImageIndex = (int)ImageListIconIndex.DeviceOk;
+                    radCategory1.ImageIndex = (int)ImageListIconIndex.Ok;
                 }
                 if (radCategory2.Nodes.Count > 0)
                 {
                     radCategory2.Nodes.Clear();
-                    radCategory2.ImageIndex = (int)ImageListIconIndex.DeviceOk;
+                    radCategory2.ImageIndex = (int)ImageListIconIndex.Ok;
                 }
                 if (radCategory3.Nodes.Count > 0)
                 {
                     radCategory3.Nodes.Clear();
-                    radCategory3.ImageIndex = (int)ImageListIconIndex.DeviceOk;
+                    radCategory3.ImageIndex = (int)ImageListIconIndex.Ok;
                 }
                 if (radCategory4.Nodes.Count > 0)
                 {
                     radCategory4.Nodes.Clear();
-                    radCategory4.ImageIndex = (int)ImageListIconIndex.DeviceOk;
+                    radCategory4.ImageIndex = (int)ImageListIconIndex.Ok;
                 }
                 Hashtable htTmp = new Hashtable();
                 String strPossCause = String.Empty;
@@ -1378,11 +1378,11 @@ namespace CYVAREX.Src.Diagnosis
             ImageListIconIndex intIconIndex = (ImageListIconIndex)radRootNode.ImageIndex;
 
             // For any other transmitter type the previous strDeviceHealth key is kept.
-            if (objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.Normal)
+            if (objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
             {
                 strDeviceHealth = "RES_HEALTH_MINT";
             }
-            else if (objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.TwoWire)
+            else if (objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.NON_MINT_VERSION)
             {
                 strDeviceHealth = "RES_HEALTH_REMOTEINTEGRAL";
             }
@@ -1390,31 +1390,31 @@ namespace CYVAREX.Src.Diagnosis
             switch (intIconIndex)
             {
 
-                case ImageListIconIndex.DeviceOk:
+                case ImageListIconIndex.Ok:
                     radRootNode.Text = objAlwaysView.LoadResString(strDeviceHealth) + " : " + objAlwaysView.LoadResString("DTM_NAMUR_OK");
                     //Update the value of Device diagnosis status in archive to 5.
                     DTMHelper.PutItemValue("&&private&&DiagnosisStatus", DeviceDiagnosisStatus.DiagnosisActiveNoErrors, DataType.INTEGER);
                     break;
 
-                case ImageListIconIndex.FailureImage:
+                case ImageListIconIndex.Fail:
                     radRootNode.Text = objAlwaysView.LoadResString(strDeviceHealth) + " : " + objAlwaysView.LoadResString("DTM_NAMUR_FAILURE");
                     //Update the value of Device diagnosis status in archive to 1.
                     DTMHelper.PutItemValue("&&private&&DiagnosisStatus", DeviceDiagnosisStatus.DiagnosisActiveWithErrors, DataType.INTEGER);
                     break;
 
-                case ImageListIconIndex.DeviceMaintenanceRequired:
+                case ImageListIconIndex.Maintenance:
                     radRootNode.Text = objAlwaysView.LoadResString(strDeviceHealth) + " : " + objAlwaysView.LoadResString("DTM_NAMUR_MAINTENANCE_REQUEST");
                     //Update the value of Device diagnosis status in archive to 4.
                     DTMHelper.PutItemValue("&&private&&DiagnosisStatus", DeviceDiagnosisStatus.DiagnosisActiveWithMaintenanceRequired, DataType.INTEGER);
                     break;
 
-                case ImageListIconIndex.DeviceOutOfSpecification:
+                case ImageListIconIndex.OutOfSpecs:
                     radRootNode.Text = objAlwaysView.LoadResString(strDeviceHealth) + " : " + objAlwaysView.LoadResString("DTM_NAMUR_OUT_OF_SPECIFICATION");
                     //Update the value of Device diagnosis status in archive to 3.
                     DTMHelper.PutItemValue("&&private&&DiagnosisStatus", DeviceDiagnosisStatus.DiagnosisActiveWithOutOfSpecification, DataType.INTEGER);
                     break;
 
-                case ImageListIconIndex.DeviceUnderTest:
+                case ImageListIconIndex.Test:
                     radRootNode.Text = objAlwaysView.LoadResString(strDeviceHealth) + " : " + objAlwaysView.LoadResString("DTM_DEV_TEST");
                     //Update the value of Device diagnosis status in archive to 2.
                     DTMHelper.PutItemValue("&&private&&DiagnosisStatus", DeviceDiagnosisStatus.DiagnosisActiveWithFunctionTest, DataType.INTEGER);
@@ -1560,19 +1560,19 @@ namespace CYVAREX.Src.Diagnosis
                     switch ((int)dblValue)
                     {
                         case 1:
-                            intIconIndex = (int)ImageListIconIndex.DeviceUnderTest;
+                            intIconIndex = (int)ImageListIconIndex.Test;
                             break;
 
                         case 2:
-                            intIconIndex = (int)ImageListIconIndex.DeviceOutOfSpecification;
+                            intIconIndex = (int)ImageListIconIndex.OutOfSpecs;
                             break;
 
                         case 3:
-                            intIconIndex = (int)ImageListIconIndex.DeviceMaintenanceRequired;
+                            intIconIndex = (int)ImageListIconIndex.Maintenance;
                             break;
 
                         case 4:
-                            intIconIndex = (int)ImageListIconIndex.FailureImage;
+                            intIconIndex = (int)ImageListIconIndex.Fail;
                             break;
                         case 0:
                             intIconIndex = 0;
@@ -1652,32 +1652,32 @@ namespace CYVAREX.Src.Diagnosis
                 
                 radSimlnDiagnosisTree.BeginUpdate();
 
-                if (objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.Normal)
+                if (objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
                 {
                     strDeviceHealth = "RES_HEALTH_MINT";
                 }
-                else if (objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.TwoWire)
+                else if (objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.NON_MINT_VERSION)
                 {
                     strDeviceHealth = "RES_HEALTH_REMOTEINTEGRAL";
                 }
 
                 // The root starts as under test, which matches the function-test status written to
                 // the archive at the end.
-                radRootNode = new RadTreeNode(objAlwaysView.LoadResString(strDeviceHealth), (int)ImageListIconIndex.DeviceUnderTest, (int)ImageListIconIndex.DeviceUnderTest);
+                radRootNode = new RadTreeNode(objAlwaysView.LoadResString(strDeviceHealth), (int)ImageListIconIndex.Test, (int)ImageListIconIndex.Test);
                 radRootNode.Text = objAlwaysView.LoadResString(strDeviceHealth) + " : " + objAlwaysView.LoadResString("DTM_DEV_TEST");
                 
                 radSimlnDiagnosisTree.Nodes.Add(radRootNode);
 
-                radCategory1 = new RadTreeNode(objAlwaysView.LoadResString("DIAG_SENSOR"), (int)ImageListIconIndex.DeviceOk, (int)ImageListIconIndex.DeviceOk);
+                radCategory1 = new RadTreeNode(objAlwaysView.LoadResString("DIAG_SENSOR"), (int)ImageListIconIndex.Ok, (int)ImageListIconIndex.Ok);
                 radRootNode.Nodes.Add(radCategory1);
 
-                radCategory2 = new RadTreeNode(objAlwaysView.LoadResString("DIAG_ELECTRONICS"), (int)ImageListIconIndex.DeviceOk, (int)ImageListIconIndex.DeviceOk);
+                radCategory2 = new RadTreeNode(objAlwaysView.LoadResString("DIAG_ELECTRONICS"), (int)ImageListIconIndex.Ok, (int)ImageListIconIndex.Ok);
                 radRootNode.Nodes.Add(radCategory2);
 
-                radCategory3 = new RadTreeNode(objAlwaysView.LoadResString("DIAG_CONFIGURATION"), (int)ImageListIconIndex.DeviceOk, (int)ImageListIconIndex.DeviceOk);
+                radCategory3 = new RadTreeNode(objAlwaysView.LoadResString("DIAG_CONFIGURATION"), (int)ImageListIconIndex.Ok, (int)ImageListIconIndex.Ok);
                 radRootNode.Nodes.Add(radCategory3);
 
-                radCategory4 = new RadTreeNode(objAlwaysView.LoadResString("DIAG_OPERATION"), (int)ImageListIconIndex.DeviceOk, (int)ImageListIconIndex.DeviceOk);
+                radCategory4 = new RadTreeNode(objAlwaysView.LoadResString("DIAG_OPERATION"), (int)ImageListIconIndex.Ok, (int)ImageListIconIndex.Ok);
                 radRootNode.Nodes.Add(radCategory4);
 
                 Hashtable htTmp = new Hashtable();
@@ -1695,7 +1695,7 @@ namespace CYVAREX.Src.Diagnosis
                             switch (htTmp["Category"].ToString())
                             {
                                 case "DIAG_SENSOR":
-                                    radCategory = new RadTreeNode(strDiagName, (int)ImageListIconIndex.DeviceOk, (int)ImageListIconIndex.DeviceOk);
+                                    radCategory = new RadTreeNode(strDiagName, (int)ImageListIconIndex.Ok, (int)ImageListIconIndex.Ok);
                                     // Tag holds the SimulationValue. The node handlers treat a
                                     // node with a null Tag as the root or a category.
                                     radCategory.Tag = intSimValue;
@@ -1703,19 +1703,19 @@ namespace CYVAREX.Src.Diagnosis
                                     break;
 
                                 case "DIAG_ELECTRONICS":
-                                    radCategory = new RadTreeNode(strDiagName, (int)ImageListIconIndex.DeviceOk, (int)ImageListIconIndex.DeviceOk);
+                                    radCategory = new RadTreeNode(strDiagName, (int)ImageListIconIndex.Ok, (int)ImageListIconIndex.Ok);
                                     radCategory.Tag = intSimValue;
                                     radCategory2.Nodes.Add(radCategory);
                                     break;
 
                                 case "DIAG_CONFIGURATION":
-                                    radCategory = new RadTreeNode(strDiagName, (int)ImageListIconIndex.DeviceOk, (int)ImageListIconIndex.DeviceOk);
+                                    radCategory = new RadTreeNode(strDiagName, (int)ImageListIconIndex.Ok, (int)ImageListIconIndex.Ok);
                                     radCategory.Tag = intSimValue;
                                     radCategory3.Nodes.Add(radCategory);
                                     break;
 
                                 case "DIAG_OPERATION":
-                                    radCategory = new RadTreeNode(strDiagName, (int)ImageListIconIndex.DeviceOk, (int)ImageListIconIndex.DeviceOk);
+                                    radCategory = new RadTreeNode(strDiagName, (int)ImageListIconIndex.Ok, (int)ImageListIconIndex.Ok);
                                     radCategory.Tag = intSimValue;
                                     radCategory4.Nodes.Add(radCategory);
                                     break;
@@ -1753,33 +1753,33 @@ namespace CYVAREX.Src.Diagnosis
         {
             try
             {
-                if (objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.Normal)
+                if (objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
                 {
                     strDeviceHealth = "RES_HEALTH_MINT";
                 }
-                else if (objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.TwoWire)
+                else if (objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.NON_MINT_VERSION)
                 {
                     strDeviceHealth = "RES_HEALTH_REMOTEINTEGRAL";
                 }
                 radActiveDiagnosisTree.BeginUpdate();
                 // The root starts as OK, matching the no-errors status written at the end.
                 // UpdateDiagnosisTree raises it on the next mask change.
-                radRootNode = new RadTreeNode(objAlwaysView.LoadResString(strDeviceHealth), (int)ImageListIconIndex.DeviceOk, (int)ImageListIconIndex.DeviceOk);
+                radRootNode = new RadTreeNode(objAlwaysView.LoadResString(strDeviceHealth), (int)ImageListIconIndex.Ok, (int)ImageListIconIndex.Ok);
                 radRootNode.Text = objAlwaysView.LoadResString(strDeviceHealth) + " : " + objAlwaysView.LoadResString("DTM_NAMUR_OK");
                 radActiveDiagnosisTree.Nodes.Add(radRootNode);
                 
-                radCategory1 = new RadTreeNode(objAlwaysView.LoadResString("DIAG_SENSOR"), (int)ImageListIconIndex.DeviceOk, (int)ImageListIconIndex.DeviceOk);
+                radCategory1 = new RadTreeNode(objAlwaysView.LoadResString("DIAG_SENSOR"), (int)ImageListIconIndex.Ok, (int)ImageListIconIndex.Ok);
                 radRootNode.Nodes.Add(radCategory1);
                 
-                radCategory2 = new RadTreeNode(objAlwaysView.LoadResString("DIAG_ELECTRONICS"), (int)ImageListIconIndex.DeviceOk, (int)ImageListIconIndex.DeviceOk);
+                radCategory2 = new RadTreeNode(objAlwaysView.LoadResString("DIAG_ELECTRONICS"), (int)ImageListIconIndex.Ok, (int)ImageListIconIndex.Ok);
                 radRootNode.Nodes.Add(radCategory2);
 
              
-                radCategory3 = new RadTreeNode(objAlwaysView.LoadResString("DIAG_CONFIGURATION"), (int)ImageListIconIndex.DeviceOk, (int)ImageListIconIndex.DeviceOk);
+                radCategory3 = new RadTreeNode(objAlwaysView.LoadResString("DIAG_CONFIGURATION"), (int)ImageListIconIndex.Ok, (int)ImageListIconIndex.Ok);
                 radRootNode.Nodes.Add(radCategory3);
 
                
-                radCategory4 = new RadTreeNode(objAlwaysView.LoadResString("DIAG_OPERATION"), (int)ImageListIconIndex.DeviceOk, (int)ImageListIconIndex.DeviceOk);
+                radCategory4 = new RadTreeNode(objAlwaysView.LoadResString("DIAG_OPERATION"), (int)ImageListIconIndex.Ok, (int)ImageListIconIndex.Ok);
                 radRootNode.Nodes.Add(radCategory4);
 
                 //Expand all the nodes
@@ -1817,13 +1817,13 @@ namespace CYVAREX.Src.Diagnosis
                         // The icon toggles. A pending icon returns to OK, and any other icon
                         // becomes pending, which marks that the unchecking has not yet been
                         // written.
-                        if (childrtNode.ImageIndex == (int)ImageListIconIndex.ValueChangedByUser)
+                        if (childrtNode.ImageIndex == (int)ImageListIconIndex.Modified)
                         {
-                            childrtNode.ImageIndex = (int)ImageListIconIndex.DeviceOk;
+                            childrtNode.ImageIndex = (int)ImageListIconIndex.Ok;
                         }
                         else
                         {
-                            childrtNode.ImageIndex = (int)ImageListIconIndex.ValueChangedByUser;
+                            childrtNode.ImageIndex = (int)ImageListIconIndex.Modified;
                         }
                     }
                 }
@@ -1921,15 +1921,15 @@ namespace CYVAREX.Src.Diagnosis
             //Diagnosis [NE107 classification] 
             switch ((ImageListIconIndex)iconValue)
             {
-                case ImageListIconIndex.DeviceOk:
+                case ImageListIconIndex.Ok:
                     return objAlwaysView.LoadResString("DTM_NAMUR_OK");
-                case ImageListIconIndex.DeviceOutOfSpecification:
+                case ImageListIconIndex.OutOfSpecs:
                     return objAlwaysView.LoadResString("DTM_NAMUR_OUT_OF_SPECIFICATION");
-                case ImageListIconIndex.DeviceUnderTest:
+                case ImageListIconIndex.Test:
                     return objAlwaysView.LoadResString("DTM_DEV_TEST");
-                case ImageListIconIndex.DeviceMaintenanceRequired:
+                case ImageListIconIndex.Maintenance:
                     return objAlwaysView.LoadResString("DTM_NAMUR_MAINTENANCE_REQUEST");
-                case ImageListIconIndex.FailureImage:
+                case ImageListIconIndex.Fail:
                     return objAlwaysView.LoadResString("DTM_NAMUR_FAILURE");
             }
             return string.Empty;
@@ -2062,13 +2062,13 @@ namespace CYVAREX.Src.Diagnosis
             if (blnRecursion || e.Node.Tag == null) { return; }
             if (e.Node.CheckState == ToggleState.On)
             {
-                e.Node.ImageIndex = (int)ImageListIconIndex.ValueChangedByUser;
-                e.Node.SelectedImageIndex = (int)ImageListIconIndex.ValueChangedByUser;
+                e.Node.ImageIndex = (int)ImageListIconIndex.Modified;
+                e.Node.SelectedImageIndex = (int)ImageListIconIndex.Modified;
 
                 // GetParentByDepth(Level - 1) returns the direct parent, which is the category
                 // node.
-                e.Node.GetParentByDepth(e.Node.Level - 1).ImageIndex = (int)ImageListIconIndex.ValueChangedByUser;
-                e.Node.GetParentByDepth(e.Node.Level - 1).SelectedImageIndex = (int)ImageListIconIndex.ValueChangedByUser;
+                e.Node.GetParentByDepth(e.Node.Level - 1).ImageIndex = (int)ImageListIconIndex.Modified;
+                e.Node.GetParentByDepth(e.Node.Level - 1).SelectedImageIndex = (int)ImageListIconIndex.Modified;
 
                 // Checking one condition unchecks the others, so at most one condition is
                 // simulated at a time.
@@ -2079,20 +2079,20 @@ namespace CYVAREX.Src.Diagnosis
             {
                 // Unchecking a node whose change is still pending returns it to OK. Unchecking a
                 // node that has already been written marks it pending.
-                if (e.Node.ImageIndex == (int)ImageListIconIndex.ValueChangedByUser)
+                if (e.Node.ImageIndex == (int)ImageListIconIndex.Modified)
                 {
-                    e.Node.ImageIndex = (int)ImageListIconIndex.DeviceOk;
-                    e.Node.SelectedImageIndex = (int)ImageListIconIndex.DeviceOk;
+                    e.Node.ImageIndex = (int)ImageListIconIndex.Ok;
+                    e.Node.SelectedImageIndex = (int)ImageListIconIndex.Ok;
 
-                    e.Node.GetParentByDepth(e.Node.Level - 1).ImageIndex = (int)ImageListIconIndex.DeviceOk;
-                    e.Node.GetParentByDepth(e.Node.Level - 1).SelectedImageIndex = (int)ImageListIconIndex.DeviceOk;
+                    e.Node.GetParentByDepth(e.Node.Level - 1).ImageIndex = (int)ImageListIconIndex.Ok;
+                    e.Node.GetParentByDepth(e.Node.Level - 1).SelectedImageIndex = (int)ImageListIconIndex.Ok;
                 }
                 else
                 {
-                    e.Node.ImageIndex = (int)ImageListIconIndex.ValueChangedByUser;
-                    e.Node.SelectedImageIndex = (int)ImageListIconIndex.ValueChangedByUser;
-                    e.Node.GetParentByDepth(e.Node.Level - 1).ImageIndex = (int)ImageListIconIndex.ValueChangedByUser;
-                    e.Node.GetParentByDepth(e.Node.Level - 1).SelectedImageIndex = (int)ImageListIconIndex.ValueChangedByUser;
+                    e.Node.ImageIndex = (int)ImageListIconIndex.Modified;
+                    e.Node.SelectedImageIndex = (int)ImageListIconIndex.Modified;
+                    e.Node.GetParentByDepth(e.Node.Level - 1).ImageIndex = (int)ImageListIconIndex.Modified;
+                    e.Node.GetParentByDepth(e.Node.Level - 1).SelectedImageIndex = (int)ImageListIconIndex.Modified;
                 }
 
             }
@@ -2240,8 +2240,8 @@ namespace CYVAREX.Src.Diagnosis
             }
             if (null == e.Node.Tag && !e.Node.Checked)
             {
-                e.Node.ImageIndex = ((int)ImageListIconIndex.ValueChangedByUser);
-                e.Node.SelectedImageIndex = ((int)ImageListIconIndex.ValueChangedByUser);
+                e.Node.ImageIndex = ((int)ImageListIconIndex.Modified);
+                e.Node.SelectedImageIndex = ((int)ImageListIconIndex.Modified);
             }
         }
         #endregion

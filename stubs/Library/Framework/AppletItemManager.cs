@@ -29,6 +29,7 @@ namespace DRAVEVIO.DTM500.Library
         private int _nextViewHandle = 1;
         private int _dispatchDepth;
         private string _runningSequence;
+        private readonly HashSet<string> _cyclic = new HashSet<string>();
 
         private sealed class Registration
         {
@@ -374,7 +375,11 @@ namespace DRAVEVIO.DTM500.Library
                 if (read)
                 {
                     foreach (AppletItem item in DeviceItems())
+                    {
+                        if (_cyclic.Contains(item.Name))
+                            SetCurrent(item, Device.Read(item.Name));
                         SetShadow(item, Device.Read(item.Name));
+                    }
                 }
                 else
                 {
@@ -392,6 +397,20 @@ namespace DRAVEVIO.DTM500.Library
             }
             SetSequenceState(sequence, Sequence.COMPLETE);
             return GeneralCodes.OK;
+        }
+
+        /// <summary>
+        /// A cyclic item is a dynamic device value (a status) that the framework reads by itself, into
+        /// the data set and the device side alike: here when it is registered online and with every read.
+        /// </summary>
+        public void RegisterCyclic(string name)
+        {
+            _cyclic.Add(name);
+            if (!IsConnected)
+                return;
+            AppletItem item = Resolve(name);
+            SetCurrent(item, Device.Read(name));
+            SetShadow(item, Device.Read(name));
         }
 
         /// <summary>Copies the shadow values (as the device last gave them) into the data set.</summary>

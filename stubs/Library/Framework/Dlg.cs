@@ -49,6 +49,12 @@ namespace DRAVEVIO.DTM500.Library
         public void CleanUp()
         {
         }
+
+        /// <summary>The common file dialogs.</summary>
+        public ICComDlg ComDlg
+        {
+            get { return new ComDlg(); }
+        }
     }
 
     /// <summary>
@@ -93,6 +99,11 @@ namespace DRAVEVIO.DTM500.Library
         public object GetImageFromFile(string id, string resourceName)
         {
             return new Bitmap(16, 16);
+        }
+
+        public Icon GetIcon(string id)
+        {
+            return (Icon)GetIconFromFile(id, null);
         }
     }
 

@@ -118,6 +118,10 @@ namespace DRAVEVIO.DTM500.Library
         DirtyValidated = 2,
     }
 
+    /// <summary>Flags of a notification's state info that tell a view to ignore it.</summary>
+    [System.Flags]
+    public enum StateInfo { SETTINGDEFAULTDEVICE = 8, UPDATINGDDS = 16 }
+
     public enum DatasetComparisonStatusFlag { Equal, NotEqual }
 
     public enum DeviceStatusFlag { Ok, Failure }

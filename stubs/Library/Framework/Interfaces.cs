@@ -111,6 +111,7 @@ namespace DRAVEVIO.DTM500.Library
         IAppletItemManager AppletItemMngRef { set; }
         void DTGErrorMsg(string title, SeverityLevel severity, string message);
         void CleanUp();
+        ICComDlg ComDlg { get; }
     }
 
     /// <summary>A view's help context, which the help system reads.</summary>
@@ -131,5 +132,6 @@ namespace DRAVEVIO.DTM500.Library
         string GetStringFromFile(string id, string resourceName);
         object GetIconFromFile(string id, string resourceName);
         object GetImageFromFile(string id, string resourceName);
+        Icon GetIcon(string id);
     }
 }

@@ -46,9 +46,13 @@ namespace DRAVEVIO.DTM500.Library
             return svItem;
         }
 
+        /// <summary>With a cycle time the item is a cyclic device value, which the store reads by itself.</summary>
         public DTGSVItem Register(DataTypeId type, string name, bool shadow, int userLong, int cycleTime, DTGSVItemType itemType)
         {
-            return Register(type, name, shadow, 0, itemType);
+            DTGSVItem svItem = Register(type, name, shadow, 0, itemType);
+            if (svItem != null && cycleTime > 0)
+                _store.RegisterCyclic(name);
+            return svItem;
         }
 
         public void UnRegister(DTGSVItem item)
@@ -142,6 +146,38 @@ namespace DRAVEVIO.DTM500.Library
         public string FetchHelpFileName()
         {
             return "Help\\DRAVEVIO Cor_IF-HART.chm";
+        }
+
+        /// <summary>A file the device description names, relative to the installation root; "HelpFile" is the help file.</summary>
+        public string FetchGeneralFileName(string key)
+        {
+            return key == "HelpFile" ? FetchHelpFileName() : string.Empty;
+        }
+
+        /// <summary>A device description enumeration as one string, "code=text|code=text" (DTGHelper reads it).</summary>
+        public string FncEnumFromDdm2String(string enumeration)
+        {
+            IDictionary<int, string> entries = _store.Entries(enumeration);
+            return entries == null ? string.Empty : string.Join("|", entries.Select(e => e.Key + "=" + e.Value));
+        }
+
+        public GeneralCodes GetItemCurrentUIntValue(string name, ref int value)
+        {
+            value = Convert.ToInt32(GetItemCurrentValue(name), System.Globalization.CultureInfo.InvariantCulture);
+            return GeneralCodes.OK;
+        }
+
+        public GeneralCodes GetItemCurrentBoolValue(string name, ref bool value)
+        {
+            value = Convert.ToBoolean(GetItemCurrentValue(name), System.Globalization.CultureInfo.InvariantCulture);
+            return GeneralCodes.OK;
+        }
+
+        /// <summary>A view's request to go online; here the frame connects on the user's command, so it is only noted.</summary>
+        public GeneralCodes Connect(string reason)
+        {
+            DebugTrace.LogError("DTGSVItems", "Connect requested " + reason);
+            return GeneralCodes.OK;
         }
 
         public void Dispose()
