@@ -486,9 +486,8 @@ namespace CYVAREX.Src.Diagnosis
         /// <param name="e"></param>
         private void dtgButtonControl1_CancelButtonClick(object sender, EventArgs e)
         {
-            // strControlName holds an English name, but it is compared with a localized resource
-            // string. This branch is taken only when that resource text equals the stored name.
-            if (strControlName == objAlwaysView.LoadResString("DTM_DIAG_OVERVIEW"))
+            // strControlName holds the English name of the shown panel, as ShowControl sets it.
+            if (strControlName == "Diagnosis Overview")
             {
                 if (diagnosisOverview1.strActiveTree == objAlwaysView.LoadResString("DTM_SIMULATION"))
                 {

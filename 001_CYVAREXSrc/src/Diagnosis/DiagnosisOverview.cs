@@ -2478,6 +2478,7 @@ namespace CYVAREX.Src.Diagnosis
             this.printableListView1.TabIndex = 5;
             this.printableListView1.UseCompatibleStateImageBehavior = false;
             this.printableListView1.View = System.Windows.Forms.View.Details;
+            this.printableListView1.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.printableListView1_ColumnClick);
             // 
             // chkDiagnosisRecording
             // 

@@ -70,6 +70,9 @@ namespace DRAVEVIO.DTM500.Library
             if (!_values.ContainsKey(name))
                 return;
             object old = _values[name];
+            // A number written to an octet item is its bit mask, low octet first (0 clears them all).
+            if (old is int[] && value is IConvertible && !(value is string))
+                value = BitConverter.GetBytes(Convert.ToUInt64(value, CultureInfo.InvariantCulture)).Take(((int[])old).Length).Select(b => (int)b).ToArray();
             _values[name] = old == null || value == null || old.GetType() == value.GetType() || value is Array
                 ? value : Convert.ChangeType(value, old.GetType(), CultureInfo.InvariantCulture);
         }

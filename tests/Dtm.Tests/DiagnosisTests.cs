@@ -1,0 +1,155 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CYVAREX.Src.Diagnosis;
+using DRAVEVIO.DTM500.Library;
+using Frame;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace Dtm.Tests
+{
+    /// <summary>Diagnosis's jobs, opened as the Frame opens it.</summary>
+    public class DiagnosisTests : IDisposable
+    {
+        private readonly Device _device = Device.LoadDefault();
+        private readonly DRAVEVIO.DTM500.Library.Dtm _dtm;
+        private readonly MainWindow _frame;
+        private Diagnosis _view;
+
+        public DiagnosisTests()
+        {
+            Dlg.Answers.Clear();
+            Dlg.Shown.Clear();
+            _dtm = new DRAVEVIO.DTM500.Library.Dtm(_device);
+            _frame = new MainWindow(_dtm);
+            _frame.Show();
+        }
+
+        public void Dispose()
+        {
+            foreach (int i in Enumerable.Range(0, 4))
+                Dlg.Answers.Enqueue(DialogResult.No);
+            foreach (string id in _frame.Windows.Keys.ToList())
+                _frame.CloseFunction(id);
+            _frame.Dispose();
+            _dtm.Close();
+            Dlg.Answers.Clear();
+        }
+
+        /// <summary>Opens Diagnosis offline, then goes online.</summary>
+        private void Open()
+        {
+            _view = (Diagnosis)_frame.Open("Diagnosis");
+            Assert.NotNull(_view);
+            _dtm.Connect();
+            Application.DoEvents();
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        private static void Call(object owner, string name, params object[] args)
+        {
+            owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, args);
+        }
+
+        private T Page<T>(string name)
+        {
+            return Field<T>(_view, name);
+        }
+
+        /// <summary>Clicks the navigation node whose tag is the page's name.</summary>
+        private void Show(string tag)
+        {
+            RadTreeNode node = Page<RadTreeView>("radTreeView1").Nodes[0].Nodes.Cast<RadTreeNode>().First(n => tag.Equals(n.Tag));
+            Call(_view, "radTreeView1_NodeMouseUp", null, new RadTreeViewMouseEventArgs(node));
+            Application.DoEvents();
+        }
+
+        private void Button(int number)
+        {
+            Field<Button[]>(Page<DTGButtonControl>("dtgButtonControl1"), "_buttons")[number - 1].PerformClick();
+            Application.DoEvents();
+        }
+
+        private static string TreeText(RadTreeView tree)
+        {
+            return string.Join("\n", tree.Nodes.Cast<RadTreeNode>().SelectMany(Flatten).Select(n => n.Text));
+        }
+
+        private static System.Collections.Generic.IEnumerable<RadTreeNode> Flatten(RadTreeNode node)
+        {
+            return new[] { node }.Concat(node.Nodes.Cast<RadTreeNode>().SelectMany(Flatten));
+        }
+
+        private DiagnosisOverview Overview
+        {
+            get { return Page<DiagnosisOverview>("diagnosisOverview1"); }
+        }
+
+        private DTGHeaderBar Header
+        {
+            get { return Page<DTGHeaderBar>("dtgHeaderBar1"); }
+        }
+
+        [Fact]
+        public void OverviewShowsEachStatusBitWithItsClassCauseAndRemedy()
+        {
+            _device.Write("deviceStatus7", new[] { 1, 16, 0, 0, 0, 0 });
+            Open();
+            RadTreeNode root = Field<RadTreeView>(Overview, "radActiveDiagnosisTree").Nodes[0];
+            RadTreeNode amplitude = root.Nodes[0].Nodes.Cast<RadTreeNode>().Single();
+            RadTreeNode configuration = root.Nodes[2].Nodes.Cast<RadTreeNode>().Single();
+            Assert.Equal("Sensor amplitude too low", amplitude.Text);
+            Assert.Equal("FEX_POSSCAUSE: Sensor cable broken or tube empty", amplitude.Nodes[0].Text);
+            Assert.Equal("DTM_DIAG_SUGG_ACT: Check the sensor cable and fill the tube", amplitude.Nodes[1].Text);
+            Assert.Equal(6, amplitude.ImageIndex);
+            Assert.Equal("Configuration data inconsistent", configuration.Text);
+            Assert.Equal(4, configuration.ImageIndex);
+            Assert.Equal("RES_HEALTH_REMOTEINTEGRAL : DTM_NAMUR_FAILURE", root.Text);
+            Assert.Equal((int)DeviceDiagnosisStatus.DiagnosisActiveWithErrors, _dtm.Get("&&private&&DiagnosisStatus"));
+
+            _device.Write("deviceStatus7", new[] { 32, 0, 0, 0, 0, 0 });
+            Field<ToolStripButton>(Header, "_fromDevice").PerformClick();
+            Assert.Equal("RES_HEALTH_REMOTEINTEGRAL : DTM_NAMUR_MAINTENANCE_REQUEST", root.Text);
+            Assert.Equal((int)DeviceDiagnosisStatus.DiagnosisActiveWithMaintenanceRequired, _dtm.Get("&&private&&DiagnosisStatus"));
+        }
+
+        [Fact]
+        public void RecordingListsChangesSavesPrintsSortsAndDeletes()
+        {
+            Open();
+            Field<CheckBox>(Overview, "chkDiagnosisRecording").Checked = true;
+            _device.Write("deviceStatus7", new[] { 1, 16, 0, 0, 0, 0 });
+            Field<ToolStripButton>(Header, "_fromDevice").PerformClick();
+            var list = Field<PrintableListView>(Overview, "printableListView1");
+            Assert.Equal(new[] { "Configuration data inconsistent", "Sensor amplitude too low" }, list.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
+
+            list.GetType().GetMethod("OnColumnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { new ColumnClickEventArgs(0) });
+            Assert.Equal("1", list.Items[0].Text);
+            list.GetType().GetMethod("OnColumnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { new ColumnClickEventArgs(0) });
+            Assert.Equal("2", list.Items[0].Text);
+
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "diagnosis-recording.csv");
+            ComDlg.Answers.Enqueue(path);
+            Field<Button>(Overview, "btnSave").PerformClick();
+            string[] lines = System.IO.File.ReadAllLines(path);
+            Assert.Equal("DTM_DIAG_SEVERITY,DTM_DIAG_COND,FEX_POSSCAUSE,DTM_DIAG_SUGG_ACT,DTM_DIAG_TIMESTAMP", lines[0]);
+            Assert.StartsWith("2,Configuration data inconsistent,Parameters contradict each other,Check the configuration and download it again,", lines[1]);
+            Assert.Equal(3, lines.Length);
+
+            Field<Button>(Overview, "btnPrint").PerformClick();
+            Form preview = Application.OpenForms.Cast<Form>().Single(f => f.Name == "frmPrintPreview");
+            Assert.Single(preview.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<PictureBox>());
+            preview.Close();
+
+            Dlg.Answers.Enqueue(DialogResult.Yes);
+            Field<Button>(Overview, "btnDelete").PerformClick();
+            Assert.Empty(list.Items);
+        }
+    }
+}
