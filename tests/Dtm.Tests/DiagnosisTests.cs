@@ -22,7 +22,7 @@ namespace Dtm.Tests
         {
             Dlg.Answers.Clear();
             Dlg.Shown.Clear();
-            _dtm = new DRAVEVIO.DTM500.Library.Dtm(_device);
+            _dtm = new DRAVEVIO.DTM500.Library.Dtm(_device, 1033, SV4USER.SV4_MAINTAINENCE);
             _frame = new MainWindow(_dtm);
             _frame.Show();
         }
@@ -123,7 +123,7 @@ namespace Dtm.Tests
         public void RecordingListsChangesSavesPrintsSortsAndDeletes()
         {
             Open();
-            Field<CheckBox>(Overview, "chkDiagnosisRecording").Checked = true;
+            Field<CheckBox>(Overview, "chkDiagnosisRecording").CheckState = CheckState.Checked;
             _device.Write("deviceStatus7", new[] { 1, 16, 0, 0, 0, 0 });
             Field<ToolStripButton>(Header, "_fromDevice").PerformClick();
             var list = Field<PrintableListView>(Overview, "printableListView1");
@@ -150,6 +150,31 @@ namespace Dtm.Tests
             Dlg.Answers.Enqueue(DialogResult.Yes);
             Field<Button>(Overview, "btnDelete").PerformClick();
             Assert.Empty(list.Items);
+        }
+
+        [Fact]
+        public void SimulationSendsTheMaskShowsItAndTheCloseQuestionSwitchesItOff()
+        {
+            Open();
+            Dlg.Answers.Enqueue(DialogResult.Yes);
+            Field<CheckBox>(Overview, "chkSimulationMode").CheckState = CheckState.Checked;
+            RadTreeView tree = Field<RadTreeView>(Overview, "radSimlnDiagnosisTree");
+            RadTreeNode node = Flatten(tree.Nodes[0]).Single(n => n.Text == "Electronics temperature too high");
+            node.Checked = true;
+            Button(3);
+            Assert.Equal(new[] { 32, 0, 0, 0, 0, 0 }, _device.Read("diagnosisSimulation"));
+            Assert.Equal(1, _device.Read("diagnosisSimulationStatus"));
+            Assert.Equal("WRITE_DIAG_SIMLN", _dtm.Store.SequenceLog.Last());
+            Assert.Equal(3, node.ImageIndex);
+            Assert.Equal("FEX_POSSCAUSE: Ambient temperature above the permitted range", node.Nodes[0].Text);
+
+            Dlg.Answers.Enqueue(DialogResult.Yes);
+            Button(2);
+            Assert.Equal("Warning: DIA_STOP_DIAG_SIMLN", Dlg.Shown.Last().Replace("DTM_WARNING", "Warning"));
+            Assert.Equal("WRITE_DIAG_SIMLN_OFF", _dtm.Store.SequenceLog.Last());
+            Assert.Equal(new[] { 0, 0, 0, 0, 0, 0 }, _device.Read("diagnosisSimulation"));
+            Assert.Equal(0, _device.Read("diagnosisSimulationStatus"));
+            Assert.Empty(_frame.Windows);
         }
     }
 }
