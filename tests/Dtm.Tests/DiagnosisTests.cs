@@ -176,5 +176,95 @@ namespace Dtm.Tests
             Assert.Equal(0, _device.Read("diagnosisSimulationStatus"));
             Assert.Empty(_frame.Windows);
         }
+
+        [Fact]
+        public void MaskingWritesTheUncheckedConditionsAndTheAlarmBellIsKept()
+        {
+            Open();
+            Show("Diagnosis Masking");
+            Field<ToolStripButton>(Header, "_fromDevice").PerformClick();
+            var masking = Page<DiagConfiguration>("diagConfiguration1");
+            RadTreeNode flow = Flatten(Field<RadTreeView>(masking, "radTreeViewConfig").Nodes[0]).Single(n => n.Text == "Mass flow above upper range");
+            Assert.True(flow.Checked);
+            flow.Checked = false;
+            Button(3);
+            Assert.Equal(new[] { 0, 0, 16, 0, 0, 0 }, _device.Read("alarmMasking"));
+            Assert.Equal("WriteDiagnosisMasking", _dtm.Store.SequenceLog.Last());
+
+            Field<DTGCheckBox>(masking, "dtgchkAlarmBell").CheckState = CheckState.Checked;
+            Button(1);
+            Assert.Empty(_frame.Windows);
+            Assert.Equal(1, _dtm.Get("ALARM_BELL_ENABLE"));
+            _view = (Diagnosis)_frame.Open("Diagnosis");
+            Assert.True(Field<DTGCheckBox>(Page<DiagConfiguration>("diagConfiguration1"), "dtgchkAlarmBell").Checked);
+        }
+
+        [Fact]
+        public void Ne107ShowsTheDeviceClassesAndApplyDownloadsAChange()
+        {
+            Open();
+            Show("NE 107 Configuration");
+            var slots = Page<SlotConfiguration>("slotConfiguration1");
+            ComboBox flow = (ComboBox)slots.Controls.Find("cmbNE107_Class_20", true).Single();
+            Assert.Equal(2, flow.SelectedIndex);
+            Assert.Equal(4, ((ComboBox)slots.Controls.Find("cmbNE107_Class_0", true).Single()).SelectedIndex);
+            flow.SelectedIndex = 4;
+            Button(3);
+            Assert.Equal("NamurConfiguration_DownLoad", _dtm.Store.SequenceLog.Last());
+            Assert.Equal(4, _device.Read("NE107_Class_20"));
+        }
+
+        [Fact]
+        public void SettingsShowTheDeviceStartANewCycleAndApplyDownloads()
+        {
+            Open();
+            Show("Diagnosis Settings");
+            var settings = Page<DiagnosisConfiguration>("diagnosisConfiguration1");
+            Assert.Equal("38.50", settings.Controls.Find("txtHouseTemperature", true).Single().Text);
+            Field<Button>(settings, "button1").PerformClick();
+            Assert.Equal("MaintenanceTimerReset", _dtm.Store.SequenceLog.Last());
+
+            settings.Controls.Find("txtPresetMaintCycle", true).Single().Text = "4000";
+            Button(3);
+            Assert.Equal("Download_DiagConfiguration", _dtm.Store.SequenceLog.Last());
+            Assert.Equal(4000, _device.Read("PhysicalBlockFEB_maintenanceTimerSetValue"));
+        }
+
+        [Fact]
+        public void HistoriesListTheDeviceEntriesAndFillTheReportArrays()
+        {
+            Open();
+            Show("Event History");
+            ListView events = Field<ListView>(Page<EventHistory>("eventHistory1"), "lvwEventHistory");
+            Assert.Equal(3, events.Items.Count);
+            Assert.Equal(new[] { "1520 h", "Maximum exceeded", "Fluid temperature" }, events.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(i => i.Text));
+            Assert.Equal("Power on", EventHistory.StrArrEventHistoryReport[2, 1]);
+
+            Show("Diagnosis History");
+            ListView history = Field<ListView>(Page<DiagnosisHistory>("diagnosisHistory1"), "lvwDiagnosisHistory");
+            Assert.Equal(2, history.Items.Count);
+            Assert.Equal("Sensor driver current too high", history.Items[0].SubItems[1].Text);
+            Assert.Equal(new[] { "902 h", "Electronics temperature too high", "Ambient temperature above the permitted range",
+                "Shade the transmitter or cool its surroundings", "11230.25", "3 h" },
+                Enumerable.Range(0, 6).Select(c => DiagnosisHistory.StrArrDiagHistoryReport[1, c]));
+        }
+
+        [Fact]
+        public void PrintAboutAndHelpOpenTheirWindows()
+        {
+            Open();
+            Header.HeaderBarToolStripPrintButton.PerformClick();
+            var print = Application.OpenForms.OfType<DTMPrintView>().Single();
+            Assert.Contains("TAG: FT-101", print.Controls.OfType<TextBox>().Single().Lines);
+            print.Close();
+
+            Header.AboutToolStripMenuItem.PerformClick();
+            Assert.Equal("DRAVEVIO.DTM500.Library.DTGAbout", _dtm.OpenViewRequests.Single().Value);
+            Application.OpenForms.OfType<DTGAbout>().Single().Close();
+
+            Dlg.Answers.Enqueue(DialogResult.OK);
+            Header.HeaderBarToolStripHelpButton.PerformClick();
+            Assert.Contains("Context id: 1093", Dlg.Shown.Last());
+        }
     }
 }
