@@ -266,5 +266,45 @@ namespace Dtm.Tests
             Header.HeaderBarToolStripHelpButton.PerformClick();
             Assert.Contains("Context id: 1093", Dlg.Shown.Last());
         }
+
+        [Fact]
+        public void DeclinedQuestionsKeepTheStateAsItWas()
+        {
+            Open();
+            CheckBox simulation = Field<CheckBox>(Overview, "chkSimulationMode");
+            Dlg.Answers.Enqueue(DialogResult.No);
+            simulation.CheckState = CheckState.Checked;
+            Assert.False(simulation.Checked);
+            Assert.Empty(Field<RadTreeView>(Overview, "radSimlnDiagnosisTree").Nodes);
+
+            Dlg.Answers.Enqueue(DialogResult.Yes);
+            simulation.CheckState = CheckState.Checked;
+            Dlg.Answers.Enqueue(DialogResult.No);
+            Button(2);
+            Assert.Single(_frame.Windows);
+            Assert.DoesNotContain("WRITE_DIAG_SIMLN_OFF", _dtm.Store.SequenceLog);
+            Dlg.Answers.Enqueue(DialogResult.Cancel);
+            simulation.CheckState = CheckState.Unchecked;
+            Assert.True(simulation.Checked);
+
+            var list = Field<PrintableListView>(Overview, "printableListView1");
+            list.Items.Add(new ListViewItem(new[] { "1", "a", "b", "c", "d" }));
+            Dlg.Answers.Enqueue(DialogResult.No);
+            Field<Button>(Overview, "btnDelete").PerformClick();
+            Assert.Single(list.Items);
+        }
+
+        [Fact]
+        public void UncheckingACategoryMasksAllItsConditions()
+        {
+            Open();
+            Show("Diagnosis Masking");
+            Field<ToolStripButton>(Header, "_fromDevice").PerformClick();
+            RadTreeNode sensor = Field<RadTreeView>(Page<DiagConfiguration>("diagConfiguration1"), "radTreeViewConfig").Nodes[0].Nodes[0];
+            Assert.Equal("DIAG_SENSOR", sensor.Text);
+            sensor.Checked = false;
+            Button(3);
+            Assert.Equal(new[] { 1, 0, 0, 0, 4, 0 }, _device.Read("alarmMasking"));
+        }
     }
 }

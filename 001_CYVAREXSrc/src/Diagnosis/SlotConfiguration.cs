@@ -29,7 +29,7 @@ namespace CYVAREX.Src.Diagnosis
         /// </summary>
         private readonly List<ComboBox> lstSlots = new List<ComboBox>();
         private bool blnRefreshing;
-        private TableLayoutPanel tlpSlots;
+        private Panel pnlSlots;
 
         #endregion
 
@@ -66,7 +66,7 @@ namespace CYVAREX.Src.Diagnosis
             {
                 return;
             }
-            tlpSlots.Controls.Clear();
+            pnlSlots.Controls.Clear();
             lstSlots.Clear();
             RefreshSlots();
         }
@@ -140,13 +140,15 @@ namespace CYVAREX.Src.Diagnosis
             }
             foreach (XmlNode xNode in xdoc.SelectNodes("/Diagnosis/DiagNode[NamurObjectName]"))
             {
+                int intTop = 10 + 30 * lstSlots.Count;
                 Label lblCondition = new Label();
                 lblCondition.AutoSize = true;
-                lblCondition.Anchor = AnchorStyles.Left;
+                lblCondition.Location = new System.Drawing.Point(10, intTop + 4);
                 lblCondition.Text = objAlwaysView.LoadResString(xNode["Name"].InnerText);
                 ComboBox cmbSlot = new ComboBox();
                 cmbSlot.DropDownStyle = ComboBoxStyle.DropDownList;
-                cmbSlot.Width = 220;
+                cmbSlot.Width = 260;
+                cmbSlot.Location = new System.Drawing.Point(360, intTop);
                 cmbSlot.Tag = xNode["NamurObjectName"].InnerText;
                 cmbSlot.Name = "cmb" + cmbSlot.Tag;
                 foreach (string strClass in NAMUR_CLASSES)
@@ -154,8 +156,8 @@ namespace CYVAREX.Src.Diagnosis
                     cmbSlot.Items.Add(objAlwaysView.LoadResString(strClass));
                 }
                 cmbSlot.SelectedIndexChanged += new EventHandler(cmbSlot_SelectedIndexChanged);
-                tlpSlots.Controls.Add(lblCondition);
-                tlpSlots.Controls.Add(cmbSlot);
+                pnlSlots.Controls.Add(lblCondition);
+                pnlSlots.Controls.Add(cmbSlot);
                 lstSlots.Add(cmbSlot);
             }
         }
@@ -175,21 +177,18 @@ namespace CYVAREX.Src.Diagnosis
 
         private void InitializeComponent()
         {
-            this.tlpSlots = new TableLayoutPanel();
+            this.pnlSlots = new Panel();
             this.SuspendLayout();
             // 
-            // tlpSlots
+            // pnlSlots
             // 
-            this.tlpSlots.AutoScroll = true;
-            this.tlpSlots.ColumnCount = 2;
-            this.tlpSlots.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 60F));
-            this.tlpSlots.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 40F));
-            this.tlpSlots.Dock = DockStyle.Fill;
-            this.tlpSlots.Name = "tlpSlots";
+            this.pnlSlots.AutoScroll = true;
+            this.pnlSlots.Dock = DockStyle.Fill;
+            this.pnlSlots.Name = "pnlSlots";
             // 
             // SlotConfiguration
             // 
-            this.Controls.Add(this.tlpSlots);
+            this.Controls.Add(this.pnlSlots);
             this.Name = "SlotConfiguration";
             this.Size = new System.Drawing.Size(724, 398);
             this.ResumeLayout(false);
