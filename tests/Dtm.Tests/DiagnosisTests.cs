@@ -111,12 +111,12 @@ namespace Dtm.Tests
             Assert.Equal("Configuration data inconsistent", configuration.Text);
             Assert.Equal(4, configuration.ImageIndex);
             Assert.Equal("RES_HEALTH_REMOTEINTEGRAL : DTM_NAMUR_FAILURE", root.Text);
-            Assert.Equal((int)DeviceDiagnosisStatus.DiagnosisActiveWithErrors, _dtm.Get("&&private&&DiagnosisStatus"));
+            Assert.Equal(DeviceDiagnosisStatus.DiagnosisActiveWithErrors, Page<DTGStatusBar>("dtgStatusBar1").DeviceDiagnosisStatus);
 
             _device.Write("deviceStatus7", new[] { 32, 0, 0, 0, 0, 0 });
             Field<ToolStripButton>(Header, "_fromDevice").PerformClick();
             Assert.Equal("RES_HEALTH_REMOTEINTEGRAL : DTM_NAMUR_MAINTENANCE_REQUEST", root.Text);
-            Assert.Equal((int)DeviceDiagnosisStatus.DiagnosisActiveWithMaintenanceRequired, _dtm.Get("&&private&&DiagnosisStatus"));
+            Assert.Equal(DeviceDiagnosisStatus.DiagnosisActiveWithMaintenanceRequired, Page<DTGStatusBar>("dtgStatusBar1").DeviceDiagnosisStatus);
         }
 
         [Fact]

@@ -8,12 +8,13 @@ namespace DRAVEVIO.DTM500.Library
 {
     /// <summary>
     /// A status strip showing the connection, data source, instance data set, diagnosis, user role and a
-    /// progress bar. Once registered, the connection and data source follow the store's items.
+    /// progress bar. Once registered, the connection, data source and diagnosis status follow the store's items.
     /// </summary>
     public class DTGStatusBar : UserControl, IRegUnregister
     {
         private const string CONNECT = "&&private&&Connect";
         private const string CURRENT_SOURCE = "&&private&&CurrentSource";
+        private const string DIAGNOSIS_STATUS = "&&private&&DiagnosisStatus";
         private readonly ItemBinding _binding;
         private readonly ToolStripStatusLabel _connection = new ToolStripStatusLabel();
         private readonly ToolStripStatusLabel _dataSource = new ToolStripStatusLabel();
@@ -42,7 +43,7 @@ namespace DRAVEVIO.DTM500.Library
 
         public GeneralCodes Register(IAppletItemManager clsAppletItemManager, IResource Parent)
         {
-            GeneralCodes result = _binding.Attach(clsAppletItemManager, Parent, CONNECT, string.Empty, CURRENT_SOURCE, false);
+            GeneralCodes result = _binding.Attach(clsAppletItemManager, Parent, CONNECT, DIAGNOSIS_STATUS, CURRENT_SOURCE, false);
             if (_binding.IsRegistered)
                 ShowConnection();
             return result;
@@ -54,11 +55,12 @@ namespace DRAVEVIO.DTM500.Library
             return GeneralCodes.OK;
         }
 
-        /// <summary>Shows the connect state and the data source that the store holds.</summary>
+        /// <summary>Shows the connect state, the data source and the diagnosis status (in the unit slot) that the store holds.</summary>
         private void ShowConnection()
         {
             ConnectionState = Convert.ToInt32(_binding.Value) == (int)ConnectState.Connected ? ConnectionState.Connected : ConnectionState.Disconnected;
             DataSetSource = (DataSource)Convert.ToInt32(_binding.DisplayValue);
+            DeviceDiagnosisStatus = (DeviceDiagnosisStatus)Convert.ToInt32(_binding.Store.GetValue(_binding.Unit, false));
         }
 
         public bool CommitParameterChange()
