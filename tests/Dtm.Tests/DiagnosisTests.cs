@@ -196,7 +196,9 @@ namespace Dtm.Tests
             Assert.Empty(_frame.Windows);
             Assert.Equal(1, _dtm.Get("ALARM_BELL_ENABLE"));
             _view = (Diagnosis)_frame.Open("Diagnosis");
-            Assert.True(Field<DTGCheckBox>(Page<DiagConfiguration>("diagConfiguration1"), "dtgchkAlarmBell").Checked);
+            var bell = Field<DTGCheckBox>(Page<DiagConfiguration>("diagConfiguration1"), "dtgchkAlarmBell");
+            Assert.True(bell.Checked);
+            Assert.Equal(DataState.Identical, bell.ControlDataChanged());
         }
 
         [Fact]
