@@ -105,11 +105,11 @@ namespace CYVAREX.Src.Diagnosis
         internal void RefreshStrings()
         {
             colTimeStamp.Text = objAlwaysView.LoadResString("DTM_DIAG_TIMESTAMP");
-            colAlarm.Text = objAlwaysView.LoadResString("DTM_ALARM");
-            colPossibleCause.Text = objAlwaysView.LoadResString("DTM_POSSIBLE_CAUSE");
-            colSuggestedAction.Text = objAlwaysView.LoadResString("DTM_SUGGESTED_ACTION");
+            colAlarm.Text = objAlwaysView.LoadResString("FEX_AlarmDesc");
+            colPossibleCause.Text = objAlwaysView.LoadResString("FEX_POSSCAUSE");
+            colSuggestedAction.Text = objAlwaysView.LoadResString("DTM_DIAG_SUGG_ACT");
             colTotalizer.Text = objAlwaysView.LoadResString("DTM_TOTALIZER");
-            colAlarmDuration.Text = objAlwaysView.LoadResString("DTM_ALARM_DURATION");
+            colAlarmDuration.Text = objAlwaysView.LoadResString("DTM_ALARMDURATION");
             btnRefresh.Text = objAlwaysView.LoadResString("DTM_FROM_DEVICE");
         }
 
