@@ -22,11 +22,7 @@ namespace Dtm.Tests
         {
             Dlg.Answers.Clear();
             Dlg.Shown.Clear();
-            // A new DTM, as a new frame process has: DTMHelper's shared state still holds the last test's.
-            DTMHelper.AppletItemManager = null;
-            DTMHelper.ObjSvItems = null;
-            DTMHelper.ObjAlwaysView = null;
-            DTMHelper.ObjDlg = null;
+            ClearSharedState();
             _closeAnswer = closeAnswer;
             device(_device);
             _dtm = new DRAVEVIO.DTM500.Library.Dtm(_device);
@@ -43,6 +39,19 @@ namespace Dtm.Tests
             _frame.Dispose();
             _dtm.Close();
             Dlg.Answers.Clear();
+            ClearSharedState();
+        }
+
+        /// <summary>
+        /// A test's DTM is new, as a new frame process's is, and leaves none of itself behind:
+        /// DTMHelper's shared state would otherwise still hold the last DTM's.
+        /// </summary>
+        private static void ClearSharedState()
+        {
+            DTMHelper.AppletItemManager = null;
+            DTMHelper.ObjSvItems = null;
+            DTMHelper.ObjAlwaysView = null;
+            DTMHelper.ObjDlg = null;
         }
 
         protected static T Field<T>(object owner, string name)
