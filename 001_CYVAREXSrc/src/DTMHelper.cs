@@ -29,25 +29,25 @@ namespace CYVAREX.Src
         public static IAlwaysView ObjAlwaysView
         {
             get { return _alwaysView; }
-            set { _alwaysView = value; }
+            set { Publish(value, _svItems, _appletItemManager); }
         }
 
         public static IAlwaysView _objAlwaysView
         {
             get { return _alwaysView; }
-            set { _alwaysView = value; }
+            set { Publish(value, _svItems, _appletItemManager); }
         }
 
         public static DTGSVItems ObjSvItems
         {
             get { return _svItems; }
-            set { _svItems = value; }
+            set { Publish(_alwaysView, value, _appletItemManager); }
         }
 
         public static DTGSVItems objSvItems
         {
             get { return _svItems; }
-            set { _svItems = value; }
+            set { Publish(_alwaysView, value, _appletItemManager); }
         }
 
         public static IDlg ObjDlg
@@ -65,10 +65,22 @@ namespace CYVAREX.Src
         public static IAppletItemManager AppletItemManager
         {
             get { return _appletItemManager; }
-            set { _appletItemManager = value; }
+            set { Publish(_alwaysView, _svItems, value); }
         }
 
-        /// <summary>The single item manager of the DTM, from whichever view published it.</summary>
+        /// <summary>A view publishes what it holds; the item manager is the one it last published.</summary>
+        private static void Publish(IAlwaysView alwaysView, DTGSVItems svItems, IAppletItemManager appletItemManager)
+        {
+            IAppletItemManager published = appletItemManager != _appletItemManager ? appletItemManager
+                : svItems != _svItems && svItems != null ? svItems.AppletItemManager
+                : alwaysView != _alwaysView && alwaysView != null ? alwaysView.GetIAppletItemManager : null;
+            _alwaysView = alwaysView;
+            _svItems = svItems;
+            if (published != null)
+                _appletItemManager = published;
+        }
+
+        /// <summary>The single item manager of the DTM, from the view that published it last.</summary>
         private static IAppletItemManager Manager
         {
             get
