@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using CYVAREX.Src;
 using DRAVEVIO.DTM500.Library;
 using Frame;
 
@@ -22,7 +21,6 @@ namespace Dtm.Tests
         {
             Dlg.Answers.Clear();
             Dlg.Shown.Clear();
-            ClearSharedState();
             _closeAnswer = closeAnswer;
             device(_device);
             _dtm = new DRAVEVIO.DTM500.Library.Dtm(_device);
@@ -39,19 +37,6 @@ namespace Dtm.Tests
             _frame.Dispose();
             _dtm.Close();
             Dlg.Answers.Clear();
-            ClearSharedState();
-        }
-
-        /// <summary>
-        /// A test's DTM is new, as a new frame process's is, and leaves none of itself behind:
-        /// DTMHelper's shared state would otherwise still hold the last DTM's.
-        /// </summary>
-        private static void ClearSharedState()
-        {
-            DTMHelper.AppletItemManager = null;
-            DTMHelper.ObjSvItems = null;
-            DTMHelper.ObjAlwaysView = null;
-            DTMHelper.ObjDlg = null;
         }
 
         protected static T Field<T>(object owner, string name)
