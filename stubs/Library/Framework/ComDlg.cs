@@ -15,6 +15,9 @@ namespace DRAVEVIO.DTM500.Library
         string FolderName { get; }
         DialogResult ShowOpenFileDialog();
         DialogResult ShowOpenFolderDialog();
+        bool AddExtension { get; set; }
+        string DefaultExt { get; set; }
+        DialogResult ShowSaveFileDialog();
     }
 
     public sealed class ComDlg : ICComDlg
@@ -58,6 +61,25 @@ namespace DRAVEVIO.DTM500.Library
                 }
             }
             FolderName = result == DialogResult.OK ? name : string.Empty;
+            return result;
+        }
+
+        public bool AddExtension { get; set; }
+        public string DefaultExt { get; set; }
+
+        public DialogResult ShowSaveFileDialog()
+        {
+            string name;
+            DialogResult result = Answer(out name);
+            if (result == DialogResult.None)
+            {
+                using (var dialog = new SaveFileDialog { Title = Title, Filter = Filter, AddExtension = AddExtension, DefaultExt = DefaultExt })
+                {
+                    result = dialog.ShowDialog();
+                    name = dialog.FileName;
+                }
+            }
+            FileName = result == DialogResult.OK ? name : string.Empty;
             return result;
         }
 

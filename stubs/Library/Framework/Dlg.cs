@@ -49,6 +49,12 @@ namespace DRAVEVIO.DTM500.Library
         public void CleanUp()
         {
         }
+
+        /// <summary>The common file dialogs.</summary>
+        public ICComDlg ComDlg
+        {
+            get { return new ComDlg(); }
+        }
     }
 
     /// <summary>
@@ -98,6 +104,11 @@ namespace DRAVEVIO.DTM500.Library
         public Image GetImage(string id)
         {
             return new Bitmap(16, 16);
+        }
+
+        public Icon GetIcon(string id)
+        {
+            return (Icon)GetIconFromFile(id, null);
         }
     }
 

@@ -123,6 +123,7 @@ namespace DRAVEVIO.DTM500.Library
         IAppletItemManager AppletItemMngRef { set; }
         void DTGErrorMsg(string title, SeverityLevel severity, string message);
         void CleanUp();
+        ICComDlg ComDlg { get; }
     }
 
     /// <summary>A view's help context, which the help system reads.</summary>
@@ -144,5 +145,6 @@ namespace DRAVEVIO.DTM500.Library
         object GetIconFromFile(string id, string resourceName);
         object GetImageFromFile(string id, string resourceName);
         Image GetImage(string id);
+        Icon GetIcon(string id);
     }
 }

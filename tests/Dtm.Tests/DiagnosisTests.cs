@@ -1,0 +1,312 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CYVAREX.Src.Diagnosis;
+using DRAVEVIO.DTM500.Library;
+using Frame;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace Dtm.Tests
+{
+    /// <summary>Diagnosis's jobs, opened as the Frame opens it.</summary>
+    public class DiagnosisTests : IDisposable
+    {
+        private readonly Device _device = Device.LoadDefault();
+        private readonly DRAVEVIO.DTM500.Library.Dtm _dtm;
+        private readonly MainWindow _frame;
+        private Diagnosis _view;
+
+        public DiagnosisTests()
+        {
+            Dlg.Answers.Clear();
+            Dlg.Shown.Clear();
+            _dtm = new DRAVEVIO.DTM500.Library.Dtm(_device, 1033, SV4USER.SV4_MAINTAINENCE);
+            _frame = new MainWindow(_dtm);
+            _frame.Show();
+        }
+
+        public void Dispose()
+        {
+            foreach (int i in Enumerable.Range(0, 4))
+                Dlg.Answers.Enqueue(DialogResult.No);
+            foreach (string id in _frame.Windows.Keys.ToList())
+                _frame.CloseFunction(id);
+            _frame.Dispose();
+            _dtm.Close();
+            Dlg.Answers.Clear();
+        }
+
+        /// <summary>Opens Diagnosis offline, then goes online.</summary>
+        private void Open()
+        {
+            _view = (Diagnosis)_frame.Open("Diagnosis");
+            Assert.NotNull(_view);
+            _dtm.Connect();
+            Application.DoEvents();
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        private static void Call(object owner, string name, params object[] args)
+        {
+            owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, args);
+        }
+
+        private T Page<T>(string name)
+        {
+            return Field<T>(_view, name);
+        }
+
+        /// <summary>Clicks the navigation node whose tag is the page's name.</summary>
+        private void Show(string tag)
+        {
+            RadTreeNode node = Page<RadTreeView>("radTreeView1").Nodes[0].Nodes.Cast<RadTreeNode>().First(n => tag.Equals(n.Tag));
+            Call(_view, "radTreeView1_NodeMouseUp", null, new RadTreeViewMouseEventArgs(node));
+            Application.DoEvents();
+        }
+
+        private void Button(int number)
+        {
+            Field<Button[]>(Page<DTGButtonControl>("dtgButtonControl1"), "_buttons")[number - 1].PerformClick();
+            Application.DoEvents();
+        }
+
+        private static string TreeText(RadTreeView tree)
+        {
+            return string.Join("\n", tree.Nodes.Cast<RadTreeNode>().SelectMany(Flatten).Select(n => n.Text));
+        }
+
+        private static System.Collections.Generic.IEnumerable<RadTreeNode> Flatten(RadTreeNode node)
+        {
+            return new[] { node }.Concat(node.Nodes.Cast<RadTreeNode>().SelectMany(Flatten));
+        }
+
+        private DiagnosisOverview Overview
+        {
+            get { return Page<DiagnosisOverview>("diagnosisOverview1"); }
+        }
+
+        private DTGHeaderBar Header
+        {
+            get { return Page<DTGHeaderBar>("dtgHeaderBar1"); }
+        }
+
+        [Fact]
+        public void OverviewShowsEachStatusBitWithItsClassCauseAndRemedy()
+        {
+            _device.Write("deviceStatus7", new[] { 1, 16, 0, 0, 0, 0 });
+            Open();
+            RadTreeNode root = Field<RadTreeView>(Overview, "radActiveDiagnosisTree").Nodes[0];
+            RadTreeNode amplitude = root.Nodes[0].Nodes.Cast<RadTreeNode>().Single();
+            RadTreeNode configuration = root.Nodes[2].Nodes.Cast<RadTreeNode>().Single();
+            Assert.Equal("Sensor amplitude too low", amplitude.Text);
+            Assert.Equal("FEX_POSSCAUSE: Sensor cable broken or tube empty", amplitude.Nodes[0].Text);
+            Assert.Equal("DTM_DIAG_SUGG_ACT: Check the sensor cable and fill the tube", amplitude.Nodes[1].Text);
+            Assert.Equal(6, amplitude.ImageIndex);
+            Assert.Equal("Configuration data inconsistent", configuration.Text);
+            Assert.Equal(4, configuration.ImageIndex);
+            Assert.Equal("RES_HEALTH_REMOTEINTEGRAL : DTM_NAMUR_FAILURE", root.Text);
+            Assert.Equal(DeviceDiagnosisStatus.DiagnosisActiveWithErrors, Page<DTGStatusBar>("dtgStatusBar1").DeviceDiagnosisStatus);
+
+            _device.Write("deviceStatus7", new[] { 32, 0, 0, 0, 0, 0 });
+            Field<ToolStripButton>(Header, "_fromDevice").PerformClick();
+            Assert.Equal("RES_HEALTH_REMOTEINTEGRAL : DTM_NAMUR_MAINTENANCE_REQUEST", root.Text);
+            Assert.Equal(DeviceDiagnosisStatus.DiagnosisActiveWithMaintenanceRequired, Page<DTGStatusBar>("dtgStatusBar1").DeviceDiagnosisStatus);
+        }
+
+        [Fact]
+        public void RecordingListsChangesSavesPrintsSortsAndDeletes()
+        {
+            Open();
+            Field<CheckBox>(Overview, "chkDiagnosisRecording").CheckState = CheckState.Checked;
+            _device.Write("deviceStatus7", new[] { 1, 16, 0, 0, 0, 0 });
+            Field<ToolStripButton>(Header, "_fromDevice").PerformClick();
+            var list = Field<PrintableListView>(Overview, "printableListView1");
+            Assert.Equal(new[] { "Configuration data inconsistent", "Sensor amplitude too low" }, list.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
+
+            list.GetType().GetMethod("OnColumnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { new ColumnClickEventArgs(0) });
+            Assert.Equal("1", list.Items[0].Text);
+            list.GetType().GetMethod("OnColumnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { new ColumnClickEventArgs(0) });
+            Assert.Equal("2", list.Items[0].Text);
+
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "diagnosis-recording.csv");
+            ComDlg.Answers.Enqueue(path);
+            Field<Button>(Overview, "btnSave").PerformClick();
+            string[] lines = System.IO.File.ReadAllLines(path);
+            Assert.Equal("DTM_DIAG_SEVERITY,DTM_DIAG_COND,FEX_POSSCAUSE,DTM_DIAG_SUGG_ACT,DTM_DIAG_TIMESTAMP", lines[0]);
+            Assert.StartsWith("2,Configuration data inconsistent,Parameters contradict each other,Check the configuration and download it again,", lines[1]);
+            Assert.Equal(3, lines.Length);
+
+            Field<Button>(Overview, "btnPrint").PerformClick();
+            Form preview = Application.OpenForms.Cast<Form>().Single(f => f.Name == "frmPrintPreview");
+            Assert.Single(preview.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<PictureBox>());
+            preview.Close();
+
+            Dlg.Answers.Enqueue(DialogResult.Yes);
+            Field<Button>(Overview, "btnDelete").PerformClick();
+            Assert.Empty(list.Items);
+        }
+
+        [Fact]
+        public void SimulationSendsTheMaskShowsItAndTheCloseQuestionSwitchesItOff()
+        {
+            Open();
+            Dlg.Answers.Enqueue(DialogResult.Yes);
+            Field<CheckBox>(Overview, "chkSimulationMode").CheckState = CheckState.Checked;
+            RadTreeView tree = Field<RadTreeView>(Overview, "radSimlnDiagnosisTree");
+            RadTreeNode node = Flatten(tree.Nodes[0]).Single(n => n.Text == "Electronics temperature too high");
+            node.Checked = true;
+            Button(3);
+            Assert.Equal(new[] { 32, 0, 0, 0, 0, 0 }, _device.Read("diagnosisSimulation"));
+            Assert.Equal(1, _device.Read("diagnosisSimulationStatus"));
+            Assert.Equal("WRITE_DIAG_SIMLN", _dtm.Store.SequenceLog.Last());
+            Assert.Equal(3, node.ImageIndex);
+            Assert.Equal("FEX_POSSCAUSE: Ambient temperature above the permitted range", node.Nodes[0].Text);
+
+            Dlg.Answers.Enqueue(DialogResult.Yes);
+            Button(2);
+            Assert.Equal("Warning: DIA_STOP_DIAG_SIMLN", Dlg.Shown.Last().Replace("DTM_WARNING", "Warning"));
+            Assert.Equal("WRITE_DIAG_SIMLN_OFF", _dtm.Store.SequenceLog.Last());
+            Assert.Equal(new[] { 0, 0, 0, 0, 0, 0 }, _device.Read("diagnosisSimulation"));
+            Assert.Equal(0, _device.Read("diagnosisSimulationStatus"));
+            Assert.Empty(_frame.Windows);
+        }
+
+        [Fact]
+        public void MaskingWritesTheUncheckedConditionsAndTheAlarmBellIsKept()
+        {
+            Open();
+            Show("Diagnosis Masking");
+            Field<ToolStripButton>(Header, "_fromDevice").PerformClick();
+            var masking = Page<DiagConfiguration>("diagConfiguration1");
+            RadTreeNode flow = Flatten(Field<RadTreeView>(masking, "radTreeViewConfig").Nodes[0]).Single(n => n.Text == "Mass flow above upper range");
+            Assert.True(flow.Checked);
+            flow.Checked = false;
+            Button(3);
+            Assert.Equal(new[] { 0, 0, 16, 0, 0, 0 }, _device.Read("alarmMasking"));
+            Assert.Equal("WriteDiagnosisMasking", _dtm.Store.SequenceLog.Last());
+
+            Field<DTGCheckBox>(masking, "dtgchkAlarmBell").CheckState = CheckState.Checked;
+            Button(1);
+            Assert.Empty(_frame.Windows);
+            Assert.Equal(1, _dtm.Get("ALARM_BELL_ENABLE"));
+            _view = (Diagnosis)_frame.Open("Diagnosis");
+            var bell = Field<DTGCheckBox>(Page<DiagConfiguration>("diagConfiguration1"), "dtgchkAlarmBell");
+            Assert.True(bell.Checked);
+            Assert.Equal(DataState.Identical, bell.ControlDataChanged());
+        }
+
+        [Fact]
+        public void Ne107ShowsTheDeviceClassesAndApplyDownloadsAChange()
+        {
+            Open();
+            Show("NE 107 Configuration");
+            var slots = Page<SlotConfiguration>("slotConfiguration1");
+            ComboBox flow = (ComboBox)slots.Controls.Find("cmbNE107_Class_20", true).Single();
+            Assert.Equal(2, flow.SelectedIndex);
+            Assert.Equal(4, ((ComboBox)slots.Controls.Find("cmbNE107_Class_0", true).Single()).SelectedIndex);
+            flow.SelectedIndex = 4;
+            Button(3);
+            Assert.Equal("NamurConfiguration_DownLoad", _dtm.Store.SequenceLog.Last());
+            Assert.Equal(4, _device.Read("NE107_Class_20"));
+        }
+
+        [Fact]
+        public void SettingsShowTheDeviceStartANewCycleAndApplyDownloads()
+        {
+            Open();
+            Show("Diagnosis Settings");
+            var settings = Page<DiagnosisConfiguration>("diagnosisConfiguration1");
+            Assert.Equal("38.50", settings.Controls.Find("txtHouseTemperature", true).Single().Text);
+            Field<Button>(settings, "button1").PerformClick();
+            Assert.Equal("MaintenanceTimerReset", _dtm.Store.SequenceLog.Last());
+
+            settings.Controls.Find("txtPresetMaintCycle", true).Single().Text = "4000";
+            Button(3);
+            Assert.Equal("Download_DiagConfiguration", _dtm.Store.SequenceLog.Last());
+            Assert.Equal(4000, _device.Read("PhysicalBlockFEB_maintenanceTimerSetValue"));
+        }
+
+        [Fact]
+        public void HistoriesListTheDeviceEntriesAndFillTheReportArrays()
+        {
+            Open();
+            Show("Event History");
+            ListView events = Field<ListView>(Page<EventHistory>("eventHistory1"), "lvwEventHistory");
+            Assert.Equal(3, events.Items.Count);
+            Assert.Equal(new[] { "1520 h", "Maximum exceeded", "Fluid temperature" }, events.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(i => i.Text));
+            Assert.Equal("Power on", EventHistory.StrArrEventHistoryReport[2, 1]);
+
+            Show("Diagnosis History");
+            ListView history = Field<ListView>(Page<DiagnosisHistory>("diagnosisHistory1"), "lvwDiagnosisHistory");
+            Assert.Equal(2, history.Items.Count);
+            Assert.Equal("Sensor driver current too high", history.Items[0].SubItems[1].Text);
+            Assert.Equal(new[] { "902 h", "Electronics temperature too high", "Ambient temperature above the permitted range",
+                "Shade the transmitter or cool its surroundings", "11230.25", "3 h" },
+                Enumerable.Range(0, 6).Select(c => DiagnosisHistory.StrArrDiagHistoryReport[1, c]));
+        }
+
+        [Fact]
+        public void PrintAboutAndHelpOpenTheirWindows()
+        {
+            Open();
+            Header.HeaderBarToolStripPrintButton.PerformClick();
+            var print = Application.OpenForms.OfType<DTMPrintView>().Single();
+            Assert.Contains("TAG: FT-101", print.Controls.OfType<TextBox>().Single().Lines);
+            print.Close();
+
+            Header.AboutToolStripMenuItem.PerformClick();
+            Assert.Equal("DRAVEVIO.DTM500.Library.DTGAbout", _dtm.OpenViewRequests.Single().Value);
+            Application.OpenForms.OfType<DTGAbout>().Single().Close();
+
+            Dlg.Answers.Enqueue(DialogResult.OK);
+            Header.HeaderBarToolStripHelpButton.PerformClick();
+            Assert.Contains("Context id: 1093", Dlg.Shown.Last());
+        }
+
+        [Fact]
+        public void DeclinedQuestionsKeepTheStateAsItWas()
+        {
+            Open();
+            CheckBox simulation = Field<CheckBox>(Overview, "chkSimulationMode");
+            Dlg.Answers.Enqueue(DialogResult.No);
+            simulation.CheckState = CheckState.Checked;
+            Assert.False(simulation.Checked);
+            Assert.Empty(Field<RadTreeView>(Overview, "radSimlnDiagnosisTree").Nodes);
+
+            Dlg.Answers.Enqueue(DialogResult.Yes);
+            simulation.CheckState = CheckState.Checked;
+            Dlg.Answers.Enqueue(DialogResult.No);
+            Button(2);
+            Assert.Single(_frame.Windows);
+            Assert.DoesNotContain("WRITE_DIAG_SIMLN_OFF", _dtm.Store.SequenceLog);
+            Dlg.Answers.Enqueue(DialogResult.Cancel);
+            simulation.CheckState = CheckState.Unchecked;
+            Assert.True(simulation.Checked);
+
+            var list = Field<PrintableListView>(Overview, "printableListView1");
+            list.Items.Add(new ListViewItem(new[] { "1", "a", "b", "c", "d" }));
+            Dlg.Answers.Enqueue(DialogResult.No);
+            Field<Button>(Overview, "btnDelete").PerformClick();
+            Assert.Single(list.Items);
+        }
+
+        [Fact]
+        public void UncheckingACategoryMasksAllItsConditions()
+        {
+            Open();
+            Show("Diagnosis Masking");
+            Field<ToolStripButton>(Header, "_fromDevice").PerformClick();
+            RadTreeNode sensor = Field<RadTreeView>(Page<DiagConfiguration>("diagConfiguration1"), "radTreeViewConfig").Nodes[0].Nodes[0];
+            Assert.Equal("DIAG_SENSOR", sensor.Text);
+            sensor.Checked = false;
+            Button(3);
+            Assert.Equal(new[] { 1, 0, 0, 0, 4, 0 }, _device.Read("alarmMasking"));
+        }
+    }
+}
