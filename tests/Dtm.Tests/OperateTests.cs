@@ -30,6 +30,7 @@ namespace Dtm.Tests
             _dtm.Connect();
             _view = (Operate)_frame.Open("Operate");
             Assert.NotNull(_view);
+            Pump(300);
         }
 
         public void Dispose()
@@ -52,7 +53,7 @@ namespace Dtm.Tests
             owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
         }
 
-        /// <summary>Lets the timers run for a while.</summary>
+        /// <summary>Lets the timers run and the views hear of their items for a while.</summary>
         private static void Pump(int milliseconds)
         {
             var watch = Stopwatch.StartNew();
@@ -287,6 +288,41 @@ namespace Dtm.Tests
 
             _dtm.Disconnect();
             Assert.False(Field<System.Timers.Timer>(Trend, "chartTimer").Enabled);
+        }
+
+        /// <summary>Shows a page through the navigation tree, as a click on its node does.</summary>
+        private void Navigate(params int[] path)
+        {
+            Telerik.WinControls.UI.RadTreeNode node = Field<Telerik.WinControls.UI.RadTreeView>(_view, "radTreeView1").Nodes[0];
+            foreach (int index in path)
+                node = node.Nodes[index];
+            Call(_view, "RadTreeView1MouseUp", null, new Telerik.WinControls.UI.RadTreeViewMouseEventArgs(node));
+            Pump(300);
+        }
+
+        [Fact]
+        public void TotalizerShowsTheDeviceTotalsAndEnablesFieldsAsTheFlagsSay()
+        {
+            Navigate(0, 1);
+            var totalizer = Field<OperateTotalizer>(_view, "operateTotalizer1");
+            Assert.True(totalizer.Visible);
+            Assert.False(Field<OperateValue>(_view, "operateValue1").Visible);
+            var forward = Field<DTGLabelTextUnit>(totalizer, "txtTotalQmFwd");
+            Assert.Equal("1520.75", forward.Text.Trim());
+            Assert.Equal("98412.50", Field<DTGLabelTextUnit>(totalizer, "txtTotalQmSum").Text.Trim());
+            Assert.False(Field<DTGLabelTextUnit>(totalizer, "txtTotalNetQmFWD").Enabled);
+            Assert.False(Field<DTGLabelTextUnit>(totalizer, "txtCurrentBatchCounts").Enabled);
+
+            _device.Write("Totalizer_totQmDispFwd", 1600.5);
+            Pump(2300);
+            Assert.Equal("1600.50", forward.Text.Trim());
+
+            _device.Write("PrimaryCalcs_DensiMassEnabledState", 1);
+            _device.Write("PrimaryCalcs_BatchFlowEnabledState", 1);
+            _dtm.Store.RunSequence("SEQ_OPERATEUPLOAD_Upload", true);
+            Assert.True(Field<DTGLabelTextUnit>(totalizer, "txtTotalNetQmFWD").Enabled);
+            Assert.Equal("1210.40", Field<DTGLabelTextUnit>(totalizer, "txtTotalNetQmFWD").Text.Trim());
+            Assert.True(Field<DTGLabelTextUnit>(totalizer, "txtCurrentBatchCounts").Enabled);
         }
     }
 }
