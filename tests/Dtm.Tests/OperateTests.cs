@@ -324,5 +324,24 @@ namespace Dtm.Tests
             Assert.Equal("1210.40", Field<DTGLabelTextUnit>(totalizer, "txtTotalNetQmFWD").Text.Trim());
             Assert.True(Field<DTGLabelTextUnit>(totalizer, "txtCurrentBatchCounts").Enabled);
         }
+
+        [Fact]
+        public void AutoAdjustRunsTheZeroAdjustChainAndWriteSystemZeroWritesTheCorrection()
+        {
+            Navigate(1);
+            var adjust = Field<OperateAdjustSetValue>(_view, "operateAdjustSetValue1");
+            Assert.True(adjust.Visible);
+            Dlg.Answers.Enqueue(DialogResult.OK);
+            Field<Button>(adjust, "btnAutoAdjust").PerformClick();
+            Pump(500);
+            Assert.Equal(new[] { "StartUserAdjust", "READPROGRESSTIMER", "Upload_AdjustSetValues" }, _dtm.Store.SequenceLog.Skip(1));
+            Assert.Equal(100, Field<FEX300EXT.BarControl>(adjust, "barControlSysZeroAdj").Value);
+            Assert.True(Field<Button>(adjust, "btnAutoAdjust").Enabled);
+            Assert.Equal(new[] { "Message: FEX_Zero_Adjust_Error" }, Dlg.Shown);
+
+            Field<DTGLabelTextUnit>(adjust, "txtSystemZeroCorrection").Text = "0.0125";
+            Field<Button>(adjust, "btnWritesystemZero").PerformClick();
+            Assert.Equal(0.0125f, _device.Read("FrontendCalcs_QmSystemZeroCorrection"));
+        }
     }
 }
