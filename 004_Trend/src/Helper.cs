@@ -138,7 +138,7 @@ namespace Trend
             string[] strSettingData = objTrend.objTrendData.strObjectData.Split(delimiterSetting, StringSplitOptions.RemoveEmptyEntries); ;
 
             for (int i = 0; i < strSettingData.Length; i++)
-                if (strSettingData[i].StartsWith("\0\0")) strSettingData[i] = string.Empty;
+                if (strSettingData[i].StartsWith("\0\0", StringComparison.Ordinal)) strSettingData[i] = string.Empty;
 
             if (!(strSettingData[0].Equals(" ")))
                 objTrend.strSavePath = strSettingData[0];

@@ -207,10 +207,18 @@ namespace Dtm.Tests
                 Tick(1, false);
                 Tick(1, true);
                 Log(folder, 2600);
-                string[] logs = System.IO.Directory.GetFiles(folder).OrderBy(System.IO.File.GetCreationTime).ToArray();
+                string[] logs = System.IO.Directory.GetFiles(folder, "*.csv").OrderBy(System.IO.File.GetCreationTime).ToArray();
                 Assert.Equal(2, logs.Length);
 
                 Tool("History_Online");
+                string foreign = System.IO.Path.Combine(folder, "foreign.csv");
+                System.IO.File.WriteAllLines(foreign, new[] { "Other", "Time;A;;" });
+                ComDlg.Answers.Enqueue(foreign);
+                Dlg.Answers.Enqueue(DialogResult.OK);
+                Tool("Load");
+                Assert.Equal(new[] { "DTGTrend_LoadTrend: DTGTREND_CONFIG" }, Dlg.Shown);
+                Dlg.Shown.Clear();
+
                 ComDlg.Answers.Enqueue(logs[0]);
                 Tool("Load");
                 Assert.Equal(2, Chart.Series.Count);
@@ -342,6 +350,24 @@ namespace Dtm.Tests
             Field<DTGLabelTextUnit>(adjust, "txtSystemZeroCorrection").Text = "0.0125";
             Field<Button>(adjust, "btnWritesystemZero").PerformClick();
             Assert.Equal(0.0125f, _device.Read("FrontendCalcs_QmSystemZeroCorrection"));
+        }
+
+        [Fact]
+        public void SavedViewSettingsOfFewerThanFiveCurvesComeBackAndAreSavedOnClose()
+        {
+            _frame.CloseFunction(_frame.Windows.Keys.Single());
+            _dtm.Put("&&private&&UseDefaultSettings", false);
+            _dtm.Put("TrendView", "#/tmp/trend#0#0%0#1%2#0%2#");
+            var view = (Operate)_frame.Open("Operate");
+            var trend = Field<global::Trend.Trend>(Field<OperateValue>(view, "operateValue1"), "dtgTrend1");
+            Assert.Equal("/tmp/trend", Field<TextBox>(trend, "txtPath").Text);
+            Assert.False(Field<CheckBox>(Field<Control>(trend, "trendValues1"), "checkValue").Checked);
+            Assert.True(Field<CheckBox>(Field<Control>(trend, "trendValues2"), "checkValue").Checked);
+            Assert.Equal("DENSITY", Field<ComboBox>(Field<Control>(trend, "trendValues2"), "LabelCombo").Text);
+
+            Field<CheckBox>(Field<Control>(trend, "trendValues1"), "checkValue").CheckState = CheckState.Checked;
+            _frame.CloseFunction(_frame.Windows.Keys.Single());
+            Assert.Equal("#/tmp/trend#0#1%0#1%2#0%2#", _dtm.Store.SavedDataSet["TrendView"]);
         }
     }
 }
