@@ -669,8 +669,7 @@ namespace Trend
                 if (objTrend.chkLogToFile.Checked)
                     objTrend.objFileHelper.WriteToFile(strcsvContent.ToString());
 
-                // Keeps the latest timestamp for the next rescale and for the start of the next
-                // CSV row.
+                // Keeps the latest timestamp for the next rescale.
                 strCustomTimeValue = timeValue;
                 objTrend.chartControl1.Refresh();
             }
