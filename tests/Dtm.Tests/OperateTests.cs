@@ -89,11 +89,15 @@ namespace Dtm.Tests
             Call(Trend, "ToolBar_ItemClick", Chart.ToolBar.Items.First(i => i.Name == name), EventArgs.Empty);
         }
 
+        private static System.Collections.Generic.IList<ChartPoint> Points(ChartSeries series)
+        {
+            return (System.Collections.Generic.IList<ChartPoint>)typeof(ChartPointCollection)
+                .GetProperty("All", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(series.Points);
+        }
+
         private static double LastY(ChartSeries series)
         {
-            var points = (System.Collections.Generic.IList<ChartPoint>)typeof(ChartPointCollection)
-                .GetProperty("All", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(series.Points);
-            return points.Last().Y;
+            return Points(series).Last().Y;
         }
 
         [Fact]
@@ -368,6 +372,18 @@ namespace Dtm.Tests
             Field<CheckBox>(Field<Control>(trend, "trendValues1"), "checkValue").CheckState = CheckState.Checked;
             _frame.CloseFunction(_frame.Windows.Keys.Single());
             Assert.Equal("#/tmp/trend#0#1%0#1%2#0%2#", _dtm.Store.SavedDataSet["TrendView"]);
+        }
+
+        [Fact]
+        public void ACurveAtItsPointLimitLosesItsOldestPoints()
+        {
+            Tick(1, true);
+            DateTime first = DateTime.Now.AddHours(-12);
+            for (int i = 0; i < 39999; i++)
+                Chart.Series[0].Points.Add(first.AddSeconds(i), i);
+            Pump(1200);
+            Assert.Equal(20000, Points(Chart.Series[0])[0].Y);
+            Assert.Equal(250, LastY(Chart.Series[0]));
         }
     }
 }
