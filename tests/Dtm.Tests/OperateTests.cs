@@ -5,47 +5,23 @@ using System.Reflection;
 using System.Windows.Forms;
 using CYVAREX.Src.Operate;
 using DRAVEVIO.DTM500.Library;
-using Frame;
 using Syncfusion.Windows.Forms.Chart;
 using Xunit;
 
 namespace Dtm.Tests
 {
     /// <summary>Operate's jobs, opened as the Frame opens it, online.</summary>
-    public class OperateTests : IDisposable
+    public class OperateTests : FrameTest
     {
-        private readonly Device _device = Device.LoadDefault();
-        private readonly DRAVEVIO.DTM500.Library.Dtm _dtm;
-        private readonly MainWindow _frame;
         private readonly Operate _view;
 
-        public OperateTests()
+        public OperateTests() : base(DialogResult.OK, device => { })
         {
-            Dlg.Answers.Clear();
-            Dlg.Shown.Clear();
             ComDlg.Answers.Clear();
-            _dtm = new DRAVEVIO.DTM500.Library.Dtm(_device);
-            _frame = new MainWindow(_dtm);
-            _frame.Show();
             _dtm.Connect();
             _view = (Operate)_frame.Open("Operate");
             Assert.NotNull(_view);
             Pump(300);
-        }
-
-        public void Dispose()
-        {
-            foreach (string id in _frame.Windows.Keys.ToList())
-                _frame.CloseFunction(id);
-            _frame.Dispose();
-            _dtm.Close();
-            Dlg.Answers.Clear();
-            ComDlg.Answers.Clear();
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
         }
 
         private static void Call(object owner, string name, params object[] args)
