@@ -2706,6 +2706,11 @@ namespace CYVAREX.Src
     /// </summary>
     internal const float TREND_TEXT_FONT_SIZE = 8;
 
+    /// <summary>
+    /// Connect state item
+    /// </summary>
+    internal const string STR_SVD_CONNECT = "&&private&&Connect";
+
 
 
     #endregion

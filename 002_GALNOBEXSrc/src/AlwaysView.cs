@@ -86,6 +86,15 @@ namespace GALNOBEX.Src
                     NON_MINT_VERSION = 0x01,
                 }
 
+                // DO1 modes as Coordinator_digitalOut1Mode holds them; the easy setup pages the DO1
+                // output value page moves to (itself, pulses per unit, upper frequency, DO2 function);
+                // the values of &&private&&Connect.
+                public enum DO1Mode { Off = 0, On = 1, Pulse = 2, Frequency = 3 }
+
+                public enum EasySetUpNavIndex { DO1MODE = 9, DO1CUTOFF = 10, DO1FAULT = 12, Channel41 = 13 }
+
+                public enum ConnectState { Offline = 0, Online = 1 }
+
                 public enum MenuStatusMasks
                 {
                     Is_visible = 0x1,

@@ -1503,5 +1503,10 @@ namespace GALNOBEX.Src
         /// </summary>
         public static string SEQ_WRITE_DIAG_SIMLN_OFF = "WRITE_DIAG_SIMLN_OFF";
 
+        /// <summary>
+        /// CONNECT = Connect state
+        /// </summary>
+        public const string CONNECT = "&&private&&Connect";
+
     }
 }

@@ -69,12 +69,18 @@ namespace Frame
             ((Form)Activator.CreateInstance(type)).Show(this);
         }
 
-        /// <summary>The DTM's functions: the classes that implement IDtmActiveXControl, by name.</summary>
+        /// <summary>
+        /// The DTM's functions: the classes that implement IDtmActiveXControl, by name, less the Easy
+        /// Setup pages, which open inside the Easy Setup wizard.
+        /// </summary>
         private static Dictionary<string, Type> FunctionTypes()
         {
             Assembly assembly = Assembly.Load("CYVAREX");
-            return assembly.GetTypes().Where(t => typeof(IDtmActiveXControl).IsAssignableFrom(t) && !t.IsAbstract)
-                .OrderBy(t => t.Name).ToDictionary(t => t.Name, t => t);
+            Dictionary<string, Type> functions = assembly.GetTypes()
+                .Where(t => typeof(IDtmActiveXControl).IsAssignableFrom(t) && !t.IsAbstract && t.Namespace != EasySetupWizard.PAGE_NAMESPACE)
+                .ToDictionary(t => t.Name, t => t);
+            functions.Add("EasySetup", typeof(EasySetupWizard));
+            return functions.OrderBy(f => f.Key).ToDictionary(f => f.Key, f => f.Value);
         }
 
         private void AddButton(Control parent, string text, Action action)
@@ -102,8 +108,14 @@ namespace Frame
         private void UploadDownload(OnlineParameterizeRequest request)
         {
             var driver = (IUploadDownloadHandlingByDriver)_dtm.FetchStartAlwaysView();
-            GeneralCodes result = driver.Do(request, ok => Log(request + " finished: " + (ok ? "success" : "failure")), null);
+            GeneralCodes result = driver.Do(request, CompletionCallBack(request), null);
             Log(request + " requested: " + result);
+        }
+
+        /// <summary>The frame's callback for an upload or download: it logs the outcome.</summary>
+        private UploadDownloadCompletionCallBack CompletionCallBack(OnlineParameterizeRequest request)
+        {
+            return ok => Log(request + " finished: " + (ok ? "success" : "failure"));
         }
 
         /// <summary>Opens a function as FDT does: control, window, handle, then Init on this thread.</summary>
@@ -116,6 +128,9 @@ namespace Frame
                 return null;
             }
             var control = (Control)Activator.CreateInstance(type);
+            var wizard = control as EasySetupWizard;
+            if (wizard != null)
+                wizard.CompletionCallBack = CompletionCallBack(OnlineParameterizeRequest.EasySetup);
             var window = new Form { Text = function, ClientSize = control.Size };
             control.Dock = DockStyle.Fill;
             window.Controls.Add(control);

@@ -9,7 +9,6 @@ using Jigfdt.Fdt100;
 
 using DRAVEVIO.DTM500.Library;
 using GALNOBEX.Src;
-using DRAVEVIO.DTM500.Constants;
 
 namespace CYVAREX.Src.EasySetup
 {
@@ -247,7 +246,6 @@ namespace CYVAREX.Src.EasySetup
                 #endregion
 
                 #region Helper Class
-                DTMHelper.ObjSvItems = _objSvItems;
                 DTMHelper.AppletItemManager = _objAppManager;
                 DTMHelper.ObjAlwaysView = _objAlwaysView;
                 #endregion
@@ -256,6 +254,7 @@ namespace CYVAREX.Src.EasySetup
                 // Starting the form by name should call back into SetAppletItemManagRef, where the
                 // item list is built and the items are registered.
                 GeneralCodes genCode = _objAppManager.fncStartFormbyRef(ref _objIView, "CYVAREX.Src.EasySetup.EasySetupCurrentOutput1");
+                DTMHelper.ObjSvItems = _objSvItems;
                 #endregion
 
                 if (genCode != GeneralCodes.SUCCESS)
@@ -321,7 +320,7 @@ namespace CYVAREX.Src.EasySetup
         {
             if (_objAlwaysView != null)
             {
-                return _objAlwaysView.LoadResIcon(resourceId);
+                return (Icon)_objAlwaysView.LoadResIcon(resourceId);
             }
             return null;
         }
@@ -330,7 +329,7 @@ namespace CYVAREX.Src.EasySetup
         {
             if (_objAlwaysView != null)
             {
-                return _objAlwaysView.LoadResImage(resourceId);
+                return (Image)_objAlwaysView.LoadResImage(resourceId);
             }
             return null;
         }
@@ -648,11 +647,11 @@ namespace CYVAREX.Src.EasySetup
         }
         private void TransmitterTypeChanged()
         {
-            // The group is re-enabled first so that a change away from Virtual unlocks it again;
-            // only a Virtual transmitter leaves it disabled.
+            // The group is re-enabled first so that a change away from MINT unlocks it again;
+            // only a MINT transmitter leaves it disabled.
             grpCO1OutputValue.Enabled = true;
 
-            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.Virtual)
+            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
             {
                 grpCO1OutputValue.Enabled = false;
             }

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using Jigfdt.Fdt100;
 using GALNOBEX.Src;
 using DRAVEVIO.DTM500.Library;
-using DRAVEVIO.DTM500.Library.Classes.BDC;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Globalization;
@@ -316,12 +315,12 @@ namespace CYVAREX.Src.EasySetup
                     return false;
                 }
                 _objAppManager = _objFDTManagerRef.FetchAppletItemmanager();
-                DTMHelper.ObjSvItems = _objSvItems;
                 DTMHelper.AppletItemManager = _objAppManager;
                 DTMHelper.ObjAlwaysView = _objAlwaysView;
                 // The form name must match the full type name of this class. The start result has
                 // to be DD_SUCCESS, or Init reports false.
                 var viewStartResult = _objAppManager.fncStartFormbyRef(ref _objIView, @"CYVAREX.Src.EasySetup.EasySetupCurrentOutput2");
+                DTMHelper.ObjSvItems = _objSvItems;
                 if (viewStartResult != GeneralCodes.DD_SUCCESS)
                 {
                     return false;
@@ -739,7 +738,7 @@ namespace CYVAREX.Src.EasySetup
             // The group is re-enabled first so that a later change away from the disabled family
             // switches it back on. Without this reset it would stay disabled.
             grpCO2OutputValue.Enabled = true;
-            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.FLOWMASTER3_SERIES)
+            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
             {
                 // Only this one transmitter family disables the group. Every other type leaves it
                 // enabled.

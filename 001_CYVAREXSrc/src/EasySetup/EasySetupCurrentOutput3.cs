@@ -335,12 +335,12 @@ namespace CYVAREX.Src.EasySetup
 
                 // These static DTMHelper fields are what GetUIntObjectValue and
                 // UpdateOctetsSVDObject in the handlers below depend on.
-                DTMHelper.ObjSvItems = _objSvItems;
                 DTMHelper.AppletItemManager = this._objAppManager;
                 DTMHelper.ObjAlwaysView = this._objAlwaysView;
 
                 // The type name string must match this class's full name.
                 GeneralCodes eCode = this._objAppManager.fncStartFormbyRef(ref this._objIView, "CYVAREX.Src.EasySetup.EasySetupCurrentOutput3");
+                DTMHelper.ObjSvItems = _objSvItems;
 
                 if (GeneralCodes.NoError != eCode)
                 {
@@ -803,14 +803,14 @@ namespace CYVAREX.Src.EasySetup
         }
 
         /// <summary>
-        /// The group is enabled for any transmitter type other than Unknown.
+        /// The group is enabled for any transmitter type other than MINT.
         /// </summary>
         private void TransmitterTypeChanged()
         {
             // Each enable handler writes grpCO3OutputValue.Enabled outright, so the handler that
             // ran last decides the state.
             this.grpCO3OutputValue.Enabled =  true;
-            if (this._objAlwaysView.TransmitterTypeValue == GALNOBEX.Src.AlwaysView.TransmitterType.Unknown)
+            if (this._objAlwaysView.TransmitterTypeValue == GALNOBEX.Src.AlwaysView.TransmitterType.MINT_VERSION)
             {
                 this.grpCO3OutputValue.Enabled = false;
             }

@@ -13,7 +13,6 @@ using System.Security.AccessControl;
 using DRAVEVIO.DTM500.Library;
 using GALNOBEX.Src;
 using CYVAREX;
-using CYVAREX.Src.UIConfigurations;
 
 using Jigfdt.Fdt100;
 

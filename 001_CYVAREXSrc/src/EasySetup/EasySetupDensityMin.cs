@@ -354,7 +354,7 @@ namespace CYVAREX.Src.EasySetup
         Icon IResource.GetIconFromResource(string resourceId)
         {
             // This is null before Init and after Cleanup, like the text lookup.
-            return _objAlwaysView?.LoadResIcon(resourceId);
+            return (Icon)_objAlwaysView?.LoadResIcon(resourceId);
         }
 
         /// <summary>
@@ -364,7 +364,7 @@ namespace CYVAREX.Src.EasySetup
         /// <returns>Image</returns>
         Image IResource.GetImageFromResource(string resourceId)
         {
-            return _objAlwaysView?.LoadResImage(resourceId);
+            return (Image)_objAlwaysView?.LoadResImage(resourceId);
         }
 
         /// <summary>

@@ -4,9 +4,7 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Jigfdt.Fdt100;
 using DRAVEVIO.DTM500.Library;
-using DRAVEVIO.DTM500.Library.Extensions;
 using GALNOBEX.Src;
-using GALNOBEX.Src.IHelperInterface;
 
 namespace CYVAREX.Src.EasySetup
 {
@@ -169,7 +167,6 @@ namespace CYVAREX.Src.EasySetup
                 _objAppManager = _objFDTManagerRef.FetchAppletItemmanager();
                 //SAV needs access to objSvItems
                 //Used by Alwaysview class 
-                DTMHelper.ObjSvItems = _objSvItems;
                 DTMHelper.AppletItemManager = _objAppManager;
                 //SAV needs access to objAlwaysView
                 DTMHelper.ObjAlwaysView = _objAlwaysView;
@@ -177,6 +174,7 @@ namespace CYVAREX.Src.EasySetup
                 // The form is started by its full type name. Renaming the class or namespace needs
                 // the same change to this string.
                 var objReturn = _objAppManager.fncStartFormbyRef(ref _objIView, "CYVAREX.Src.EasySetup.EasySetupDo1Function");
+                DTMHelper.ObjSvItems = _objSvItems;
                 if (objReturn != GeneralCodes.OK)
                 {
                     return false;
@@ -589,9 +587,9 @@ namespace CYVAREX.Src.EasySetup
         void TransmitterTypeChanged()
         {
             grpFunction.Enabled = true;
-            // The output mode group is disabled for the Absolute transmitter type and enabled for
+            // The output mode group is disabled for the MINT transmitter type and enabled for
             // every other type.
-            if (_objAlwaysView.TransmitterTypeValue == GALNOBEX.Src.AlwaysView.TransmitterType.Absolute)
+            if (_objAlwaysView.TransmitterTypeValue == GALNOBEX.Src.AlwaysView.TransmitterType.MINT_VERSION)
             {
                 grpFunction.Enabled = false;
             }

@@ -304,15 +304,13 @@ namespace CYVAREX.Src.EasySetup
 
                 this._objAppManager = this._objFDTManagerRef.FetchAppletItemmanager();
 
-                // _objSvItems is set by SetAppletItemManagRef, so at this point it holds whatever
-                // that call produced, which may be null if it has not yet run.
-                DTMHelper.ObjSvItems = this._objSvItems;
                 DTMHelper.AppletItemManager = this._objAppManager;
                 DTMHelper.ObjAlwaysView = this._objAlwaysView;
 
                 // The form must be started before DensiMassOnOffChanged, which writes limit
                 // objects through DTMHelper.
                 GeneralCodes eRetVal =this._objAppManager.fncStartFormbyRef(ref _objIView, "CYVAREX.Src.EasySetup.EasySetupDo1OutputValue");
+                DTMHelper.ObjSvItems = this._objSvItems;
 
                 if (eRetVal != GeneralCodes.Ok)
                 {
@@ -484,10 +482,10 @@ namespace CYVAREX.Src.EasySetup
                         // step. DownloadOutputValue sets it to 1 before starting the sequence.
                         if (this._intActiveFlag == 0)
                         {
-                            // On ClientError the flag stays 1, so the next Next click skips the
+                            // While the sequence runs in background the flag stays 1, so the next Next click skips the
                             // download and moves on. Any other failure code still falls through to
                             // the move.
-                            if ((int)this.DownloadOutputValue() == (int)GeneralCodes.ClientError)
+                            if ((int)this.DownloadOutputValue() == (int)GeneralCodes.SequenceRunningInBackground)
                             {
                                 this.Enabled = true;
                                 this.Cursor = Cursors.Default;
@@ -827,9 +825,9 @@ namespace CYVAREX.Src.EasySetup
         private void TransmitterTypeChanged()
         {
             this.grpOutputValue.Enabled = true;
-            // A Configuration transmitter type disables the group, and every other type enables
+            // A MINT transmitter type disables the group, and every other type enables
             // it.
-            if (this._objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.Configuration)
+            if (this._objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
             {
                 this.grpOutputValue.Enabled = false;
             }
@@ -1012,13 +1010,13 @@ namespace CYVAREX.Src.EasySetup
             GeneralCodes enuGeneralCodes = this._objAlwaysView.StartSequence("EASYSETUP_OUTPUTVALUE");
             if (enuGeneralCodes != GeneralCodes.Ok)
             {
-                // The code and message pairs here are left as they stand. The caller only checks
-                // for ClientError.
-                if (enuGeneralCodes == GeneralCodes.DD_CMD_ALREADY_IN_PROGRESS)
+                // Only traced here. The caller only checks for a sequence running in
+                // background.
+                if (enuGeneralCodes == GeneralCodes.SequenceNotNeeded)
                 {
                     this._objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.InfoMessage, "There is no change in the values, Sequence is no needed!");
                 }
-                else if (enuGeneralCodes == GeneralCodes.ClientError)
+                else if (enuGeneralCodes == GeneralCodes.SequenceRunningInBackground)
                 {
                     this._objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.InfoMessage, "Sequence is running in background, Please Wait!");
                 }

@@ -289,15 +289,13 @@ namespace CYVAREX.Src.EasySetup
                     return false;
 
                 _objAppManager = _objFDTManagerRef.FetchAppletItemmanager();
-                // _objSvItems may still be null here; SetAppletItemManagRef assigns
-                // DTMHelper.objSvItems again once the items exist.
-                DTMHelper.ObjSvItems = _objSvItems;
                 DTMHelper.AppletItemManager = _objAppManager;
                 DTMHelper.ObjAlwaysView = _objAlwaysView;
                 // The view must be registered with the SV service before the form is started,
                 // since SetAppletItemManagRef is what builds _objSvItems.
                 var lResult = _objAppManager.fncStartFormbyRef(ref _objIView,
                                                                "CYVAREX.Src.EasySetup.EasySetupDo2Function");
+                DTMHelper.ObjSvItems = _objSvItems;
                 // Called before lResult is checked, so the DO2 limits are written even when
                 // starting the form reported a failure.
                 DigitalOutput1ModeChanged();
@@ -423,7 +421,7 @@ namespace CYVAREX.Src.EasySetup
         {
 
             // Picks the next wizard page. DO2 mode 1 always goes to page 14, ahead of any
-            // transmitter or option card check; otherwise a Pressure transmitter goes to 21, a
+            // transmitter or option card check; otherwise a MINT transmitter goes to 21, a
             // card value of 3 in either slot goes to 15, and anything else goes to 17.
             uint dioMode = DTMHelper.GetUIntObjectValue("DigitalOutput_DO2_Mode", false);
             if (dioMode == 1u)
@@ -434,7 +432,7 @@ namespace CYVAREX.Src.EasySetup
             {
                 // _objAlwaysView is dereferenced without a null check, so this relies on Init
                 // having fetched it.
-                if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.Pressure)
+                if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
                 {
                     nextControlIndex = 21;
                 }
@@ -684,7 +682,7 @@ namespace CYVAREX.Src.EasySetup
         {
             // The control is editable only in the DTMEdited connect state; any other state
             // disables it.
-            var connectVal = (ConnectState)Convert.ToInt16(_objSvItems.GetItemCurrentValue(DTMStringConstants.CONNECT), _objCurrentCulture);
+            var connectVal = (ConnectState)Convert.ToInt16(_objSvItems.GetItemCurrentValue(DTMConstants.STR_SVD_CONNECT), _objCurrentCulture);
             if (connectVal == ConnectState.DTMEdited)
             {
                 Enabled = true;
@@ -698,8 +696,8 @@ namespace CYVAREX.Src.EasySetup
         private void TransmitterTypeChanged()
         {
             grpDO2Function.Enabled = true;
-            // The group is enabled by default and disabled only for a Pressure transmitter.
-            if (this._objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.Pressure)
+            // The group is enabled by default and disabled only for a MINT transmitter.
+            if (this._objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
             {
                 grpDO2Function.Enabled = false;
             }

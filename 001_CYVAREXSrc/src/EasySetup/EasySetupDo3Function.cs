@@ -398,15 +398,13 @@ namespace CYVAREX.Src.EasySetup
                 this._objAppManager = this._objFDTManagerRef.FetchAppletItemmanager();
 
                 // Publishes the shared items to the static DTMHelper, which NextClickedinEasySetup
-                // and OptionCardSlotChanged read values through. The value stored is whatever
-                // _objSvItems holds at this point, so it is null unless SetAppletItemManagRef has
-                // already run.
-                DTMHelper.ObjSvItems = this._objSvItems;
+                // and OptionCardSlotChanged read values through.
                 DTMHelper.AppletItemManager = this._objAppManager;
                 DTMHelper.ObjAlwaysView = this._objAlwaysView;
 
                 //Request the form registration and it's display.
                 GeneralCodes objReturnCode = this._objAppManager.fncStartFormbyRef(ref this._objIView, "CYVAREX.Src.EasySetup.EasySetupDo3Function");
+                DTMHelper.ObjSvItems = this._objSvItems;
 
                 // Check whether the form registration and display is successful.
                 if (objReturnCode != GeneralCodes.OK)
@@ -934,10 +932,10 @@ namespace CYVAREX.Src.EasySetup
 
         private void TransmitterTypeChanged()
         {
-            // The group is enabled first and then disabled only for NonDIO transmitters, so every
+            // The group is enabled first and then disabled only for MINT transmitters, so every
             // other type leaves it usable.
             this.grpDOV1V2Mode.Enabled = true;
-            if (this._objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.NonDIO)
+            if (this._objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
             {
                 this.grpDOV1V2Mode.Enabled = false;
             }

@@ -283,15 +283,13 @@ namespace CYVAREX.Src.EasySetup
 
                 _objAppManager = _objFDTManagerRef.FetchAppletItemmanager();
 
-                // This is assigned before SetAppletItemManagRef creates _objSvItems in the start
-                // call below, so at this point it can still be null.
-                DTMHelper.ObjSvItems = _objSvItems;
                 DTMHelper.AppletItemManager = _objAppManager;
                 DTMHelper.ObjAlwaysView = _objAlwaysView;
 
                 // Starting the form is expected to call back into IView.SetAppletItemManagRef, so
                 // the view fields are filled in before this returns.
                 GeneralCodes returnResult = _objAppManager.fncStartFormbyRef(ref _objIView, "CYVAREX.Src.EasySetup.EasySetupDo5152Logic");
+                DTMHelper.ObjSvItems = _objSvItems;
                 if (returnResult != GeneralCodes.GENERAL_OK)
                 {
                     return false;
@@ -406,7 +404,7 @@ namespace CYVAREX.Src.EasySetup
         /// </summary>
         void IResource.NextClickedinEasySetup(ref int nextControlIndex, ref bool IsLastControl, ref bool isError)
         {
-            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.TransmitterType_N2TranPro)
+            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
             {
                 nextControlIndex = 21;
             }
@@ -667,7 +665,7 @@ namespace CYVAREX.Src.EasySetup
         {
             // The connect value is converted with the current page culture, so
             // SetAppletItemManagRef must already have run.
-            ConnectState connectState = (ConnectState)Convert.ToInt16(_objSvItems.GetItemCurrentValue(ParameterNameConstants.DEV_CONNECT), _objCurrentCulture);
+            ConnectState connectState = (ConnectState)Convert.ToInt16(_objSvItems.GetItemCurrentValue(DTMConstants.STR_SVD_CONNECT), _objCurrentCulture);
             if (connectState == ConnectState.Connect_On)
             {
                 Enabled = true;

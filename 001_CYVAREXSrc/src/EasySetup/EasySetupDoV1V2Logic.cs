@@ -322,15 +322,13 @@ namespace CYVAREX.Src.EasySetup
                 _objAppManager = _objFDTManagerRef.FetchAppletItemmanager();
 
                 // The shared helper is pointed at this page's objects before any DTMHelper call.
-                // _objSvItems is still null at this point unless the host has already called
-                // SetAppletItemManagRef.
-                DTMHelper.ObjSvItems = _objSvItems;
                 DTMHelper.AppletItemManager = _objAppManager;
                 DTMHelper.ObjAlwaysView = _objAlwaysView;
 
 
                 // The type name passed here must match this class's full name.
                 GeneralCodes code = _objAppManager.fncStartFormbyRef(ref _objIView, "CYVAREX.Src.EasySetup.EasySetupDoV1V2Logic");
+                DTMHelper.ObjSvItems = _objSvItems;
 
                 if (code != DRAVEVIO.DTM500.Library.GeneralCodes.CODE_OK)
                 {
@@ -847,9 +845,9 @@ namespace CYVAREX.Src.EasySetup
         private void TransmitterTypeChanged()
         {
             grpDOV1V2Logic.Enabled = true;   
-            // For the E3_Hart transmitter type the group is always disabled; every other type
+            // For the MINT transmitter type the group is always disabled; every other type
             // enables it again.
-            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.E3_Hart)
+            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
             {
                 grpDOV1V2Logic.Enabled = false;                
             }

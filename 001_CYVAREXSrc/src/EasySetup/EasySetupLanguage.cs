@@ -582,8 +582,8 @@ namespace CYVAREX.Src.EasySetup
         private void TransmitterTypeChanged()
         {
             grpLanguage.Enabled = true;
-            // The language group stays enabled for every transmitter type except None.
-            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.None)
+            // The language group stays enabled for every transmitter type except MINT.
+            if (_objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
             {
                 grpLanguage.Enabled = false;
             }

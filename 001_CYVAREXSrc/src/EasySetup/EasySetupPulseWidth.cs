@@ -473,8 +473,8 @@ namespace CYVAREX.Src.EasySetup
         private void TransmitterTypeChanged()
         {
             this.grpPulseWidth.Enabled = true;
-            // The group is enabled for every transmitter type except NotExistingDevice.
-            if (this._objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.NotExistingDevice)
+            // The group is enabled for every transmitter type except MINT.
+            if (this._objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
             {
                 this.grpPulseWidth.Enabled = false;
             }

@@ -292,12 +292,12 @@ namespace CYVAREX.Src.EasySetup
                 // Get the Applet Manager Reference.
                 _objAppManager = _objFDTManagerRef.FetchAppletItemmanager();
 
-                DTMHelper.ObjSvItems = _objSvItems;
                 DTMHelper.AppletItemManager = _objAppManager;
                 DTMHelper.ObjAlwaysView = _objAlwaysView;
 
                 // Start the View Form
                 DRAVEVIO.DTM500.Library.GeneralCodes retValue = _objAppManager.fncStartFormbyRef(ref _objIView, "CYVAREX.Src.EasySetup.EasySetupPulsesPerUnit");
+                DTMHelper.ObjSvItems = _objSvItems;
 
                 if (retValue != DRAVEVIO.DTM500.Library.GeneralCodes.OK)
                 {
@@ -438,7 +438,7 @@ namespace CYVAREX.Src.EasySetup
                 //Control data state is checked here and given to Dtg base class for further action
                 DRAVEVIO.DTM500.Library.DataState ctrlItmModifiedState = dtgCtrlItemHandler1.ControlDataModifiedStatus();
 
-                if (ctrlItmModifiedState == DRAVEVIO.DTM500.Library.DataState.Modified)
+                if (ctrlItmModifiedState == DRAVEVIO.DTM500.Library.DataState.InValidData)
                 {
                     Enabled = true;
                     Cursor = System.Windows.Forms.Cursors.Default;
@@ -448,7 +448,7 @@ namespace CYVAREX.Src.EasySetup
                 }
 
                 // commiting the data
-                if (ctrlItmModifiedState == DRAVEVIO.DTM500.Library.DataState.Local)
+                if (ctrlItmModifiedState == DRAVEVIO.DTM500.Library.DataState.Modified)
                 {
                     dtgCtrlItemHandler1.CommitDataChanges();
 
@@ -772,7 +772,7 @@ namespace CYVAREX.Src.EasySetup
         {
             grpPulsesPerUnit.Enabled = true;
 
-            if (_objAlwaysView.TransmitterTypeValue == GALNOBEX.Src.AlwaysView.TransmitterType.SmartLinear)
+            if (_objAlwaysView.TransmitterTypeValue == GALNOBEX.Src.AlwaysView.TransmitterType.MINT_VERSION)
             {
                 grpPulsesPerUnit.Enabled = false;
             }

@@ -405,6 +405,7 @@ namespace CYVAREX.Src.EasySetup
                 // The item collection is created here, not in Init, so Init only passes it to
                 // DTMHelper if the host has already called this method during fncStartFormbyRef.
                 _objSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
+                _intViewHandle = lViewHandle;
                 new DTGSequenceManager(_objSvItems);
                 // Get Current culture
                 _objCurrentCulture = new CultureInfo(_objAlwaysView.GetCountryCode);

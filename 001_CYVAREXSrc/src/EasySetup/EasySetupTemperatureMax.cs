@@ -1,5 +1,4 @@
 using DRAVEVIO.DTM500.Library;
-using DRAVEVIO.DTM500.Library.ComClasses;
 using GALNOBEX;
 using GALNOBEX.Src;
 using Jigfdt.Fdt100;

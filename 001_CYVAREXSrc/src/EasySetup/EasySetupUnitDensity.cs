@@ -510,7 +510,7 @@ namespace CYVAREX.Src.EasySetup
         /// </summary>
         void IResource.NextClickedinEasySetup(ref int nextControlIndex, ref bool isLastControl, ref bool isError)
         {
-            // Sequence for one Next press: SendFailed keeps the wizard at index 5 without marking
+            // Sequence for one Next press: SendFailed keeps the wizard at index 4 without marking
             // the move. Modified data is committed and the download started once. A sequence that
             // is still running sends the wizard to index 4 with the flag set to 1, so the next
             // Next moves on without a new download. Unmodified data moves on straight away.
@@ -524,7 +524,7 @@ namespace CYVAREX.Src.EasySetup
                     // to have changed while the step ran.
                     this.Enabled = true;
                     this.Cursor = Cursors.Default;
-                    nextControlIndex = 5;
+                    nextControlIndex = 4;
                     isLastControl = false;
                     return;
                 }

@@ -417,7 +417,7 @@ namespace CYVAREX.Src.EasySetup
         /// <returns>text fetched from resource file</returns>
         Icon IResource.GetIconFromResource(string resourceId)
         {
-            return (_objAlwaysView == null) ? null : _objAlwaysView.LoadResIcon(resourceId);
+            return (_objAlwaysView == null) ? null : (Icon)_objAlwaysView.LoadResIcon(resourceId);
         }
 
         /// <summary>
@@ -428,7 +428,7 @@ namespace CYVAREX.Src.EasySetup
         /// <returns>text fetched from resource file</returns>
         Image IResource.GetImageFromResource(string resourceId)
         {
-            return (_objAlwaysView == null) ? null : _objAlwaysView.LoadResImage(resourceId);
+            return (_objAlwaysView == null) ? null : (Image)_objAlwaysView.LoadResImage(resourceId);
         }
 
         /// <summary>
@@ -796,7 +796,7 @@ namespace CYVAREX.Src.EasySetup
             {
                 // Every result other than SUCCESS is only traced here; the caller decides from the
                 // returned code.
-                if (enmSequenceInvokeStatus == GeneralCodes.SEQ_OPERATION_IN_PROGRESS)
+                if (enmSequenceInvokeStatus == GeneralCodes.SequenceNotNeeded)
                 {
                     _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.OK, "There is no change in the values, Sequence is no needed!");
                 }

@@ -118,6 +118,14 @@ namespace DRAVEVIO.DTM500.Library
         DirtyValidated = 2,
     }
 
+    /// <summary>A notification's state: 0 when nothing changed.</summary>
+    public enum ItemAction { ACTION_NONE = 0 }
+
+    public enum NotifyStateInfo { SpNotifyStatus = 0 }
+
+    /// <summary>A registered item's refresh, as the cycle time argument.</summary>
+    public enum ControlValueID { dtgViewRefreshCyclical = Refresh.CONTINUOUS }
+
     public enum DatasetComparisonStatusFlag { Equal, NotEqual }
 
     public enum DeviceStatusFlag { Ok, Failure }

@@ -31,6 +31,16 @@ namespace DRAVEVIO.DTM500.Library
 
         public IAppletItemManager AppletItemManager { get; private set; }
 
+        public DTGSVItem Register(DataTypeId type, string name)
+        {
+            return Register(type, name, false, 0, DTGSVItemType.MODIFIABLE);
+        }
+
+        public DTGSVItem Register(DataTypeId type, string name, bool shadow)
+        {
+            return Register(type, name, shadow, 0, DTGSVItemType.MODIFIABLE);
+        }
+
         public DTGSVItem Register(DataTypeId type, string name, bool shadow, DTGSVItemType itemType)
         {
             return Register(type, name, shadow, 0, itemType);
