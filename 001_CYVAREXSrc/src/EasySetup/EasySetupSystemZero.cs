@@ -614,6 +614,7 @@ namespace CYVAREX.Src.EasySetup
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
+            ((IRegUnregister)txtSystemZeroCorrection).CommitParameterChange();
             _objAlwaysView.ForceSequence("WriteSystemZero");
         }
     }

@@ -141,7 +141,12 @@ namespace DRAVEVIO.DTM500.Library
             }
         }
 
-        /// <summary>Goes where the page says; it stays where the page names itself, reports an error or holds an invalid value.</summary>
+        /// <summary>
+        /// Goes where the page says; it stays where the page names itself, reports an error or holds
+        /// an invalid value. The page is asked twice, as the pages expect: first it commits and sends
+        /// what it sends itself, then the container commits the page's other edits, and the second
+        /// answer (a page that moved on the first time leaves it as it was) routes on those values.
+        /// </summary>
         public void Next()
         {
             if (Page == null)
@@ -156,6 +161,9 @@ namespace DRAVEVIO.DTM500.Library
                 _finish.Enabled = true;
             }
             if (isError || next == PageIndex || !CommitPage())
+                return;
+            ((IResource)Page).NextClickedinEasySetup(ref next, ref isLast, ref isError);
+            if (isError || next == PageIndex)
                 return;
             _visited.Push(PageIndex);
             if (!ShowPage(next))
