@@ -482,9 +482,9 @@ namespace CYVAREX.Src.EasySetup
                         // step. DownloadOutputValue sets it to 1 before starting the sequence.
                         if (this._intActiveFlag == 0)
                         {
-                            // While the sequence runs in background the flag stays 1, so the next Next click skips the
-                            // download and moves on. Any other failure code still falls through to
-                            // the move.
+                            // While the sequence runs in background the flag stays 1, so the next
+                            // Next click skips the download and moves on. Any other failure code
+                            // still falls through to the move.
                             if ((int)this.DownloadOutputValue() == (int)GeneralCodes.SequenceRunningInBackground)
                             {
                                 this.Enabled = true;
