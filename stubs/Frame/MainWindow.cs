@@ -118,7 +118,7 @@ namespace Frame
             return ok => Log(request + " finished: " + (ok ? "success" : "failure"));
         }
 
-        /// <summary>Opens a function as FDT does: control, window, handle, then Init on this thread.</summary>
+        /// <summary>Opens a function as FDT does: control, window, handle, then Init on this thread; returns once it is shown.</summary>
         public IDtmActiveXControl Open(string function)
         {
             Type type;
@@ -151,6 +151,8 @@ namespace Frame
                 return null;
             }
             window.Show(this);
+            // As a frame back in its message loop: the view's first notifications arrive.
+            Application.DoEvents();
             return (IDtmActiveXControl)control;
         }
     }

@@ -18,8 +18,15 @@ namespace Dtm.Tests
         private MainWindow _frame;
         private EasySetupWizard _wizard;
 
+        public EasySetupTests()
+        {
+            Dlg.Answers.Clear();
+            Dlg.Shown.Clear();
+        }
+
         public void Dispose()
         {
+            Dlg.Answers.Clear();
             if (_frame == null)
                 return;
             foreach (string id in _frame.Windows.Keys.ToList())
@@ -37,6 +44,19 @@ namespace Dtm.Tests
             _dtm.Connect();
             _wizard = (EasySetupWizard)_frame.Open("EasySetup");
             Assert.Equal(2, _wizard.PageIndex);
+        }
+
+        /// <summary>Presses Next or Back; as back in the frame's message loop, the page's first notifications arrive.</summary>
+        private void Next()
+        {
+            _wizard.Next();
+            Application.DoEvents();
+        }
+
+        private void Back()
+        {
+            _wizard.Back();
+            Application.DoEvents();
         }
 
         private static T Field<T>(object owner, string name)
@@ -73,7 +93,7 @@ namespace Dtm.Tests
                 Action enter;
                 if (onPage != null && onPage.TryGetValue(_wizard.PageIndex, out enter))
                     enter();
-                _wizard.Next();
+                Next();
                 route.Add(_wizard.PageIndex);
             }
             return route;
@@ -115,7 +135,7 @@ namespace Dtm.Tests
             foreach (var unit in units)
             {
                 Enter(unit.Item1, unit.Item3);
-                _wizard.Next();
+                Next();
                 Assert.Equal(unit.Item3, _device.Read(unit.Item2));
                 Assert.Equal(unit.Item4, _dtm.Store.SequenceLog.Last());
             }
@@ -137,10 +157,10 @@ namespace Dtm.Tests
             Open();
             Assert.False(Control<GroupBox>("grpProgUnitQm").Enabled);
             Enter("cboUnitQm", 254);
-            _wizard.Next();
+            Next();
             Assert.Equal(254, _device.Read("FrontendCalcs_MassFlowValuesUnits"));
             Assert.Equal("t/d", _dtm.Get("CustomUnit_Qm"));
-            _wizard.Back();
+            Back();
             Assert.True(Control<GroupBox>("grpProgUnitQm").Enabled);
         }
 
@@ -189,7 +209,7 @@ namespace Dtm.Tests
             Walk(new Dictionary<int, Action> { { 21, () => Enter("txtQmMax", 5000) } });
             Assert.Equal(21, _wizard.PageIndex);
             Enter("txtQmMax", 900);
-            _wizard.Next();
+            Next();
             Assert.Equal(22, _wizard.PageIndex);
         }
 
@@ -197,8 +217,8 @@ namespace Dtm.Tests
         public void UnitDensityStaysOnItsOwnPageWithAnInvalidEntry()
         {
             Open();
-            _wizard.Next();
-            _wizard.Next();
+            Next();
+            Next();
             Assert.Equal(4, _wizard.PageIndex);
             Enter("txtProgUnitFactorDensity", "abc");
             int next = -1;
@@ -212,12 +232,15 @@ namespace Dtm.Tests
         {
             Open();
             Walk();
+            Dlg.Answers.Enqueue(DialogResult.OK);
             Control<Button>("btnAutoAdjust").PerformClick();
+            Application.DoEvents();
             List<string> log = _dtm.Store.SequenceLog;
             Assert.Equal(new[] { "StartUserAdjust", "READPROGRESSTIMER", "Upload_AdjustSetValues" },
                 log.Where(s => s == "StartUserAdjust" || s == "READPROGRESSTIMER" || s == "Upload_AdjustSetValues"));
             Assert.Equal(100, Control<BarControl>("barControlSysZeroAdj").Value);
             Assert.True(Control<Button>("btnWritesystemZero").Enabled);
+            Assert.Equal("Message: FEX_Zero_Adjust_Error", Dlg.Shown.Last());
 
             Enter("txtSystemZeroCorrection", 0.25);
             Control<Button>("btnWritesystemZero").PerformClick();
