@@ -1,52 +1,32 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
 using FEX300EXT;
-using Frame;
 using Xunit;
 
 namespace Dtm.Tests
 {
-    /// <summary>Easy Setup's jobs, through the wizard as the Frame opens it.</summary>
-    public class EasySetupTests : IDisposable
+    /// <summary>Easy Setup's jobs, through the wizard as the Frame opens it, online with the device.</summary>
+    public class EasySetupTests : FrameTest
     {
-        private readonly Device _device = Device.LoadDefault();
-        private DRAVEVIO.DTM500.Library.Dtm _dtm;
-        private MainWindow _frame;
         private EasySetupWizard _wizard;
 
-        public EasySetupTests()
+        public EasySetupTests() : base(DialogResult.OK, device => { })
         {
-            Dlg.Answers.Clear();
-            Dlg.Shown.Clear();
         }
 
-        public void Dispose()
-        {
-            Dlg.Answers.Clear();
-            if (_frame == null)
-                return;
-            foreach (string id in _frame.Windows.Keys.ToList())
-                _frame.CloseFunction(id);
-            _frame.Dispose();
-            _dtm.Close();
-        }
-
-        /// <summary>Goes online and opens the wizard on its first page.</summary>
+        /// <summary>Goes online, reads the device into the data set and opens the wizard on its first page.</summary>
         private void Open()
         {
-            _dtm = new DRAVEVIO.DTM500.Library.Dtm(_device);
-            _frame = new MainWindow(_dtm);
-            _frame.Show();
             _dtm.Connect();
+            ((IUploadDownloadHandlingByDriver)_dtm.FetchStartAlwaysView()).Do(OnlineParameterizeRequest.Upload, null, null);
             _wizard = (EasySetupWizard)_frame.Open("EasySetup");
             Assert.Equal(2, _wizard.PageIndex);
         }
 
-        /// <summary>Presses Next or Back; as back in the frame's message loop, the page's first notifications arrive.</summary>
+        /// <summary>Presses Next or Back; back in the frame's message loop, the page's first notifications arrive.</summary>
         private void Next()
         {
             _wizard.Next();
@@ -57,11 +37,6 @@ namespace Dtm.Tests
         {
             _wizard.Back();
             Application.DoEvents();
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
         }
 
         private T Control<T>(string name)
