@@ -63,7 +63,7 @@ namespace DRAVEVIO.DTM500.Library
 
         public Control Page { get; private set; }
 
-        public static Type PageType(int index)
+        private static Type PageType(int index)
         {
             return index < 0 || index >= PageNames.Length || PageNames[index] == null
                 ? null : Type.GetType(PAGE_NAMESPACE + ".EasySetup" + PageNames[index] + ", CYVAREX");
