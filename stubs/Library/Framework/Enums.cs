@@ -125,6 +125,14 @@ namespace DRAVEVIO.DTM500.Library
     /// <summary>The connect item's states as the trend reads them.</summary>
     public enum ConnectStates { NotConnectedToDevice = 0, ConnectIsSet = 1 }
 
+    /// <summary>A notification's state: 0 when nothing changed.</summary>
+    public enum ItemAction { ACTION_NONE = 0 }
+
+    public enum NotifyStateInfo { SpNotifyStatus = 0 }
+
+    /// <summary>A registered item's refresh, as the cycle time argument.</summary>
+    public enum ControlValueID { dtgViewRefreshCyclical = Refresh.CONTINUOUS }
+
     /// <summary>Flags of a notification's state info that tell a view to ignore it.</summary>
     [System.Flags]
     public enum StateInfo { SETTINGDEFAULTDEVICE = 8, UPDATINGDDS = 16 }
