@@ -236,7 +236,7 @@ namespace Syncfusion.Windows.Forms.Chart
                     x = plot.Left - AXIS_WIDTH;
                 }
                 bands[yAxes[i]] = band;
-                DrawYAxis(g, yAxes[i], new Rectangle(x, band.Top, AXIS_WIDTH, band.Height), band, font, gray);
+                DrawYAxis(g, yAxes[i], new Rectangle(x, band.Top, AXIS_WIDTH, band.Height), band, font, gray, stacked && i > 0);
             }
             int above = 0, below = 0;
             foreach (ChartAxis axis in xAxes)
@@ -279,7 +279,8 @@ namespace Syncfusion.Windows.Forms.Chart
             }
         }
 
-        private void DrawYAxis(Graphics g, ChartAxis axis, Rectangle strip, Rectangle band, Font font, bool gray)
+        /// <param name="below">Whether the axis is stacked below another: its top label is left to that one.</param>
+        private void DrawYAxis(Graphics g, ChartAxis axis, Rectangle strip, Rectangle band, Font font, bool gray, bool below)
         {
             double min, max;
             YRange(axis, out min, out max);
@@ -301,7 +302,8 @@ namespace Syncfusion.Windows.Forms.Chart
                         g.DrawLine(grid, band.Left, y, band.Right, y);
                     string label = value.ToString("G4", CultureInfo.CurrentCulture);
                     SizeF size = g.MeasureString(label, font);
-                    g.DrawString(label, font, text, strip.Right - 6 - size.Width, y - size.Height / 2);
+                    if (!below || y - size.Height / 2 >= band.Top)
+                        g.DrawString(label, font, text, strip.Right - 6 - size.Width, y - size.Height / 2);
                 }
                 if (!string.IsNullOrEmpty(axis.Title))
                 {
@@ -323,7 +325,12 @@ namespace Syncfusion.Windows.Forms.Chart
             double step = time && axis.DateTimeRange != null ? axis.DateTimeRange.StepDays : (max - min) / 5;
             if (step <= 0)
                 step = (max - min) / 5;
-            while ((max - min) / step > 8)
+            string format = string.IsNullOrEmpty(axis.DateTimeFormat) ? "g" : axis.DateTimeFormat;
+            Func<double, string> text = v => time ? DateTime.FromOADate(v).ToString(format, CultureInfo.CurrentCulture) : v.ToString("G4", CultureInfo.CurrentCulture);
+            // Labels in one row (two when they may take rows by turns) must not overlap.
+            float labelWidth = g.MeasureString(text(max), font).Width + 8;
+            int rows = !axis.OpposedPosition && axis.LabelIntersectAction == ChartLabelIntersectAction.MultipleRows ? 2 : 1;
+            while ((max - min) / step > 8 || (max - min) / step * labelWidth > strip.Width * rows)
                 step *= 2;
             Color color = Shade(axis.LineType.ForeColor == Color.White ? Color.Black : axis.LineType.ForeColor, gray);
             int lineY = axis.OpposedPosition ? strip.Bottom - 1 : strip.Top;
@@ -338,10 +345,9 @@ namespace Syncfusion.Windows.Forms.Chart
                     g.DrawLine(pen, x, lineY, x, lineY + (axis.OpposedPosition ? -4 : 4));
                     if (axis.DrawGrid)
                         g.DrawLine(grid, x, plot.Top, x, plot.Bottom);
-                    string label = time ? DateTime.FromOADate(value).ToString(string.IsNullOrEmpty(axis.DateTimeFormat) ? "g" : axis.DateTimeFormat, CultureInfo.CurrentCulture)
-                        : value.ToString("G4", CultureInfo.CurrentCulture);
+                    string label = text(value);
                     SizeF size = g.MeasureString(label, font);
-                    float textY = axis.OpposedPosition ? lineY - 5 - size.Height : lineY + 5 + (i % 2) * (axis.LabelIntersectAction == ChartLabelIntersectAction.MultipleRows ? size.Height : 0);
+                    float textY = axis.OpposedPosition ? lineY - 5 - size.Height : lineY + 5 + (i % rows) * size.Height;
                     g.DrawString(label, font, Brushes.Black, Math.Max(strip.Left - size.Width / 2, Math.Min(x - size.Width / 2, strip.Right - size.Width / 2)), textY);
                 }
             }
