@@ -426,8 +426,9 @@ namespace DRAVEVIO.DTM500.Library
         private System.Windows.Forms.Timer _cycleTimer;
 
         /// <summary>
-        /// Reads an item from the device every cycle while connected, for as long as its owner (a
-        /// view handle or a bound control) asks; the timer runs on the thread that asked first.
+        /// A cyclic item that is also read from the device every cycle while connected, for as long
+        /// as its owner (a view handle or a bound control) asks; the timer runs on the thread that
+        /// asked first.
         /// </summary>
         public void StartCyclicRead(AppletItem item, object owner, int cycleTime)
         {
@@ -435,39 +436,41 @@ namespace DRAVEVIO.DTM500.Library
                 return;
             StopCyclicRead(owner, item);
             _cyclicReads.Add(new CyclicRead { Owner = owner, Item = item, Cycle = cycleTime });
+            RegisterCyclic(item.Name);
             if (_cycleTimer == null)
             {
                 _cycleTimer = new System.Windows.Forms.Timer { Interval = CYCLE_MS };
-                _cycleTimer.Tick += (s, e) => ReadCyclicItems(false);
+                _cycleTimer.Tick += (s, e) => ReadCyclicItems();
                 _cycleTimer.Start();
             }
         }
 
-        /// <summary>Stops the owner's cyclic read of the item, or of all its items when item is null.</summary>
+        /// <summary>Stops the owner's cyclic read of the item, or of all its items when item is null; the last one stops the timer.</summary>
         public void StopCyclicRead(object owner, AppletItem item)
         {
             _cyclicReads.RemoveAll(r => Equals(r.Owner, owner) && (item == null || r.Item == item));
+            if (_cyclicReads.Count == 0 && _cycleTimer != null)
+            {
+                _cycleTimer.Dispose();
+                _cycleTimer = null;
+            }
         }
 
         /// <summary>
-        /// Reads the cyclic items that are due (all of them when now is set) from the device into
-        /// the device side and the data set; views and controls hear of the values that changed.
+        /// Reads the timed cyclic items that are due from the device; views and controls hear of the
+        /// values that changed.
         /// </summary>
-        public void ReadCyclicItems(bool now)
+        private void ReadCyclicItems()
         {
             if (!IsConnected)
                 return;
             foreach (CyclicRead read in _cyclicReads.ToList())
             {
                 read.Elapsed += 1;
-                if (!now && read.Elapsed < read.Cycle)
+                if (read.Elapsed < read.Cycle)
                     continue;
                 read.Elapsed = 0;
-                object value = Device.Read(read.Item.Name);
-                if (value == null)
-                    continue;
-                SetShadow(read.Item, value);
-                SetCurrent(read.Item, value);
+                ReadFromDevice(read.Item);
             }
         }
         #endregion
@@ -564,11 +567,18 @@ namespace DRAVEVIO.DTM500.Library
         public void RegisterCyclic(string name)
         {
             _cyclic.Add(name);
-            if (!IsConnected)
+            if (IsConnected)
+                ReadFromDevice(Resolve(name));
+        }
+
+        /// <summary>Reads a device value into the data set and the device side alike (an item the device lacks stays).</summary>
+        private void ReadFromDevice(AppletItem item)
+        {
+            object value = Device.Read(item.Name);
+            if (value == null)
                 return;
-            AppletItem item = Resolve(name);
-            SetCurrent(item, Device.Read(name));
-            SetShadow(item, Device.Read(name));
+            SetCurrent(item, value);
+            SetShadow(item, value);
         }
 
         /// <summary>Copies the shadow values (as the device last gave them) into the data set.</summary>
