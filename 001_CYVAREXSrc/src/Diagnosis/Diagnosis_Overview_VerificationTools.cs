@@ -8,7 +8,6 @@ using System.Text;
 using GALNOBEX.Src;
 using DRAVEVIO.DTM500.Library;
 using System.Collections.Generic;
-using CYVAREX.Src.Transmitter;
 using System.Diagnostics;
 using System.IO;
 using System.Xml;
@@ -586,15 +585,15 @@ namespace CYVAREX.Src.Diagnosis
                         // and the root.
                         if (radChildNode.ImageIndex == 1)
                         {
-                            radChildNode.ImageIndex = (int)ImageListIconIndex.DeviceOK;
-                            radChildNode.SelectedImageIndex = (int)ImageListIconIndex.DeviceOK;
-                            radNode.ImageIndex = (int)ImageListIconIndex.DeviceOK;
-                            radNode.SelectedImageIndex = (int)ImageListIconIndex.DeviceOK;
+                            radChildNode.ImageIndex = (int)ImageListIconIndex.Ok;
+                            radChildNode.SelectedImageIndex = (int)ImageListIconIndex.Ok;
+                            radNode.ImageIndex = (int)ImageListIconIndex.Ok;
+                            radNode.SelectedImageIndex = (int)ImageListIconIndex.Ok;
                         }
                         if (radRootNode.ImageIndex == 1)
                         {
-                            radRootNode.ImageIndex = (int)ImageListIconIndex.DeviceOK;
-                            radRootNode.SelectedImageIndex = (int)ImageListIconIndex.DeviceOK;
+                            radRootNode.ImageIndex = (int)ImageListIconIndex.Ok;
+                            radRootNode.SelectedImageIndex = (int)ImageListIconIndex.Ok;
                         }
                         // Tag holds the SimulationValue read from the configuration file. When
                         // several nodes are checked, the last one in tree order decides the value
@@ -604,10 +603,10 @@ namespace CYVAREX.Src.Diagnosis
                     else if (radChildNode.Nodes.Count > 0 && radChildNode.ImageIndex == 1)
                     {
                         radChildNode.Nodes.Clear();
-                        radChildNode.ImageIndex = (int)ImageListIconIndex.DeviceOK;
-                        radChildNode.SelectedImageIndex = (int)ImageListIconIndex.DeviceOK;
-                        radNode.ImageIndex = (int)ImageListIconIndex.DeviceOK;
-                        radNode.SelectedImageIndex = (int)ImageListIconIndex.DeviceOK;
+                        radChildNode.ImageIndex = (int)ImageListIconIndex.Ok;
+                        radChildNode.SelectedImageIndex = (int)ImageListIconIndex.Ok;
+                        radNode.ImageIndex = (int)ImageListIconIndex.Ok;
+                        radNode.SelectedImageIndex = (int)ImageListIconIndex.Ok;
 
                     }
                 }
@@ -819,10 +818,10 @@ namespace CYVAREX.Src.Diagnosis
 
                 // Category icons restart at OK on each pass and are raised again by every
                 // simulated condition.
-                radCategory1.ImageIndex = (int)ImageListIconIndex.DeviceOK;
-                radCategory2.ImageIndex = (int)ImageListIconIndex.DeviceOK;
-                radCategory3.ImageIndex = (int)ImageListIconIndex.DeviceOK;
-                radCategory4.ImageIndex = (int)ImageListIconIndex.DeviceOK;
+                radCategory1.ImageIndex = (int)ImageListIconIndex.Ok;
+                radCategory2.ImageIndex = (int)ImageListIconIndex.Ok;
+                radCategory3.ImageIndex = (int)ImageListIconIndex.Ok;
+                radCategory4.ImageIndex = (int)ImageListIconIndex.Ok;
 
                 bool blnState;
                 Hashtable htConditionDetails = new Hashtable();
@@ -902,8 +901,8 @@ namespace CYVAREX.Src.Diagnosis
                                             {
                                                 radTriggeredChildNode.Nodes.Clear();
                                             }
-                                            radTriggeredChildNode.ImageIndex = (int)ImageListIconIndex.DeviceOK;
-                                            radTriggeredChildNode.SelectedImageIndex = (int)ImageListIconIndex.DeviceOK;
+                                            radTriggeredChildNode.ImageIndex = (int)ImageListIconIndex.Ok;
+                                            radTriggeredChildNode.SelectedImageIndex = (int)ImageListIconIndex.Ok;
                                         }
                                         break;
                                     case "DIAG_ELECTRONICS":
@@ -950,8 +949,8 @@ namespace CYVAREX.Src.Diagnosis
                                             {
                                                 radTriggeredChildNode.Nodes.Clear();
                                             }
-                                            radTriggeredChildNode.ImageIndex = (int)ImageListIconIndex.DeviceOK;
-                                            radTriggeredChildNode.SelectedImageIndex = (int)ImageListIconIndex.DeviceOK;
+                                            radTriggeredChildNode.ImageIndex = (int)ImageListIconIndex.Ok;
+                                            radTriggeredChildNode.SelectedImageIndex = (int)ImageListIconIndex.Ok;
                                         }
                                         break;
                                     case "DIAG_CONFIGURATION":
@@ -998,8 +997,8 @@ namespace CYVAREX.Src.Diagnosis
                                             {
                                                 radTriggeredChildNode.Nodes.Clear();
                                             }
-                                            radTriggeredChildNode.ImageIndex = (int)ImageListIconIndex.DeviceOK;
-                                            radTriggeredChildNode.SelectedImageIndex = (int)ImageListIconIndex.DeviceOK;
+                                            radTriggeredChildNode.ImageIndex = (int)ImageListIconIndex.Ok;
+                                            radTriggeredChildNode.SelectedImageIndex = (int)ImageListIconIndex.Ok;
                                         }
                                         break;
                                     case "DIAG_OPERATION":
@@ -1046,8 +1045,8 @@ namespace CYVAREX.Src.Diagnosis
                                             {
                                                 radTriggeredChildNode.Nodes.Clear();
                                             }
-                                            radTriggeredChildNode.ImageIndex = (int)ImageListIconIndex.DeviceOK;
-                                            radTriggeredChildNode.SelectedImageIndex = (int)ImageListIconIndex.DeviceOK;
+                                            radTriggeredChildNode.ImageIndex = (int)ImageListIconIndex.Ok;
+                                            radTriggeredChildNode.SelectedImageIndex = (int)ImageListIconIndex.Ok;
                                         }
                                         break;
                                     default: break;
@@ -1118,26 +1117,26 @@ namespace CYVAREX.Src.Diagnosis
 
                 // Health starts at OK on each rebuild and is raised by each active condition. A
                 // word with no bits set therefore reports OK.
-                radRootNode.ImageIndex = (int)ImageListIconIndex.DeviceOK;
+                radRootNode.ImageIndex = (int)ImageListIconIndex.Ok;
                 if (radCategory1.Nodes.Count > 0)
                 {
                     radCategory1.Nodes.Clear();
-                    radCategory1.ImageIndex = (int)ImageListIconIndex.DeviceOK;
+                    radCategory1.ImageIndex = (int)ImageListIconIndex.Ok;
                 }
                 if (radCategory2.Nodes.Count > 0)
                 {
                     radCategory2.Nodes.Clear();
-                    radCategory2.ImageIndex = (int)ImageListIconIndex.DeviceOK;
+                    radCategory2.ImageIndex = (int)ImageListIconIndex.Ok;
                 }
                 if (radCategory3.Nodes.Count > 0)
                 {
                     radCategory3.Nodes.Clear();
-                    radCategory3.ImageIndex = (int)ImageListIconIndex.DeviceOK;
+                    radCategory3.ImageIndex = (int)ImageListIconIndex.Ok;
                 }
                 if (radCategory4.Nodes.Count > 0)
                 {
                     radCategory4.Nodes.Clear();
-                    radCategory4.ImageIndex = (int)ImageListIconIndex.DeviceOK;
+                    radCategory4.ImageIndex = (int)ImageListIconIndex.Ok;
                 }
 
                 Hashtable htConditionDetails = new Hashtable();
@@ -1202,19 +1201,19 @@ namespace CYVAREX.Src.Diagnosis
                                             var val = (ImageListIconIndex)radDiagCondition.ImageIndex;
                                             switch (val)
                                             {
-                                                case ImageListIconIndex.DeviceOK:
+                                                case ImageListIconIndex.Ok:
                                                     StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount, 0] = objAlwaysView.LoadResString("DTM_NAMUR_OK");
                                                     break;
-                                                case ImageListIconIndex.DeviceFailure:
+                                                case ImageListIconIndex.Fail:
                                                     StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount, 0] = objAlwaysView.LoadResString("DTM_NAMUR_FAILURE");
                                                     break;
-                                                case ImageListIconIndex.DeviceMaintenanceRequired:
+                                                case ImageListIconIndex.Maintenance:
                                                     StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount, 0] = objAlwaysView.LoadResString("DTM_NAMUR_MAINTENANCE_REQUEST");
                                                     break;
-                                                case ImageListIconIndex.DeviceOffSpecification:
+                                                case ImageListIconIndex.OutOfSpecs:
                                                     StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount, 0] = objAlwaysView.LoadResString("DTM_NAMUR_OUT_OF_SPECIFICATION");
                                                     break;
-                                                case ImageListIconIndex.DeviceUnderTest:
+                                                case ImageListIconIndex.Test:
                                                     StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount, 0] = objAlwaysView.LoadResString("DTM_DEV_TEST");
                                                     break;
                                                    
@@ -1246,19 +1245,19 @@ namespace CYVAREX.Src.Diagnosis
                                           var val = (ImageListIconIndex)radDiagCondition.ImageIndex;
                                             switch (val)
                                             {
-                                                case ImageListIconIndex.DeviceOK:
+                                                case ImageListIconIndex.Ok:
                                                     StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount, 0] = objAlwaysView.LoadResString("DTM_NAMUR_OK");
                                                     break;
-                                                case ImageListIconIndex.DeviceFailure:
+                                                case ImageListIconIndex.Fail:
                                                     StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount, 0] = objAlwaysView.LoadResString("DTM_NAMUR_FAILURE");
                                                     break;
-                                                case ImageListIconIndex.DeviceMaintenanceRequired:
+                                                case ImageListIconIndex.Maintenance:
                                                     StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount, 0] = objAlwaysView.LoadResString("DTM_NAMUR_MAINTENANCE_REQUEST");
                                                     break;
-                                                case ImageListIconIndex.DeviceOffSpecification:
+                                                case ImageListIconIndex.OutOfSpecs:
                                                     StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount, 0] = objAlwaysView.LoadResString("DTM_NAMUR_OUT_OF_SPECIFICATION");
                                                     break;
-                                                case ImageListIconIndex.DeviceUnderTest:
+                                                case ImageListIconIndex.Test:
                                                     StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount, 0] = objAlwaysView.LoadResString("DTM_DEV_TEST");
                                                     break;
                                          
@@ -1290,19 +1289,19 @@ namespace CYVAREX.Src.Diagnosis
                                             var val = (ImageListIconIndex)radDiagCondition.ImageIndex;
                                             switch (val)
                                             {
-                                                case ImageListIconIndex.DeviceOK:
+                                                case ImageListIconIndex.Ok:
                                                     StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount, 0] = objAlwaysView.LoadResString("DTM_NAMUR_OK");
                                                     break;
-                                                case ImageListIconIndex.DeviceFailure:
+                                                case ImageListIconIndex.Fail:
                                                     StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount, 0] = objAlwaysView.LoadResString("DTM_NAMUR_FAILURE");
                                                     break;
-                                                case ImageListIconIndex.DeviceMaintenanceRequired:
+                                                case ImageListIconIndex.Maintenance:
                                                     StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount, 0] = objAlwaysView.LoadResString("DTM_NAMUR_MAINTENANCE_REQUEST");
                                                     break;
-                                                case ImageListIconIndex.DeviceOffSpecification:
+                                                case ImageListIconIndex.OutOfSpecs:
                                                     StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount, 0] = objAlwaysView.LoadResString("DTM_NAMUR_OUT_OF_SPECIFICATION");
                                                     break;
-                                                case ImageListIconIndex.DeviceUnderTest:
+                                                case ImageListIconIndex.Test:
                                                     StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount, 0] = objAlwaysView.LoadResString("DTM_DEV_TEST");
                                                     break;
                                          
@@ -1335,19 +1334,19 @@ namespace CYVAREX.Src.Diagnosis
                                             var val=(ImageListIconIndex)radDiagCondition.ImageIndex;
                                             switch (val)
                                             {
-                                                case ImageListIconIndex.DeviceOK:
+                                                case ImageListIconIndex.Ok:
                                                     StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount, 0] = objAlwaysView.LoadResString("DTM_NAMUR_OK"); 
                                                     break;
-                                                case ImageListIconIndex.DeviceFailure:
+                                                case ImageListIconIndex.Fail:
                                                    StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount,0] = objAlwaysView.LoadResString("DTM_NAMUR_FAILURE"); 
                                                     break;
-                                                case ImageListIconIndex.DeviceMaintenanceRequired:
+                                                case ImageListIconIndex.Maintenance:
                                                     StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount, 0] = objAlwaysView.LoadResString("DTM_NAMUR_MAINTENANCE_REQUEST");
                                                     break;
-                                                case ImageListIconIndex.DeviceOffSpecification:
+                                                case ImageListIconIndex.OutOfSpecs:
                                                     StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount, 0] = objAlwaysView.LoadResString("DTM_NAMUR_OUT_OF_SPECIFICATION");
                                                     break;
-                                                case ImageListIconIndex.DeviceUnderTest:
+                                                case ImageListIconIndex.Test:
                                                     StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount, 0] = objAlwaysView.LoadResString("DTM_DEV_TEST");
                                                     break;
                                                 
@@ -1372,17 +1371,17 @@ namespace CYVAREX.Src.Diagnosis
                                     htConditionDetails = (Hashtable)htTreeNodesData[intIndex];
                                 }
                                 //This part of the function will fetch the count of each failure status.
-                                if (radDiagCondition.ImageIndex == (int)ImageListIconIndex.DeviceOffSpecification || strName == "Sensor driver current too high")
+                                if (radDiagCondition.ImageIndex == (int)ImageListIconIndex.OutOfSpecs || strName == "Sensor driver current too high")
                                 {
                                     _outOfSpecificationAlarmsCount++;
                                 }
                                 // This checks the root icon as it stands so far in the scan, not
                                 // the icon of this condition.
-                                if (radRootNode.ImageIndex == (int)ImageListIconIndex.DeviceFailure)
+                                if (radRootNode.ImageIndex == (int)ImageListIconIndex.Fail)
                                 {
                                     _failureAlarmsCount++;
                                 }
-                                else if (radRootNode.ImageIndex == (int)ImageListIconIndex.DeviceOK)
+                                else if (radRootNode.ImageIndex == (int)ImageListIconIndex.Ok)
                                 {
                                     // The alarm count is set to 1, not incremented.
                                     _alarmCount = 1;
@@ -1434,35 +1433,35 @@ namespace CYVAREX.Src.Diagnosis
             var val = (ImageListIconIndex)radRootNode.ImageIndex;
             // Only the two ITM transmitter types set the health resource key. Any other type keeps
             // the key from the previous call, which is empty on first use.
-            if (objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.ITMInternal)
+            if (objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
             {
                 strDeviceHealth = "RES_HEALTH_MINT";
             }
-            else if (objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.ITMIntegral)
+            else if (objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.NON_MINT_VERSION)
             {
                 strDeviceHealth = "RES_HEALTH_REMOTEINTEGRAL";
             }
             switch (val)
             {
-                case ImageListIconIndex.DeviceOK:
+                case ImageListIconIndex.Ok:
                     radRootNode.Text = objAlwaysView.LoadResString(strDeviceHealth) + " : " + objAlwaysView.LoadResString("DTM_NAMUR_OK");
                     DTMHelper.PutItemValue("&&private&&DiagnosisStatus", DeviceDiagnosisStatus.NO_DIAG_CONDITION);
                     break;
-                case ImageListIconIndex.DeviceFailure:
+                case ImageListIconIndex.Fail:
                     radRootNode.Text = objAlwaysView.LoadResString(strDeviceHealth) + " : " + objAlwaysView.LoadResString("DTM_NAMUR_FAILURE");
                     DTMHelper.PutItemValue("&&private&&DiagnosisStatus", DeviceDiagnosisStatus.DEVICE_FAILURE);
                     break;
-                case ImageListIconIndex.DeviceMaintenanceRequired:
+                case ImageListIconIndex.Maintenance:
                     radRootNode.Text = objAlwaysView.LoadResString(strDeviceHealth) + " : " + objAlwaysView.LoadResString("DTM_NAMUR_MAINTENANCE_REQUEST");
                     DTMHelper.PutItemValue("&&private&&DiagnosisStatus", DeviceDiagnosisStatus.MAINTENANCE_REQUIRED);
                     break;
                 // Each icon class is also written to the private DiagnosisStatus item so other
                 // views see the same health.
-                case ImageListIconIndex.DeviceOffSpecification:
+                case ImageListIconIndex.OutOfSpecs:
                     radRootNode.Text = objAlwaysView.LoadResString(strDeviceHealth) + " : " + objAlwaysView.LoadResString("DTM_NAMUR_OUT_OF_SPECIFICATION");
                     DTMHelper.PutItemValue("&&private&&DiagnosisStatus", DeviceDiagnosisStatus.DEVICE_OFF_SPECIFICATION);
                     break;
-                case ImageListIconIndex.DeviceUnderTest:
+                case ImageListIconIndex.Test:
                     radRootNode.Text = objAlwaysView.LoadResString(strDeviceHealth) + " : " + objAlwaysView.LoadResString("DTM_DEV_TEST");
                     DTMHelper.PutItemValue("&&private&&DiagnosisStatus", DeviceDiagnosisStatus.DEVICE_UNDER_TEST);
                     break;
@@ -1624,16 +1623,16 @@ namespace CYVAREX.Src.Diagnosis
                             switch ((int)Getdbl)
                             {
                                 case 1://function check/ or test
-                                    IntImageIndex = (int)ImageListIconIndex.DeviceUnderTest;
+                                    IntImageIndex = (int)ImageListIconIndex.Test;
                                     break;
                                 case 2://out of specification
-                                    IntImageIndex = (int)ImageListIconIndex.DeviceOffSpecification;
+                                    IntImageIndex = (int)ImageListIconIndex.OutOfSpecs;
                                     break;
                                 case 3://maintenance
-                                    IntImageIndex = (int)ImageListIconIndex.DeviceMaintenanceRequired;
+                                    IntImageIndex = (int)ImageListIconIndex.Maintenance;
                                     break;
                                 case 4://failure
-                                    IntImageIndex = (int)ImageListIconIndex.DeviceFailure;
+                                    IntImageIndex = (int)ImageListIconIndex.Fail;
                                     break;
                                 // Class 0 maps to image index 0, the blank icon, which ranks below
                                 // every other icon in the severity comparisons.
@@ -1702,29 +1701,29 @@ namespace CYVAREX.Src.Diagnosis
                 // changes made here.
                 blnRecursion = true;
                 radSimlnDiagnosisTree.BeginUpdate();
-                if (objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.ITMInternal)
+                if (objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
                 {
                     strDeviceHealth = "RES_HEALTH_MINT";
                 }
-                else if (objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.ITMIntegral)
+                else if (objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.NON_MINT_VERSION)
                 {
                     strDeviceHealth = "RES_HEALTH_REMOTEINTEGRAL";
                 }
                 // In simulation mode the root starts as "under test" rather than OK.
-                radRootNode = new Telerik.WinControls.UI.RadTreeNode(objAlwaysView.LoadResString(strDeviceHealth), (int)ImageListIconIndex.DeviceUnderTest, (int)ImageListIconIndex.DeviceUnderTest);
+                radRootNode = new Telerik.WinControls.UI.RadTreeNode(objAlwaysView.LoadResString(strDeviceHealth), (int)ImageListIconIndex.Test, (int)ImageListIconIndex.Test);
                 radRootNode.Text = objAlwaysView.LoadResString(strDeviceHealth) + " : " + objAlwaysView.LoadResString("DTM_DEV_TEST");
                 radSimlnDiagnosisTree.Nodes.Add(radRootNode);
 
-                radCategory1 = new Telerik.WinControls.UI.RadTreeNode(objAlwaysView.LoadResString("DIAG_SENSOR"), (int)ImageListIconIndex.DeviceOK, (int)ImageListIconIndex.DeviceOK);
+                radCategory1 = new Telerik.WinControls.UI.RadTreeNode(objAlwaysView.LoadResString("DIAG_SENSOR"), (int)ImageListIconIndex.Ok, (int)ImageListIconIndex.Ok);
                 radRootNode.Nodes.Add(radCategory1);
 
-                radCategory2 = new Telerik.WinControls.UI.RadTreeNode(objAlwaysView.LoadResString("DIAG_ELECTRONICS"), (int)ImageListIconIndex.DeviceOK, (int)ImageListIconIndex.DeviceOK);
+                radCategory2 = new Telerik.WinControls.UI.RadTreeNode(objAlwaysView.LoadResString("DIAG_ELECTRONICS"), (int)ImageListIconIndex.Ok, (int)ImageListIconIndex.Ok);
                 radRootNode.Nodes.Add(radCategory2);
 
-                radCategory3 = new Telerik.WinControls.UI.RadTreeNode(objAlwaysView.LoadResString("DIAG_CONFIGURATION"), (int)ImageListIconIndex.DeviceOK, (int)ImageListIconIndex.DeviceOK);
+                radCategory3 = new Telerik.WinControls.UI.RadTreeNode(objAlwaysView.LoadResString("DIAG_CONFIGURATION"), (int)ImageListIconIndex.Ok, (int)ImageListIconIndex.Ok);
                 radRootNode.Nodes.Add(radCategory3);
 
-                radCategory4 = new Telerik.WinControls.UI.RadTreeNode(objAlwaysView.LoadResString("DIAG_OPERATION"), (int)ImageListIconIndex.DeviceOK, (int)ImageListIconIndex.DeviceOK);
+                radCategory4 = new Telerik.WinControls.UI.RadTreeNode(objAlwaysView.LoadResString("DIAG_OPERATION"), (int)ImageListIconIndex.Ok, (int)ImageListIconIndex.Ok);
                 radRootNode.Nodes.Add(radCategory4);
 
 
@@ -1745,25 +1744,25 @@ namespace CYVAREX.Src.Diagnosis
                             switch (htConditionDetails["Category"].ToString())
                             {
                                 case "DIAG_SENSOR":
-                                    radChildNode = new Telerik.WinControls.UI.RadTreeNode(strName, (int)ImageListIconIndex.DeviceOK, (int)ImageListIconIndex.DeviceOK);
+                                    radChildNode = new Telerik.WinControls.UI.RadTreeNode(strName, (int)ImageListIconIndex.Ok, (int)ImageListIconIndex.Ok);
                                     radChildNode.Tag = intSimulationValue;
                                     radCategory1.Nodes.Add(radChildNode);
                                     break;
 
                                 case "DIAG_ELECTRONICS":
-                                    radChildNode = new Telerik.WinControls.UI.RadTreeNode(strName, (int)ImageListIconIndex.DeviceOK, (int)ImageListIconIndex.DeviceOK);
+                                    radChildNode = new Telerik.WinControls.UI.RadTreeNode(strName, (int)ImageListIconIndex.Ok, (int)ImageListIconIndex.Ok);
                                     radChildNode.Tag = intSimulationValue;
                                     radCategory2.Nodes.Add(radChildNode);
                                     break;
 
                                 case "DIAG_CONFIGURATION":
-                                    radChildNode = new Telerik.WinControls.UI.RadTreeNode(strName, (int)ImageListIconIndex.DeviceOK, (int)ImageListIconIndex.DeviceOK);
+                                    radChildNode = new Telerik.WinControls.UI.RadTreeNode(strName, (int)ImageListIconIndex.Ok, (int)ImageListIconIndex.Ok);
                                     radChildNode.Tag = intSimulationValue;
                                     radCategory3.Nodes.Add(radChildNode);
                                     break;
 
                                 case "DIAG_OPERATION":
-                                    radChildNode = new Telerik.WinControls.UI.RadTreeNode(strName, (int)ImageListIconIndex.DeviceOK, (int)ImageListIconIndex.DeviceOK);
+                                    radChildNode = new Telerik.WinControls.UI.RadTreeNode(strName, (int)ImageListIconIndex.Ok, (int)ImageListIconIndex.Ok);
                                     radChildNode.Tag = intSimulationValue;
                                     radCategory4.Nodes.Add(radChildNode);
                                     break;
@@ -1795,11 +1794,11 @@ namespace CYVAREX.Src.Diagnosis
         {
             try
             {
-                if (objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.ITMInternal)
+                if (objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.MINT_VERSION)
                 {
                     strDeviceHealth = "RES_HEALTH_MINT";
                 }
-                else if (objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.ITMIntegral)
+                else if (objAlwaysView.TransmitterTypeValue == AlwaysView.TransmitterType.NON_MINT_VERSION)
                 {
                     strDeviceHealth = "RES_HEALTH_REMOTEINTEGRAL";
                 }
@@ -1807,25 +1806,25 @@ namespace CYVAREX.Src.Diagnosis
                 //First node belongs to Device Health
                 //The next nodes represent Sensor, Electronics, Configuration and Operation nodes
                 radRootNode = new Telerik.WinControls.UI.RadTreeNode(objAlwaysView.LoadResString(strDeviceHealth),
-                                 (int)ImageListIconIndex.DeviceOK, (int)ImageListIconIndex.DeviceOK);
+                                 (int)ImageListIconIndex.Ok, (int)ImageListIconIndex.Ok);
 
                 radRootNode.Text = objAlwaysView.LoadResString(strDeviceHealth) + " : " + objAlwaysView.LoadResString("DTM_NAMUR_OK");
                 radActiveDiagnosisTree.Nodes.Add(radRootNode);
 
                 radCategory1 = new Telerik.WinControls.UI.RadTreeNode(objAlwaysView.LoadResString("DIAG_SENSOR"),
-                                     (int)ImageListIconIndex.DeviceOK, (int)ImageListIconIndex.DeviceOK);
+                                     (int)ImageListIconIndex.Ok, (int)ImageListIconIndex.Ok);
                 radRootNode.Nodes.Add(radCategory1);
 
                 radCategory2 = new Telerik.WinControls.UI.RadTreeNode(objAlwaysView.LoadResString("DIAG_ELECTRONICS"),
-                                       (int)ImageListIconIndex.DeviceOK, (int)ImageListIconIndex.DeviceOK);
+                                       (int)ImageListIconIndex.Ok, (int)ImageListIconIndex.Ok);
                 radRootNode.Nodes.Add(radCategory2);
 
                 radCategory3 = new Telerik.WinControls.UI.RadTreeNode(objAlwaysView.LoadResString("DIAG_CONFIGURATION"),
-                                      (int)ImageListIconIndex.DeviceOK, (int)ImageListIconIndex.DeviceOK);
+                                      (int)ImageListIconIndex.Ok, (int)ImageListIconIndex.Ok);
                 radRootNode.Nodes.Add(radCategory3);
 
                 radCategory4 = new Telerik.WinControls.UI.RadTreeNode(objAlwaysView.LoadResString("DIAG_OPERATION"),
-                                      (int)ImageListIconIndex.DeviceOK, (int)ImageListIconIndex.DeviceOK);
+                                      (int)ImageListIconIndex.Ok, (int)ImageListIconIndex.Ok);
                 radRootNode.Nodes.Add(radCategory4);
                 radRootNode.ExpandAll();
 
@@ -1934,15 +1933,15 @@ namespace CYVAREX.Src.Diagnosis
             var val = (ImageListIconIndex)iconValue;
             switch (val)
             {
-                case ImageListIconIndex.DeviceOK:
+                case ImageListIconIndex.Ok:
                     return objAlwaysView.LoadResString("DTM_NAMUR_OK");
-                case ImageListIconIndex.DeviceOffSpecification:
+                case ImageListIconIndex.OutOfSpecs:
                     return objAlwaysView.LoadResString("DTM_NAMUR_OUT_OF_SPECIFICATION");
-                case ImageListIconIndex.DeviceUnderTest:
+                case ImageListIconIndex.Test:
                     return objAlwaysView.LoadResString("DTM_DEV_TEST");
-                case ImageListIconIndex.DeviceMaintenanceRequired:
+                case ImageListIconIndex.Maintenance:
                     return objAlwaysView.LoadResString("DTM_NAMUR_MAINTENANCE_REQUEST");
-                case ImageListIconIndex.DeviceFailure:
+                case ImageListIconIndex.Fail:
                     return objAlwaysView.LoadResString("DTM_NAMUR_FAILURE");
 
                 default:
@@ -2077,12 +2076,12 @@ namespace CYVAREX.Src.Diagnosis
             }
             if (e.Node.CheckState == Telerik.WinControls.Enumerations.ToggleState.On)
             {
-                e.Node.ImageIndex = (int)ImageListIconIndex.ValueChangedByUser;
-                e.Node.SelectedImageIndex = (int)ImageListIconIndex.ValueChangedByUser;
+                e.Node.ImageIndex = (int)ImageListIconIndex.Modified;
+                e.Node.SelectedImageIndex = (int)ImageListIconIndex.Modified;
                 // GetParentByDepth(Level - 1) returns the immediate parent, so the category icon
                 // follows the leaf.
-                e.Node.GetParentByDepth(e.Node.Level - 1).ImageIndex = (int)ImageListIconIndex.ValueChangedByUser;
-                e.Node.GetParentByDepth(e.Node.Level - 1).SelectedImageIndex = (int)ImageListIconIndex.ValueChangedByUser;
+                e.Node.GetParentByDepth(e.Node.Level - 1).ImageIndex = (int)ImageListIconIndex.Modified;
+                e.Node.GetParentByDepth(e.Node.Level - 1).SelectedImageIndex = (int)ImageListIconIndex.Modified;
                 ClearOtherCheckedNodes(e.Node.Text);
                 return;
             }
@@ -2094,17 +2093,17 @@ namespace CYVAREX.Src.Diagnosis
                     // and any other node is marked as changed.
                     if (e.Node.ImageIndex == 1)
                     {
-                        e.Node.ImageIndex = (int)ImageListIconIndex.DeviceOK;
-                        e.Node.SelectedImageIndex = (int)ImageListIconIndex.DeviceOK;
-                        e.Node.GetParentByDepth(e.Node.Level - 1).ImageIndex = (int)ImageListIconIndex.DeviceOK;
-                        e.Node.GetParentByDepth(e.Node.Level - 1).SelectedImageIndex = (int)ImageListIconIndex.DeviceOK;
+                        e.Node.ImageIndex = (int)ImageListIconIndex.Ok;
+                        e.Node.SelectedImageIndex = (int)ImageListIconIndex.Ok;
+                        e.Node.GetParentByDepth(e.Node.Level - 1).ImageIndex = (int)ImageListIconIndex.Ok;
+                        e.Node.GetParentByDepth(e.Node.Level - 1).SelectedImageIndex = (int)ImageListIconIndex.Ok;
                     }
                     else
                     {
-                        e.Node.ImageIndex = (int)ImageListIconIndex.ValueChangedByUser;
-                        e.Node.SelectedImageIndex = (int)ImageListIconIndex.ValueChangedByUser;
-                        e.Node.GetParentByDepth(e.Node.Level - 1).ImageIndex = (int)ImageListIconIndex.ValueChangedByUser;
-                        e.Node.GetParentByDepth(e.Node.Level - 1).SelectedImageIndex = (int)ImageListIconIndex.ValueChangedByUser;
+                        e.Node.ImageIndex = (int)ImageListIconIndex.Modified;
+                        e.Node.SelectedImageIndex = (int)ImageListIconIndex.Modified;
+                        e.Node.GetParentByDepth(e.Node.Level - 1).ImageIndex = (int)ImageListIconIndex.Modified;
+                        e.Node.GetParentByDepth(e.Node.Level - 1).SelectedImageIndex = (int)ImageListIconIndex.Modified;
                     }
                 }
             }
@@ -2237,8 +2236,8 @@ namespace CYVAREX.Src.Diagnosis
             }
             if (e.Node.Tag == null && !e.Node.Checked)
             {
-                e.Node.ImageIndex = (int)ImageListIconIndex.ValueChangedByUser;
-                e.Node.SelectedImageIndex = (int)ImageListIconIndex.ValueChangedByUser;
+                e.Node.ImageIndex = (int)ImageListIconIndex.Modified;
+                e.Node.SelectedImageIndex = (int)ImageListIconIndex.Modified;
             }
         }
         #endregion

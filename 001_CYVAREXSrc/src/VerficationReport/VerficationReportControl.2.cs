@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
-using Syncfusion.Drawing;
 using Syncfusion.Pdf;
 using Syncfusion.Pdf.Graphics;
 using Syncfusion.Pdf.Tables;
@@ -455,6 +454,62 @@ namespace VerficationReport
             // _fltParameterizeYLoc, not the position below the table.
             return _fltParameterizeYLoc;
 
+        }
+
+        /// <summary>
+        /// Builds the device identification table (a title row and label/value rows) and draws it
+        /// below the customer table on the last PDF page. Its row heights are recorded in
+        /// _fltArrMaxValTableIdentification, which places the parameter table after it. Returns
+        /// the Y position where this table starts.
+        /// </summary>
+        private float DisplayIdentificationReport(float fltYLoc)
+        {
+            PdfLightTable objPgridIdentificationTable = new PdfLightTable();
+            string strEnum = DTMHelper.objSvItems.FncEnumFromDdm2String("PhysicalBlockFEB_transmType");
+            string[,] strArrIdentification =
+            {
+                { DTMHelper.ObjAlwaysView.LoadResString("DTM_IDENTIFICATION"), " " },
+                { DTMHelper.ObjAlwaysView.LoadResString("TAG"), " " + DTMHelper.GetStringObjectValue("TAG", false).TrimEnd('\0') },
+                { DTMHelper.ObjAlwaysView.LoadResString("DESCRIPTOR"), " " + DTMHelper.GetStringObjectValue("descriptor", false).TrimEnd('\0') },
+                { DTMHelper.ObjAlwaysView.LoadResString("TRANSMITTERTYPE"), " " + DTGHelper.FncStringValFromEnmString(ref strEnum, DTMHelper.GetUIntObjectValue("PhysicalBlockFEB_transmType", false)) },
+                { DTMHelper.ObjAlwaysView.LoadResString("MANUFACTURERID"), " " + DTMHelper.GetUIntObjectValue("mfrId", false) },
+                { DTMHelper.ObjAlwaysView.LoadResString("DEVICETYPE"), " " + DTMHelper.GetUIntObjectValue("mfrDeviceType", false) },
+                { DTMHelper.ObjAlwaysView.LoadResString("UNIVERSALREVISION"), " " + DTMHelper.GetUIntObjectValue("univCmdRev", false) },
+                { DTMHelper.ObjAlwaysView.LoadResString("DEVICEREVISION"), " " + DTMHelper.GetUIntObjectValue("transSpecRev", false) },
+                { DTMHelper.ObjAlwaysView.LoadResString("SOFTWAREREVISION"), " " + DTMHelper.GetUIntObjectValue("softwareRevisionHART", false) },
+                { DTMHelper.ObjAlwaysView.LoadResString("HARDWAREREVISION"), " " + DTMHelper.GetUIntObjectValue("hardwareRevisionHART", false) },
+                { DTMHelper.ObjAlwaysView.LoadResString("FINALASSEMBLYNUMBER"), " " + DTMHelper.GetUIntObjectValue("finalAssyNumber", false) },
+                { DTMHelper.ObjAlwaysView.LoadResString("DEVICESERIALNUMBER"), " " + DTMHelper.GetUIntObjectValue("sensorSerialNumber", false) },
+                { DTMHelper.ObjAlwaysView.LoadResString("POLLINGADDRESS"), " " + DTMHelper.GetUIntObjectValue("pollAddr", false) }
+            };
+            objPgridIdentificationTable.DataSource = strArrIdentification;
+            objPgridIdentificationTable.Columns[0].Width = 80;
+            objPgridIdentificationTable.Columns[1].Width = 200;
+            // The title row is styled like the trend heading: grey, 8 pt bold; the others 6 pt.
+            objPgridIdentificationTable.BeginRowLayout += new BeginRowLayoutEventHandler(ObjPdfGridTrendConductivityBeginRowLayout);
+            objPgridIdentificationTable.BeginCellLayout += new BeginCellLayoutEventHandler(ObjPgridIdentificationTableBeginCellLayout);
+            objPgridIdentificationTable.Style.BorderPen = new PdfPen(new PdfColor(Color.Black));
+            PdfPage objPdfPage = _objPdfDoc.Pages[_objPdfDoc.Pages.Count - 1];
+
+            // The table starts 5 points below the customer table, whose five row heights are
+            // recorded when it is drawn.
+            _fltIdentificationYLoc = fltYLoc + 5f;
+            for (int iRow = 0; iRow < 5; iRow++)
+                _fltIdentificationYLoc += _fltArrMaxValTableCustName[iRow];
+
+            objPgridIdentificationTable.Draw(objPdfPage, 10, _fltIdentificationYLoc, objPdfPage.Graphics.ClientSize.Width - 25);
+            return _fltIdentificationYLoc;
+        }
+
+        /// <summary>
+        /// Records the height of each identification row for placing the parameter table.
+        /// </summary>
+        private void ObjPgridIdentificationTableBeginCellLayout(object sender, BeginCellLayoutEventArgs args)
+        {
+            if (args.Bounds.Height > _fltArrMaxValTableIdentification[args.RowIndex])
+            {
+                _fltArrMaxValTableIdentification[args.RowIndex] = args.Bounds.Height;
+            }
         }
 
     }

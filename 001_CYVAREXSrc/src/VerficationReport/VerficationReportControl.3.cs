@@ -148,9 +148,9 @@ namespace VerficationReport
 
             cellStyle.BorderPen = borderPen;
             PdfStringFormat strformat = new PdfStringFormat(PdfTextAlignment.Center, PdfVerticalAlignment.Middle);
-            args.CellStyle.StringFormat = strformat;
-            // The whole cell style is replaced here, so the font, background and white border
-            // chosen above take effect for the row.
+            cellStyle.StringFormat = strformat;
+            // The whole cell style is replaced here, so the font, background, white border and
+            // alignment chosen above take effect for the row.
             args.CellStyle = cellStyle;
         }
 
@@ -198,10 +198,10 @@ namespace VerficationReport
             for (int intCount = 2; intCount < (IntDiagOverviewRowCount + 2); intCount++)
             {
                 //Added for Duplicating First row Type of NAMUR Classification
-                if (string.IsNullOrEmpty(Diagnosis_Overview_VerificationTools.StrArrDiagOverviewReport[intCount - 2, 0]))
+                if (intCount > 2 && string.IsNullOrEmpty(Diagnosis_Overview_VerificationTools.StrArrDiagOverviewReport[intCount - 2, 0]))
                 {
-                    // An empty first column takes the value from the row above, so every row names
-                    // its NAMUR class. The copy is written back into the shared
+                    // An empty first column takes the value from the row above, so every row after
+                    // the first names its NAMUR class. The copy is written back into the shared
                     // StrArrDiagOverviewReport, so later reads of that array see the filled-in
                     // value too.
                     Diagnosis_Overview_VerificationTools.StrArrDiagOverviewReport[intCount - 2, 0] = Diagnosis_Overview_VerificationTools.StrArrDiagOverviewReport[intCount - 3, 0];
@@ -327,7 +327,7 @@ namespace VerficationReport
 
             cellStyle.BorderPen = borderPen;
             PdfStringFormat strformat = new PdfStringFormat(PdfTextAlignment.Center, PdfVerticalAlignment.Middle);
-            args.CellStyle.StringFormat = strformat;
+            cellStyle.StringFormat = strformat;
             args.CellStyle = cellStyle;
         }
 
@@ -893,7 +893,7 @@ namespace VerficationReport
 
             cellStyle.BorderPen = borderPen;
             PdfStringFormat strformat = new PdfStringFormat(PdfTextAlignment.Center, PdfVerticalAlignment.Middle);
-            args.CellStyle.StringFormat = strformat;
+            cellStyle.StringFormat = strformat;
             args.CellStyle = cellStyle;
         }
 

@@ -119,7 +119,7 @@ namespace VerficationReport
             // style is replaced per row by this style.
             objPdfCellStyle1.BorderPen = objPdfPen;
             PdfStringFormat stringFormat = new PdfStringFormat(PdfTextAlignment.Center, PdfVerticalAlignment.Middle);
-            args.CellStyle.StringFormat = stringFormat;
+            objPdfCellStyle1.StringFormat = stringFormat;
             args.CellStyle = objPdfCellStyle1;
         }
 
@@ -632,7 +632,7 @@ namespace VerficationReport
 
             objPdfCellStyle1.BorderPen = objPdfPen;
             PdfStringFormat stringFormat = new PdfStringFormat(PdfTextAlignment.Center, PdfVerticalAlignment.Middle);
-            args.CellStyle.StringFormat = stringFormat;
+            objPdfCellStyle1.StringFormat = stringFormat;
             args.CellStyle = objPdfCellStyle1;
         }
        
@@ -838,13 +838,11 @@ namespace VerficationReport
                     
                     _fltMeterPipeCheckTrendYLoc = fltYLoc + 5;
                     // A non-detailed report places the heading after the event history heights,
-                    // counted with the diagnosis history row count plus the two heading rows. A
+                    // counted with the event history row count plus the two heading rows. A
                     // detailed report uses the first four erosion status row heights.
                     if (!isDetailedReport)
                     {
-                        // The event history height array must then hold IntDiagHistoryRowCount + 2
-                        // entries.
-                        for (int intIndex = 0; intIndex < IntDiagHistoryRowCount + 2; intIndex++)
+                        for (int intIndex = 0; intIndex < IntEventHistoryRowCount + 2; intIndex++)
                         {
                             _fltMeterPipeCheckTrendYLoc = _fltMeterPipeCheckTrendYLoc + _fltArrMaxValTableEventHistory[intIndex];
                         }

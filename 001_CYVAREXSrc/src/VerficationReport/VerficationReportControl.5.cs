@@ -186,7 +186,7 @@ namespace VerficationReport
 			args.MinimalHeight = 10f;
 			var objStringFormat = new PdfStringFormat(PdfTextAlignment.Left, PdfVerticalAlignment.Middle);
 
-			args.CellStyle.StringFormat = objStringFormat;
+			objCellStyle.StringFormat = objStringFormat;
 			args.CellStyle = objCellStyle;
 		}
 
@@ -345,7 +345,7 @@ namespace VerficationReport
 			objCellStyle.BorderPen = objPen;
 			var objStringFormat = new PdfStringFormat(PdfTextAlignment.Center, PdfVerticalAlignment.Middle);
 
-			args.CellStyle.StringFormat = objStringFormat;
+			objCellStyle.StringFormat = objStringFormat;
 			args.CellStyle = objCellStyle;
 		}
 
@@ -376,7 +376,7 @@ namespace VerficationReport
 				case 2:
 					if (fltCellHeight > _fltArrMaxValTableMeterErosionMonitorStatus[args.RowIndex])
 					{
-						_fltArrMaxValTableMeterErosionMonitor[args.RowIndex] = fltCellHeight;
+						_fltArrMaxValTableMeterErosionMonitorStatus[args.RowIndex] = fltCellHeight;
 					}
 					break;
 				case 3:
@@ -501,7 +501,7 @@ namespace VerficationReport
 			objCellStyle.BorderPen = objPen;
 			var objStringFormat = new PdfStringFormat(PdfTextAlignment.Center, PdfVerticalAlignment.Middle);
 
-			args.CellStyle.StringFormat = objStringFormat;
+			objCellStyle.StringFormat = objStringFormat;
 			args.CellStyle = objCellStyle;
 		}
 
@@ -532,7 +532,7 @@ namespace VerficationReport
 				case 2:
 					if (fltCellHeight > _fltArrMaxValTableMeterPipeCheckStatus[args.RowIndex])
 					{
-						_fltArrMaxValTableMeterErosionMonitor[args.RowIndex] = fltCellHeight;
+						_fltArrMaxValTableMeterPipeCheckStatus[args.RowIndex] = fltCellHeight;
 					}
 					break;
 				case 3:

@@ -9,7 +9,6 @@ using DRAVEVIO.DTM500.Library;
 using Syncfusion.Pdf;
 using Syncfusion.Pdf.Graphics;
 using Syncfusion.Pdf.Tables;
-using Syncfusion.Windows.Forms.Chart;
 using CYVAREX.Src;
 using Trend;
 

@@ -6,14 +6,7 @@ using CYVAREX.Src;
 using System.Drawing;
 using Syncfusion.Pdf;
 using Syncfusion.Pdf.Graphics;
-using Syncfusion.Pdf.Grid;
-using Syncfusion.Pdf.Exporting;
-using Syncfusion.Pdf.Chart;
-using Syncfusion.Pdf.Parsing;
-using Syncfusion.Pdf.Interactive;
 using Syncfusion.Pdf.Security;
-using Syncfusion.Chart;
-using Syncfusion.Drawing;
 
 
 namespace VerficationReport
@@ -797,10 +790,10 @@ namespace VerficationReport
                 string templocation = DTMHelper.GetTempFolderPath();
                 string filename = Path.Combine(templocation, "Dummy1.pdf");
                 if (!File.Exists(filename))
-                    File.Create(filename);
+                    File.Create(filename).Close();
                 string filename2 = Path.Combine(templocation, "Dummy2.pdf");
                 if (!File.Exists(filename2))
-                    File.Create(filename2);
+                    File.Create(filename2).Close();
             }
             catch (ArgumentNullException argName)
             {

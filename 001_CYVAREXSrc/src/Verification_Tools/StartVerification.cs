@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using DRAVEVIO.DTF.Library;
 using DRAVEVIO.DTM500.Library;
-using HartCommonHelper;
 using System.Reflection;
 using GALNOBEX.Src;
 

@@ -67,14 +67,14 @@ namespace CYVAREX.Src.Verification_Tools
 
         #region FDT Objects Constant
         /// <summary>GlobalID application item</summary>
-        private const int INT_FDT_OPERATION_HDL = -1;
+        private int _intFDTOperationHdl = -1;
 
         /// <summary>FDT Invoke ID handler</summary>
         /// <value>The int FDT invoke id Global ID.</value>
         private int _intFDTInvokeIDHdl = -1;
 
         /// <summary>GlobaleID AppletItem</summary>
-        private const int INT_FDT_ACTIVE_X_VIEW_NAME_HDL = -1;
+        private int _intFDTActiveXViewNameHdl = -1;
 
         #endregion
         #endregion
@@ -607,6 +607,20 @@ namespace CYVAREX.Src.Verification_Tools
                         this.meterPipeCheck1.Dock = DockStyle.Fill;
                         this.lblCaption.Text = this.lblCaption.Text + _objAlwaysView.LoadResString("DTM_SEPERATOR") + "Meter Pipe Check";
                         break;
+
+                    case "Pipe Check Report":
+                        this.meterPipeCheck_Report1.Visible = true;
+                        this.meterPipeCheck_Report1.Location = new Point(18, 13);
+                        this.meterPipeCheck_Report1.Dock = DockStyle.Fill;
+                        this.lblCaption.Text = this.lblCaption.Text + _objAlwaysView.LoadResString("DTM_SEPERATOR") + "Pipe Check Report";
+                        break;
+
+                    case "Full Report":
+                        this.generateFullReport1.Visible = true;
+                        this.generateFullReport1.Location = new Point(18, 13);
+                        this.generateFullReport1.Dock = DockStyle.Fill;
+                        this.lblCaption.Text = this.lblCaption.Text + _objAlwaysView.LoadResString("DTM_SEPERATOR") + "Full Report";
+                        break;
                 }
 
                 // Only first-level nodes are searched, and the page key is compared with the node
@@ -932,6 +946,14 @@ namespace CYVAREX.Src.Verification_Tools
                 switch (objItem.ItemName)
                 {
                     case "&&private&&Connect":
+                        if (this.InvokeRequired)
+                        {
+                            this.BeginInvoke(new MethodInvoker(EnableDisableGUIBasedOnConnectState));
+                        }
+                        else
+                        {
+                            this.EnableDisableGUIBasedOnConnectState();
+                        }
                         break;
                     case "&&private_Fdt&&Locked":
                         // The lock flag is read with the number format of the current frame
@@ -1015,15 +1037,15 @@ namespace CYVAREX.Src.Verification_Tools
                 {
                     return ViewResult.Failure;
                 }
-                if (!RegisterUnregisterObjects(lViewHandle, "&&private_FDT&&FDT_InvokeId"))
+                if (!RegisterUnregisterObjects(lViewHandle, "&&private_FDT&&FDT_InvokeId", ref _intFDTInvokeIDHdl))
                 {
                     blnIsRegistered = false;
                 }
-                if (!RegisterUnregisterObjects(lViewHandle, "&&private_FDT&&ActiveX_Viewname"))
+                if (!RegisterUnregisterObjects(lViewHandle, "&&private_FDT&&ActiveX_Viewname", ref _intFDTActiveXViewNameHdl))
                 {
                     blnIsRegistered = false;
                 }
-                if (!RegisterUnregisterObjects(lViewHandle, "&&private_FDT&&FDT_Operation"))
+                if (!RegisterUnregisterObjects(lViewHandle, "&&private_FDT&&FDT_Operation", ref _intFDTOperationHdl))
                 {
                     blnIsRegistered = false;
                 }
@@ -1324,14 +1346,14 @@ namespace CYVAREX.Src.Verification_Tools
             }
 
             // Iview name
-            gcRetVal = _objAppletItemManager.fncPutStringValue(INT_FDT_ACTIVE_X_VIEW_NAME_HDL, "DRAVEVIO.DTM500.Library.DTGAbout");
+            gcRetVal = _objAppletItemManager.fncPutStringValue(_intFDTActiveXViewNameHdl, "DRAVEVIO.DTM500.Library.DTGAbout");
             if (gcRetVal != GeneralCodes.General_Ok)
             {
                 _objDlg.DTGErrorMsg(this.Name, SeverityLevel.Warning, _objAlwaysView.LoadResString("FDTActiveXViewNameHdl_FAILED"));
             }
 
             // Operation
-            gcRetVal = _objAppletItemManager.fncPutStringValue(INT_FDT_OPERATION_HDL, "IFdtActiveX::OpenActiveXControlRequest");
+            gcRetVal = _objAppletItemManager.fncPutStringValue(_intFDTOperationHdl, "IFdtActiveX::OpenActiveXControlRequest");
             if (gcRetVal != GeneralCodes.General_Ok)
             {
                 _objDlg.DTGErrorMsg(this.Name, SeverityLevel.Warning, _objAlwaysView.LoadResString("FDTOperationHdl_FAILED"));
@@ -1343,15 +1365,11 @@ namespace CYVAREX.Src.Verification_Tools
         /// </summary>
         /// <param name="viewHandle">Applet item manager view handle.</param>
         /// <param name="objectName">Object Name.</param>
+        /// <param name="itemHandle">The field that keeps the item's handle for About.</param>
         /// <returns>True/False based on regster and unregister status.</returns>
-        bool RegisterUnregisterObjects(int viewHandle, string objectName)
+        bool RegisterUnregisterObjects(int viewHandle, string objectName, ref int itemHandle)
         {
-            // Every call writes the returned handle into the one shared field _intFDTInvokeIDHdl.
-            // After the three calls in SetAppletItemManagRef, it holds the handle from the last
-            // one ("FDT_Operation"), and AboutToolStripMenuItemClick later writes the invoke ID
-            // through that handle. Calling this for another object name changes the handle the
-            // About action uses.
-            GeneralCodes gcRetVal = _objAppletItemManager.fncRegisterViewAtAppletItem(objectName, false, viewHandle, ref _intFDTInvokeIDHdl, 0, 0);
+            GeneralCodes gcRetVal = _objAppletItemManager.fncRegisterViewAtAppletItem(objectName, false, viewHandle, ref itemHandle, 0, 0);
             if (gcRetVal != GeneralCodes.General_Ok)
             {
                 _objDlg.DTGErrorMsg(CYVAREX.Src.Verification_Tools.Verification.STR_COMPONENT_NAME,
@@ -1361,7 +1379,7 @@ namespace CYVAREX.Src.Verification_Tools
             }
             // The view is unregistered again straight away, so the handle is kept for later writes
             // but no change notifications arrive for these items.
-            _objAppletItemManager.fncUnRegisterViewAtAppletItem(viewHandle, _intFDTInvokeIDHdl, false);
+            _objAppletItemManager.fncUnRegisterViewAtAppletItem(viewHandle, itemHandle, false);
             return true;
         }
 

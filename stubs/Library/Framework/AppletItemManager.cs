@@ -324,6 +324,12 @@ namespace DRAVEVIO.DTM500.Library
                 SavedDataSet[item.Name] = item.Current;
         }
 
+        public void LoadDataSet()
+        {
+            foreach (KeyValuePair<string, object> saved in SavedDataSet.ToList())
+                SetCurrent(Resolve(saved.Key), saved.Value);
+        }
+
         /// <summary>Whether the data set holds what the device last gave for every device item.</summary>
         public bool DataSetMatchesDevice()
         {
@@ -347,7 +353,7 @@ namespace DRAVEVIO.DTM500.Library
         }
 
         /// <summary>
-        /// Runs a sequence against the device. A name with Upload, Read or READ copies the device's
+        /// Runs a sequence against the device. A name with Upload, UPLOAD, Read or READ copies the device's
         /// values to the shadow side; any other writes the changed current values (all of them when
         /// forced) to the device and then to the shadow side. A start asked for while views are
         /// being told of a change, or while another runs, runs once they have all been told.
@@ -356,7 +362,7 @@ namespace DRAVEVIO.DTM500.Library
         {
             if (string.IsNullOrEmpty(name) || !IsConnected)
                 return GeneralCodes.E_FAIL;
-            bool read = name.Contains("Upload") || name.Contains("Read") || name.Contains("READ");
+            bool read = name.Contains("Upload") || name.Contains("UPLOAD") || name.Contains("Read") || name.Contains("READ");
             List<AppletItem> toSend = read ? null : DeviceItems().Where(i => force || !ValuesEqual(i.Current, i.Shadow)).ToList();
             if (!read && toSend.Count == 0 && !force)
                 return GeneralCodes.SequenceNotNeeded;

@@ -18,5 +18,10 @@ namespace DRAVEVIO.DTM500.Library
             }
             return string.Empty;
         }
+
+        public static string FncStringValFromEnmString(ref string enumeration, uint code)
+        {
+            return FncStringValFromEnmString(ref enumeration, (int)code);
+        }
     }
 }

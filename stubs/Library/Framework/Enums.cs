@@ -111,11 +111,12 @@ namespace DRAVEVIO.DTM500.Library
     /// <summary>A control's edit state: 0 unchanged, 1 edited, 2 invalid.</summary>
     public enum DataState
     {
-        Identical = 0, Clean = 0, DataConsistent = 0, Unknown = 0, DataUnknownState = 0, Passive = 0,
+        Identical = 0, Clean = 0, DataConsistent = 0, Unknown = 0, Passive = 0,
         Modified = 1, Dirty = 1, DataModified = 1, COMMIT_REQD = 1, UPDATED = 1, HOST_DEVICE = 1, Write = 1, DirtyUnvalidated = 1,
         Changed = 1, Local = 1,
         InValidData = 2, Invalid = 2, DataInvalid = 2, ERROR = 2, Error = 2, MOVED_TO_OFFLINE = 2, DEVICE = 2, SendFailed = 2,
         DirtyValidated = 2,
+        DataUnknownState = 3,
     }
 
     /// <summary>Flags of a notification's state info that tell a view to ignore it.</summary>

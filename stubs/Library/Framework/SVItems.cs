@@ -55,6 +55,12 @@ namespace DRAVEVIO.DTM500.Library
             return svItem;
         }
 
+        /// <summary>A current-value item of the view's own.</summary>
+        public DTGSVItem Register(DataTypeId type, string name)
+        {
+            return Register(type, name, false, 0, DTGSVItemType.DTGSVITEM_LOCAL);
+        }
+
         public void UnRegister(DTGSVItem item)
         {
             if (item == null)
@@ -139,6 +145,13 @@ namespace DRAVEVIO.DTM500.Library
         public GeneralCodes SaveToDatabase(string name)
         {
             _store.SaveDataSet();
+            return GeneralCodes.OK;
+        }
+
+        /// <summary>Puts the data set last saved to the project database back into the current values.</summary>
+        public GeneralCodes LoadFromDatabase(string name)
+        {
+            _store.LoadDataSet();
             return GeneralCodes.OK;
         }
 
