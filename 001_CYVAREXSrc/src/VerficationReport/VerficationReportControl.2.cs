@@ -466,22 +466,36 @@ namespace VerficationReport
         {
             PdfLightTable objPgridIdentificationTable = new PdfLightTable();
             string strEnum = DTMHelper.objSvItems.FncEnumFromDdm2String("PhysicalBlockFEB_transmType");
-            string[,] strArrIdentification =
-            {
-                { DTMHelper.ObjAlwaysView.LoadResString("DTM_IDENTIFICATION"), " " },
-                { DTMHelper.ObjAlwaysView.LoadResString("TAG"), " " + DTMHelper.GetStringObjectValue("TAG", false).TrimEnd('\0') },
-                { DTMHelper.ObjAlwaysView.LoadResString("DESCRIPTOR"), " " + DTMHelper.GetStringObjectValue("descriptor", false).TrimEnd('\0') },
-                { DTMHelper.ObjAlwaysView.LoadResString("TRANSMITTERTYPE"), " " + DTGHelper.FncStringValFromEnmString(ref strEnum, DTMHelper.GetUIntObjectValue("PhysicalBlockFEB_transmType", false)) },
-                { DTMHelper.ObjAlwaysView.LoadResString("MANUFACTURERID"), " " + DTMHelper.GetUIntObjectValue("mfrId", false) },
-                { DTMHelper.ObjAlwaysView.LoadResString("DEVICETYPE"), " " + DTMHelper.GetUIntObjectValue("mfrDeviceType", false) },
-                { DTMHelper.ObjAlwaysView.LoadResString("UNIVERSALREVISION"), " " + DTMHelper.GetUIntObjectValue("univCmdRev", false) },
-                { DTMHelper.ObjAlwaysView.LoadResString("DEVICEREVISION"), " " + DTMHelper.GetUIntObjectValue("transSpecRev", false) },
-                { DTMHelper.ObjAlwaysView.LoadResString("SOFTWAREREVISION"), " " + DTMHelper.GetUIntObjectValue("softwareRevisionHART", false) },
-                { DTMHelper.ObjAlwaysView.LoadResString("HARDWAREREVISION"), " " + DTMHelper.GetUIntObjectValue("hardwareRevisionHART", false) },
-                { DTMHelper.ObjAlwaysView.LoadResString("FINALASSEMBLYNUMBER"), " " + DTMHelper.GetUIntObjectValue("finalAssyNumber", false) },
-                { DTMHelper.ObjAlwaysView.LoadResString("DEVICESERIALNUMBER"), " " + DTMHelper.GetUIntObjectValue("sensorSerialNumber", false) },
-                { DTMHelper.ObjAlwaysView.LoadResString("POLLINGADDRESS"), " " + DTMHelper.GetUIntObjectValue("pollAddr", false) }
-            };
+            // Column 0 holds the localized label and column 1 the value; the rows after the last
+            // one written stay null, as in the parameter table.
+            string[,] strArrIdentification = new string[DTMConstants.IDENTIFICATION_ROWS, DTMConstants.IDENTIFICATION_COLUMNS];
+            int i = 0;
+            strArrIdentification[i, 0] = DTMHelper.ObjAlwaysView.LoadResString("DTM_IDENTIFICATION");
+            strArrIdentification[i++, 1] = " ";
+            strArrIdentification[i, 0] = DTMHelper.ObjAlwaysView.LoadResString("TAG");
+            strArrIdentification[i++, 1] = " " + DTMHelper.GetStringObjectValue("TAG", false).TrimEnd('\0');
+            strArrIdentification[i, 0] = DTMHelper.ObjAlwaysView.LoadResString("DESCRIPTOR");
+            strArrIdentification[i++, 1] = " " + DTMHelper.GetStringObjectValue("descriptor", false).TrimEnd('\0');
+            strArrIdentification[i, 0] = DTMHelper.ObjAlwaysView.LoadResString("TRANSMITTERTYPE");
+            strArrIdentification[i++, 1] = " " + DTGHelper.FncStringValFromEnmString(ref strEnum, DTMHelper.GetUIntObjectValue("PhysicalBlockFEB_transmType", false));
+            strArrIdentification[i, 0] = DTMHelper.ObjAlwaysView.LoadResString("MANUFACTURERID");
+            strArrIdentification[i++, 1] = " " + DTMHelper.GetUIntObjectValue("mfrId", false);
+            strArrIdentification[i, 0] = DTMHelper.ObjAlwaysView.LoadResString("DEVICETYPE");
+            strArrIdentification[i++, 1] = " " + DTMHelper.GetUIntObjectValue("mfrDeviceType", false);
+            strArrIdentification[i, 0] = DTMHelper.ObjAlwaysView.LoadResString("UNIVERSALREVISION");
+            strArrIdentification[i++, 1] = " " + DTMHelper.GetUIntObjectValue("univCmdRev", false);
+            strArrIdentification[i, 0] = DTMHelper.ObjAlwaysView.LoadResString("DEVICEREVISION");
+            strArrIdentification[i++, 1] = " " + DTMHelper.GetUIntObjectValue("transSpecRev", false);
+            strArrIdentification[i, 0] = DTMHelper.ObjAlwaysView.LoadResString("SOFTWAREREVISION");
+            strArrIdentification[i++, 1] = " " + DTMHelper.GetUIntObjectValue("softwareRevisionHART", false);
+            strArrIdentification[i, 0] = DTMHelper.ObjAlwaysView.LoadResString("HARDWAREREVISION");
+            strArrIdentification[i++, 1] = " " + DTMHelper.GetUIntObjectValue("hardwareRevisionHART", false);
+            strArrIdentification[i, 0] = DTMHelper.ObjAlwaysView.LoadResString("FINALASSEMBLYNUMBER");
+            strArrIdentification[i++, 1] = " " + DTMHelper.GetUIntObjectValue("finalAssyNumber", false);
+            strArrIdentification[i, 0] = DTMHelper.ObjAlwaysView.LoadResString("DEVICESERIALNUMBER");
+            strArrIdentification[i++, 1] = " " + DTMHelper.GetUIntObjectValue("sensorSerialNumber", false);
+            strArrIdentification[i, 0] = DTMHelper.ObjAlwaysView.LoadResString("POLLINGADDRESS");
+            strArrIdentification[i++, 1] = " " + DTMHelper.GetUIntObjectValue("pollAddr", false);
             objPgridIdentificationTable.DataSource = strArrIdentification;
             objPgridIdentificationTable.Columns[0].Width = 80;
             objPgridIdentificationTable.Columns[1].Width = 200;

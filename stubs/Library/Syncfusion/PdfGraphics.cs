@@ -120,8 +120,7 @@ namespace Syncfusion.Pdf.Graphics
 
         internal static float Height(string text, PdfFont font, float width)
         {
-            XFont xfont = font.ToXFont();
-            return (float)(Wrap(text, xfont, width).Count * xfont.GetHeight());
+            return Wrap(text, font.ToXFont(), width).Count * font.Height;
         }
 
         internal static void Draw(XGraphics gfx, string text, PdfFont font, PdfBrush brush, RectangleF rect, PdfStringFormat format)
@@ -129,7 +128,7 @@ namespace Syncfusion.Pdf.Graphics
             format = format ?? new PdfStringFormat();
             XFont xfont = font.ToXFont();
             List<string> lines = Wrap(text, xfont, rect.Width);
-            double lineHeight = xfont.GetHeight();
+            double lineHeight = font.Height;
             double y = rect.Y;
             if (format.LineAlignment == PdfVerticalAlignment.Middle)
             {
@@ -246,6 +245,9 @@ namespace Syncfusion.Pdf.Graphics
     public abstract class PdfFont
     {
         internal abstract XFont ToXFont();
+
+        /// <summary>The line height: the font's ascent less its descent.</summary>
+        internal abstract float Height { get; }
     }
 
     public class PdfStandardFont : PdfFont
@@ -272,6 +274,12 @@ namespace Syncfusion.Pdf.Graphics
             _family = fontFamily;
             _size = size;
             _style = style;
+        }
+
+        /// <summary>Helvetica's ascent and descent (931 and -225 per 1000 units of its size).</summary>
+        internal override float Height
+        {
+            get { return _size * 1.156f; }
         }
 
         internal override XFont ToXFont()

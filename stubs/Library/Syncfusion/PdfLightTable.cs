@@ -1,6 +1,7 @@
 // Stand-in for Syncfusion Essential PDF (Syncfusion.Pdf.Tables, third-party code not available
 // here): the light table over a string[,] data source. Each row's height is its tallest wrapped
-// cell (at least the row's MinimalHeight); a row that no longer fits continues on the next page.
+// cell, with no padding (at least the row's MinimalHeight); a row that no longer fits continues on
+// the next page.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -14,7 +15,6 @@ namespace Syncfusion.Pdf.Tables
 
     public class PdfLightTable
     {
-        private const float CellPadding = 1f;
         private string[,] _data = new string[0, 0];
 
         public PdfLightTable()
@@ -67,7 +67,7 @@ namespace Syncfusion.Pdf.Tables
                 float height = rowArgs.MinimalHeight;
                 for (int col = 0; col < widths.Length; col++)
                 {
-                    height = Math.Max(height, PdfText.Height(_data[row, col], font, widths[col] - 2 * CellPadding) + 2 * CellPadding);
+                    height = Math.Max(height, PdfText.Height(_data[row, col], font, widths[col]));
                 }
                 if (format.Layout == PdfLayoutType.Paginate && y > 0 && y + height > page.GetClientSize().Height)
                 {
@@ -98,8 +98,7 @@ namespace Syncfusion.Pdf.Tables
             graphics.DrawRectangle(style.BorderPen ?? Style.BorderPen, bounds);
             if (!string.IsNullOrEmpty(text))
             {
-                var textBounds = new RectangleF(bounds.X + CellPadding, bounds.Y + CellPadding, bounds.Width - 2 * CellPadding, bounds.Height - 2 * CellPadding);
-                graphics.DrawString(text, font, new PdfSolidBrush(Color.Black), textBounds, style.StringFormat ?? Style.StringFormat);
+                graphics.DrawString(text, font, new PdfSolidBrush(Color.Black), bounds, style.StringFormat ?? Style.StringFormat);
             }
         }
 
