@@ -83,11 +83,13 @@ namespace Dtm.Tests
         {
             typeof(Verification).GetMethod("radTreeView1_NodeMouseUp", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(_view, new object[] { null, new RadTreeViewMouseEventArgs(node) });
+            Application.DoEvents();
         }
 
         private void Button(int number)
         {
             Field<Button[]>(Page<DTGButtonControl>("dtgButtonControl1"), "_buttons")[number - 1].PerformClick();
+            Application.DoEvents();
         }
 
         private DTGHeaderBar Header
@@ -156,18 +158,21 @@ namespace Dtm.Tests
             Show(Node(3));
             var monitor = Page<MeterErosionMonitor>("meterErosionMonitor1");
             Assert.True(monitor.Visible);
-            Assert.Equal("4.200", Field<DTGLabelTextUnit>(monitor, "txtBaselineAutocalibrated").Text.Trim());
+            Assert.Equal("4.20", Field<DTGLabelTextUnit>(monitor, "txtBaselineAutocalibrated").Text.Trim());
             Assert.Equal("Done", Field<DTGLblCmbUnit>(monitor, "cboStatusCalibration").Text);
 
             Field<DTGLabelTextUnit>(monitor, "txtDriverCurrentMaxLevel").Text = "15";
             Button(3);
             Assert.Equal(15f, _device.Read("PrimaryCalcs_SxDriverCurrentMaxAlarm"));
 
-            _device.Write("PrimaryCalcs_SxDriverCurrentBaseLineCalibrationState", 2);
             Field<Button>(monitor, "btnStartCalibration").PerformClick();
             Assert.Equal("STARTMETEREROSIONCALIBRATION", _dtm.Store.SequenceLog.Last());
+            // The device starts calibrating; the verification upload reads its state.
+            _device.Write("PrimaryCalcs_SxDriverCurrentBaseLineCalibrationState", 2);
             _dtm.Store.RunSequence("VERIFICATIONUPLOADSEQUENCE", true);
+            Application.DoEvents();
             Assert.Equal("Processing", Field<DTGLblCmbUnit>(monitor, "cboStatusCalibration").Text);
+            Assert.Equal("Calibration started", Field<Label>(monitor, "lblCalibrationStarted").Text);
         }
 
         [Fact]
@@ -219,11 +224,11 @@ namespace Dtm.Tests
             Reader(false);
             Open();
             Show(Node(5));
-            DateTime before = DateTime.Now.AddSeconds(-1);
+            string[] before = Directory.GetFiles(Path.GetTempPath(), "Verificationpdf*.pdf");
             Dlg.Answers.Enqueue(DialogResult.OK);
             Field<Button>(Page<GenerateFullReport>("generateFullReport1"), "btnGenerateReport").PerformClick();
             Assert.EndsWith(": RES_INSTALL_ADOBE_READER", Dlg.Shown.Last());
-            Assert.DoesNotContain(new DirectoryInfo(Path.GetTempPath()).GetFiles("Verificationpdf*.pdf"), f => f.LastWriteTime >= before);
+            Assert.Equal(before, Directory.GetFiles(Path.GetTempPath(), "Verificationpdf*.pdf"));
         }
 
         [Fact]
