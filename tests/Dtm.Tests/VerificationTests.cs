@@ -21,7 +21,7 @@ namespace Dtm.Tests
         private readonly Device _device = Device.LoadDefault();
         private readonly DRAVEVIO.DTM500.Library.Dtm _dtm;
         private readonly MainWindow _frame;
-        private readonly bool _readerWasInstalled;
+        private readonly string _readerPath;
         private Verification _view;
 
         public VerificationTests()
@@ -32,8 +32,8 @@ namespace Dtm.Tests
             _frame = new MainWindow(_dtm);
             _frame.Show();
             using (RegistryKey key = Registry.LocalMachine.OpenSubKey(ReaderKey))
-                _readerWasInstalled = key != null;
-            Reader(true);
+                _readerPath = key == null ? null : Convert.ToString(key.GetValue(""));
+            Reader(_readerPath ?? "AcroRd32");
         }
 
         public void Dispose()
@@ -42,16 +42,19 @@ namespace Dtm.Tests
                 _frame.CloseFunction(id);
             _frame.Dispose();
             _dtm.Close();
-            Reader(_readerWasInstalled);
+            Reader(_readerPath);
         }
 
-        /// <summary>Installs or removes the Adobe Reader stand-in's key, as its install step writes it.</summary>
-        private static void Reader(bool installed)
+        /// <summary>Registers a reader where the Adobe Reader stand-in's install step does, or none.</summary>
+        private static void Reader(string path)
         {
-            if (installed)
-                Registry.LocalMachine.CreateSubKey(ReaderKey).Dispose();
-            else
+            if (path == null)
+            {
                 Registry.LocalMachine.DeleteSubKeyTree(ReaderKey, false);
+                return;
+            }
+            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(ReaderKey))
+                key.SetValue("", path);
         }
 
         /// <summary>Opens Verification online, with the feature on the device as given.</summary>
@@ -221,7 +224,7 @@ namespace Dtm.Tests
         [Fact]
         public void WithoutAReaderNoReportIsBuiltAndTheMessageShows()
         {
-            Reader(false);
+            Reader(null);
             Open();
             Show(Node(5));
             string[] before = Directory.GetFiles(Path.GetTempPath(), "Verificationpdf*.pdf");

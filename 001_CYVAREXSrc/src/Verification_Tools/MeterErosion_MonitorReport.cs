@@ -227,7 +227,7 @@ namespace CYVAREX.Src.Verification_Tools
 			// gbxHealthStatus
 			// 
 			this.gbxHealthStatus.Controls.Add(this.diagnosis_Overview1);
-			this.gbxHealthStatus.Location = new Point(12, 12);
+			this.gbxHealthStatus.Location = new Point(12, 40);
 			this.gbxHealthStatus.Size = new Size(700, 250);
 			this.gbxHealthStatus.Text = "Meter status";
 			// 
@@ -246,7 +246,7 @@ namespace CYVAREX.Src.Verification_Tools
 			// 
 			this.gbxDiagnosisHistory.Controls.Add(this.eventHistory1);
 			this.gbxDiagnosisHistory.Controls.Add(this.diagnosisHistory1);
-			this.gbxDiagnosisHistory.Location = new Point(12, 268);
+			this.gbxDiagnosisHistory.Location = new Point(12, 296);
 			this.gbxDiagnosisHistory.Size = new Size(700, 160);
 			this.gbxDiagnosisHistory.Text = "Diagnosis History";
 			// 
@@ -260,13 +260,13 @@ namespace CYVAREX.Src.Verification_Tools
 			// gbxTrend
 			// 
 			this.gbxTrend.Controls.Add(dtgxyPlot1);
-			this.gbxTrend.Location = new Point(12, 434);
+			this.gbxTrend.Location = new Point(12, 462);
 			this.gbxTrend.Size = new Size(380, 178);
 			this.gbxTrend.Text = "Meter Erosion Monitor";
 			// 
 			// btnGenerateReport
 			// 
-			this.btnGenerateReport.Location = new Point(412, 580);
+			this.btnGenerateReport.Location = new Point(12, 8);
 			this.btnGenerateReport.Name = "btnGenerateReport";
 			this.btnGenerateReport.Size = new Size(140, 25);
 			this.btnGenerateReport.Text = "Generate report";
@@ -281,7 +281,7 @@ namespace CYVAREX.Src.Verification_Tools
 			this.Controls.Add(this.gbxTrend);
 			this.Controls.Add(this.btnGenerateReport);
 			this.Name = "MeterErosion_MonitorReport";
-			this.Size = new Size(720, 620);
+			this.Size = new Size(720, 650);
 			this.ResumeLayout(false);
 		}
 	}
