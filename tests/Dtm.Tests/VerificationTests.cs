@@ -222,6 +222,17 @@ namespace Dtm.Tests
         }
 
         [Fact]
+        public void ThePipeCheckReportIsWrittenWithLessEventThanDiagnosisHistory()
+        {
+            _device.Write("EventBuffer_numberOfEntries", 0);
+            Open();
+            Show(Node(3).Nodes[0]);
+            Show(Node(4));
+            Generate(Page<MeterPipeCheck_Report>("meterPipeCheck_Report1"));
+            Assert.Equal(0, VerficationReportControl.IntEventHistoryRowCount);
+        }
+
+        [Fact]
         public void WithoutAReaderNoReportIsBuiltAndTheMessageShows()
         {
             Reader(null);
