@@ -147,7 +147,7 @@ namespace Dtm.Tests
             Button(3);
             Assert.Equal("J. Meier", _device.Read("OperatorName"));
             Assert.Equal("PO-4711", _device.Read("OrderNo"));
-            Assert.Equal(DateTime.Today.Month + "/" + DateTime.Today.Day + "/" + DateTime.Today.Year, _dtm.Get("ReportDate"));
+            Assert.Equal("3/5/2026", _dtm.Get("ReportDate"));
 
             Button(2);
             Open();

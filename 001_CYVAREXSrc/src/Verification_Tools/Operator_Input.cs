@@ -140,6 +140,8 @@ namespace CYVAREX.Src.Verification_Tools
                 {
                     return ViewResult.VIEWREQ_RESULT_FAILED_OTHER;
                 }
+                // The report date starts as today; the operator may pick another one.
+                dateTimePicker1.Value = DateTime.Today;
                 UpdateOperateDateTimeField();
                 if (_bSuccess == false)
                 {
@@ -175,14 +177,10 @@ namespace CYVAREX.Src.Verification_Tools
         }
 
         /// <summary>
-        /// Update Operate Date Time Field with todays date
+        /// Update Operate Date Time Field with the picked date
         /// </summary>
         private void UpdateOperateDateTimeField()
         {
-            // The picker is always reset to today before the value is written. The first
-            // assignment can raise ValueChanged, which re-enters this method once; on that pass
-            // the value is unchanged, so no further event is raised.
-            dateTimePicker1.Value = DateTime.Today;
             string day = (dateTimePicker1.Value.Day).ToString();
             string month = (dateTimePicker1.Value.Month).ToString();
             string year = (dateTimePicker1.Value.Year).ToString();
