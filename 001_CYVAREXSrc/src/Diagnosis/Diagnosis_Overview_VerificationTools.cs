@@ -866,7 +866,7 @@ namespace CYVAREX.Src.Diagnosis
                                             blnRecursion = true;
                                             if (radTriggeredChildNode.Nodes.Count == 0)
                                             {
-                                                if (!string.IsNullOrEmpty(strPossCause))
+                                                if (!string.IsNullOrEmpty(strPossibleCause))
                                                 {
                                                     radChildNode = radTriggeredChildNode.Nodes.Add(objAlwaysView.LoadResString("FEX_POSSCAUSE") + ": " + strPossibleCause);
                                                     radChildNode.ShowCheckBox = false;
@@ -918,7 +918,7 @@ namespace CYVAREX.Src.Diagnosis
                                             blnRecursion = true;
                                             if (radTriggeredChildNode.Nodes.Count == 0)
                                             {
-                                                if (!string.IsNullOrEmpty(strPossCause))
+                                                if (!string.IsNullOrEmpty(strPossibleCause))
                                                 {
                                                     radChildNode = radTriggeredChildNode.Nodes.Add(objAlwaysView.LoadResString("FEX_POSSCAUSE") + ": " + strPossibleCause);
                                                     radChildNode.ShowCheckBox = false;
@@ -966,7 +966,7 @@ namespace CYVAREX.Src.Diagnosis
                                             blnRecursion = true;
                                             if (radTriggeredChildNode.Nodes.Count == 0)
                                             {
-                                                if (!string.IsNullOrEmpty(strPossCause))
+                                                if (!string.IsNullOrEmpty(strPossibleCause))
                                                 {
                                                     radChildNode = radTriggeredChildNode.Nodes.Add(objAlwaysView.LoadResString("FEX_POSSCAUSE") + ": " + strPossibleCause);
                                                     radChildNode.ShowCheckBox = false;
@@ -1014,7 +1014,7 @@ namespace CYVAREX.Src.Diagnosis
                                             blnRecursion = true;
                                             if (radTriggeredChildNode.Nodes.Count == 0)
                                             {
-                                                if (!string.IsNullOrEmpty(strPossCause))
+                                                if (!string.IsNullOrEmpty(strPossibleCause))
                                                 {
                                                     radChildNode = radTriggeredChildNode.Nodes.Add(objAlwaysView.LoadResString("FEX_POSSCAUSE") + ": " + strPossibleCause);
                                                     radChildNode.ShowCheckBox = false;
@@ -1175,7 +1175,7 @@ namespace CYVAREX.Src.Diagnosis
                                         radDiagCondition = radCategory1.Nodes.Add(objAlwaysView.LoadResString(strName));
                                         StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount, 1] = objAlwaysView.LoadResString("DIAG_SENSOR");
                                         StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount, 2] = objAlwaysView.LoadResString(strName);
-                                        if (!string.IsNullOrEmpty(strPossCause))
+                                        if (!string.IsNullOrEmpty(strPossibleCause))
                                         {
                                             radDiagCondition.Nodes.Add(objAlwaysView.LoadResString("FEX_POSSCAUSE") + ": " + strPossibleCause);
                                             StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount, 3] = strPossibleCause;
@@ -1228,7 +1228,7 @@ namespace CYVAREX.Src.Diagnosis
                                         radDiagCondition = radCategory2.Nodes.Add(objAlwaysView.LoadResString(strName));
                                         StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount, 1] = objAlwaysView.LoadResString("DIAG_ELECTRONICS");
                                         StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount, 2] = objAlwaysView.LoadResString(strName);
-                                        if (!string.IsNullOrEmpty(strPossCause))
+                                        if (!string.IsNullOrEmpty(strPossibleCause))
                                         {
                                             radDiagCondition.Nodes.Add(objAlwaysView.LoadResString("FEX_POSSCAUSE") + ": " + strPossibleCause);
                                             StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount, 3] = strPossibleCause;
@@ -1272,7 +1272,7 @@ namespace CYVAREX.Src.Diagnosis
                                         radDiagCondition = radCategory3.Nodes.Add(objAlwaysView.LoadResString(strName));
                                         StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount, 1] = objAlwaysView.LoadResString("DIAG_CONFIGURATION");
                                         StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount, 2] = objAlwaysView.LoadResString(strName);
-                                        if (!string.IsNullOrEmpty(strPossCause))
+                                        if (!string.IsNullOrEmpty(strPossibleCause))
                                         {
                                             radDiagCondition.Nodes.Add(objAlwaysView.LoadResString("FEX_POSSCAUSE") + ": " + strPossibleCause);
                                             StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount, 3] = strPossibleCause;
@@ -1317,7 +1317,7 @@ namespace CYVAREX.Src.Diagnosis
                                         radDiagCondition = radCategory4.Nodes.Add(objAlwaysView.LoadResString(strName));
                                         StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount, 1] = objAlwaysView.LoadResString("DIAG_OPERATION");
                                         StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount, 2] = objAlwaysView.LoadResString(strName);
-                                        if (!string.IsNullOrEmpty(strPossCause))
+                                        if (!string.IsNullOrEmpty(strPossibleCause))
                                         {
                                             radDiagCondition.Nodes.Add(objAlwaysView.LoadResString("FEX_POSSCAUSE") + ": " + strPossibleCause);
                                             StrArrDiagOverviewReport[VerficationReport.VerficationReportControl.IntDiagOverviewRowCount, 3] = strPossibleCause;
