@@ -65,12 +65,6 @@ namespace DRAVEVIO.DTM500.Library
             return svItem;
         }
 
-        /// <summary>A current-value item of the view's own.</summary>
-        public DTGSVItem Register(DataTypeId type, string name)
-        {
-            return Register(type, name, false, 0, DTGSVItemType.DTGSVITEM_LOCAL);
-        }
-
         public void UnRegister(DTGSVItem item)
         {
             if (item == null)
