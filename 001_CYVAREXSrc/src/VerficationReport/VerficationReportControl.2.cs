@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
-using Syncfusion.Drawing;
 using Syncfusion.Pdf;
 using Syncfusion.Pdf.Graphics;
 using Syncfusion.Pdf.Tables;
@@ -455,6 +454,76 @@ namespace VerficationReport
             // _fltParameterizeYLoc, not the position below the table.
             return _fltParameterizeYLoc;
 
+        }
+
+        /// <summary>
+        /// Builds the device identification table (a title row and label/value rows) and draws it
+        /// below the customer table on the last PDF page. Its row heights are recorded in
+        /// _fltArrMaxValTableIdentification, which places the parameter table after it. Returns
+        /// the Y position where this table starts.
+        /// </summary>
+        private float DisplayIdentificationReport(float fltYLoc)
+        {
+            PdfLightTable objPgridIdentificationTable = new PdfLightTable();
+            string strEnum = DTMHelper.objSvItems.FncEnumFromDdm2String("PhysicalBlockFEB_transmType");
+            // Column 0 holds the localized label and column 1 the value; the rows after the last
+            // one written stay null, as in the parameter table.
+            string[,] strArrIdentification = new string[DTMConstants.IDENTIFICATION_ROWS, DTMConstants.IDENTIFICATION_COLUMNS];
+            int i = 0;
+            strArrIdentification[i, 0] = DTMHelper.ObjAlwaysView.LoadResString("DTM_IDENTIFICATION");
+            strArrIdentification[i++, 1] = " ";
+            strArrIdentification[i, 0] = DTMHelper.ObjAlwaysView.LoadResString("TAG");
+            strArrIdentification[i++, 1] = " " + DTMHelper.GetStringObjectValue("TAG", false).TrimEnd('\0');
+            strArrIdentification[i, 0] = DTMHelper.ObjAlwaysView.LoadResString("DESCRIPTOR");
+            strArrIdentification[i++, 1] = " " + DTMHelper.GetStringObjectValue("descriptor", false).TrimEnd('\0');
+            strArrIdentification[i, 0] = DTMHelper.ObjAlwaysView.LoadResString("TRANSMITTERTYPE");
+            strArrIdentification[i++, 1] = " " + DTGHelper.FncStringValFromEnmString(ref strEnum, DTMHelper.GetUIntObjectValue("PhysicalBlockFEB_transmType", false));
+            strArrIdentification[i, 0] = DTMHelper.ObjAlwaysView.LoadResString("MANUFACTURERID");
+            strArrIdentification[i++, 1] = " " + DTMHelper.GetUIntObjectValue("mfrId", false);
+            strArrIdentification[i, 0] = DTMHelper.ObjAlwaysView.LoadResString("DEVICETYPE");
+            strArrIdentification[i++, 1] = " " + DTMHelper.GetUIntObjectValue("mfrDeviceType", false);
+            strArrIdentification[i, 0] = DTMHelper.ObjAlwaysView.LoadResString("UNIVERSALREVISION");
+            strArrIdentification[i++, 1] = " " + DTMHelper.GetUIntObjectValue("univCmdRev", false);
+            strArrIdentification[i, 0] = DTMHelper.ObjAlwaysView.LoadResString("DEVICEREVISION");
+            strArrIdentification[i++, 1] = " " + DTMHelper.GetUIntObjectValue("transSpecRev", false);
+            strArrIdentification[i, 0] = DTMHelper.ObjAlwaysView.LoadResString("SOFTWAREREVISION");
+            strArrIdentification[i++, 1] = " " + DTMHelper.GetUIntObjectValue("softwareRevisionHART", false);
+            strArrIdentification[i, 0] = DTMHelper.ObjAlwaysView.LoadResString("HARDWAREREVISION");
+            strArrIdentification[i++, 1] = " " + DTMHelper.GetUIntObjectValue("hardwareRevisionHART", false);
+            strArrIdentification[i, 0] = DTMHelper.ObjAlwaysView.LoadResString("FINALASSEMBLYNUMBER");
+            strArrIdentification[i++, 1] = " " + DTMHelper.GetUIntObjectValue("finalAssyNumber", false);
+            strArrIdentification[i, 0] = DTMHelper.ObjAlwaysView.LoadResString("DEVICESERIALNUMBER");
+            strArrIdentification[i++, 1] = " " + DTMHelper.GetUIntObjectValue("sensorSerialNumber", false);
+            strArrIdentification[i, 0] = DTMHelper.ObjAlwaysView.LoadResString("POLLINGADDRESS");
+            strArrIdentification[i++, 1] = " " + DTMHelper.GetUIntObjectValue("pollAddr", false);
+            objPgridIdentificationTable.DataSource = strArrIdentification;
+            objPgridIdentificationTable.Columns[0].Width = 80;
+            objPgridIdentificationTable.Columns[1].Width = 200;
+            // The title row is styled like the trend heading: grey, 8 pt bold; the others 6 pt.
+            objPgridIdentificationTable.BeginRowLayout += new BeginRowLayoutEventHandler(ObjPdfGridTrendConductivityBeginRowLayout);
+            objPgridIdentificationTable.BeginCellLayout += new BeginCellLayoutEventHandler(ObjPgridIdentificationTableBeginCellLayout);
+            objPgridIdentificationTable.Style.BorderPen = new PdfPen(new PdfColor(Color.Black));
+            PdfPage objPdfPage = _objPdfDoc.Pages[_objPdfDoc.Pages.Count - 1];
+
+            // The table starts 5 points below the customer table, whose five row heights are
+            // recorded when it is drawn.
+            _fltIdentificationYLoc = fltYLoc + 5f;
+            for (int iRow = 0; iRow < 5; iRow++)
+                _fltIdentificationYLoc += _fltArrMaxValTableCustName[iRow];
+
+            objPgridIdentificationTable.Draw(objPdfPage, 10, _fltIdentificationYLoc, objPdfPage.Graphics.ClientSize.Width - 25);
+            return _fltIdentificationYLoc;
+        }
+
+        /// <summary>
+        /// Records the height of each identification row for placing the parameter table.
+        /// </summary>
+        private void ObjPgridIdentificationTableBeginCellLayout(object sender, BeginCellLayoutEventArgs args)
+        {
+            if (args.Bounds.Height > _fltArrMaxValTableIdentification[args.RowIndex])
+            {
+                _fltArrMaxValTableIdentification[args.RowIndex] = args.Bounds.Height;
+            }
         }
 
     }
