@@ -152,6 +152,13 @@ namespace DRAVEVIO.DTM500.Library
             return GeneralCodes.OK;
         }
 
+        /// <summary>Puts the data set last saved to the project database back into the current values.</summary>
+        public GeneralCodes LoadFromDatabase(string name)
+        {
+            _store.LoadDataSet();
+            return GeneralCodes.OK;
+        }
+
         /// <summary>The help file's path, relative to the installation root.</summary>
         public string FetchHelpFileName()
         {
