@@ -1,5 +1,6 @@
 // Stand-in for the DTM framework's common file and folder dialogs (outside code). A test's own
 // call may set the names that the next dialogs give (null: cancelled); otherwise the dialog is shown.
+using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
@@ -34,11 +35,17 @@ namespace DRAVEVIO.DTM500.Library
 
         public DialogResult ShowOpenFileDialog()
         {
+            return ShowFileDialog(() => new OpenFileDialog { Title = Title, Filter = Filter, CheckPathExists = CheckPathExistsOnLoad, CheckFileExists = CheckFileExistsOnLoad });
+        }
+
+        /// <summary>The test's answer where it set one, else the dialog's; FileName is the chosen file or empty.</summary>
+        private DialogResult ShowFileDialog(Func<FileDialog> create)
+        {
             string name;
             DialogResult result = Answer(out name);
             if (result == DialogResult.None)
             {
-                using (var dialog = new OpenFileDialog { Title = Title, Filter = Filter, CheckPathExists = CheckPathExistsOnLoad, CheckFileExists = CheckFileExistsOnLoad })
+                using (FileDialog dialog = create())
                 {
                     result = dialog.ShowDialog();
                     name = dialog.FileName;
@@ -69,18 +76,7 @@ namespace DRAVEVIO.DTM500.Library
 
         public DialogResult ShowSaveFileDialog()
         {
-            string name;
-            DialogResult result = Answer(out name);
-            if (result == DialogResult.None)
-            {
-                using (var dialog = new SaveFileDialog { Title = Title, Filter = Filter, AddExtension = AddExtension, DefaultExt = DefaultExt })
-                {
-                    result = dialog.ShowDialog();
-                    name = dialog.FileName;
-                }
-            }
-            FileName = result == DialogResult.OK ? name : string.Empty;
-            return result;
+            return ShowFileDialog(() => new SaveFileDialog { Title = Title, Filter = Filter, AddExtension = AddExtension, DefaultExt = DefaultExt });
         }
 
         private static DialogResult Answer(out string name)
