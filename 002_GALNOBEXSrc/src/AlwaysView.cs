@@ -1970,7 +1970,7 @@ namespace GALNOBEX.Src
                 }
                 // The shadow value of FrontendCalcs_QmSystemZeroCorrection is written back as its
                 // current value.
-                UpdateUIntSVDObject(strAbortError,GetUIntObjectValue(strAbortError, true));
+                UpdateFloatSVDObject(strAbortError,GetFloatObjectValue(strAbortError, true));
             }
         
             private void RegUnRegTransmitterType(bool blnRegister)

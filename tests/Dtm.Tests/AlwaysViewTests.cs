@@ -85,6 +85,17 @@ namespace Dtm.Tests
         }
 
         [Fact]
+        public void ZeroAdjustResultKeepsTheDevicesCorrection()
+        {
+            _dtm.Connect();
+            _device.Write("FrontendCalcs_QmSystemZeroCorrection", 0.0125f);
+            Dlg.Answers.Clear();
+            Dlg.Answers.Enqueue(System.Windows.Forms.DialogResult.OK);
+            _dtm.Store.RunSequence("Upload_AdjustSetValues", true);
+            Assert.Equal(0.0125f, _dtm.Get("FrontendCalcs_QmSystemZeroCorrection"));
+        }
+
+        [Fact]
         public void SequencesAreRefusedWhileDisconnected()
         {
             Assert.Equal(GeneralCodes.IF_NOT_OK, _view.StartSequence("Upload"));
