@@ -153,6 +153,21 @@ namespace Dtm.Tests
         }
 
         [Fact]
+        public void RecordingAtAHundredRowsDropsTheOldestHalf()
+        {
+            Open();
+            Field<CheckBox>(Overview, "chkDiagnosisRecording").CheckState = CheckState.Checked;
+            var list = Field<PrintableListView>(Overview, "printableListView1");
+            foreach (int i in Enumerable.Range(0, 100))
+                list.Items.Add(new ListViewItem(new[] { "1", "r" + i, "", "", DateTime.Now.AddHours(-1 - i).ToString().Replace('/', '.') }));
+            _device.Write("deviceStatus7", new[] { 1, 0, 0, 0, 0, 0 });
+            Field<ToolStripButton>(Header, "_fromDevice").PerformClick();
+            Assert.Equal(new[] { "Sensor amplitude too low", "r0", "r1" }, list.Items.Cast<ListViewItem>().Take(3).Select(i => i.SubItems[1].Text));
+            Assert.Equal("r48", list.Items[49].SubItems[1].Text);
+            Assert.Equal(50, list.Items.Count);
+        }
+
+        [Fact]
         public void SimulationSendsTheMaskShowsItAndTheCloseQuestionSwitchesItOff()
         {
             Open();

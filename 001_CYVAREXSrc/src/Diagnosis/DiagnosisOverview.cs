@@ -1871,15 +1871,14 @@ namespace CYVAREX.Src.Diagnosis
             // GetItemByTag.
             objListItem1.Tag = strNodeName;
 
-            // At 100 rows the list is sorted by the time column, and rows 99 down to 49 are
-            // removed. That leaves 49 rows, and the new row makes 50. The sort goes through the
-            // column-click handler, so a list already sorted by that column gets its order
-            // reversed instead.
+            // At 100 rows the list is sorted by the time column, newest first, and rows 99 down
+            // to 49 are removed. That leaves the 49 newest rows, and the new row makes 50.
             if (printableListView1.Items.Count >= 100)
             {
-                // To sort oldest date times in top of the list ,so that the oldest diag indication can be removed 
-                var selectedClickEvent = new ColumnClickEventArgs(4);
-                printableListView1_ColumnClick(new object(), selectedClickEvent);
+                // To sort oldest date times in bottom of the list ,so that the oldest diag indication can be removed 
+                lstViewSorter.SortColumn = 4;
+                lstViewSorter.Order = System.Windows.Forms.SortOrder.Descending;
+                printableListView1.Sort();
 
                 for (int intCnt = 99; intCnt >= 49; intCnt--)
                 {
@@ -2102,8 +2101,6 @@ namespace CYVAREX.Src.Diagnosis
         /// </summary>
         private void printableListView1_ColumnClick(object sender, System.Windows.Forms.ColumnClickEventArgs e)
         {
-            // The recording code also calls this handler with event args for column 4, the time
-            // column.
             try
             {
                 // Determine if clicked column is already the column that is being sorted.
