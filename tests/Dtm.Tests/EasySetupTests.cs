@@ -178,6 +178,25 @@ namespace Dtm.Tests
         }
 
         [Fact]
+        public void TheLogicPagesOfferTheBatchFlowChoiceAsTheBatchFlowStateChanges()
+        {
+            _device.Write("DigitalOutput_DO2_Mode", 1);
+            _device.Write("DigitalOutput_DO3_Mode", 1);
+            _device.Write("PhysicalBlock_optioncardSlot1", 1);
+            _device.Write("PhysicalBlock_optioncardSlot2", 3);
+            Open();
+            foreach (var page in new[] { Tuple.Create(14, "DO2", 1), Tuple.Create(16, "DO3", 0) })
+            {
+                while (_wizard.PageIndex != page.Item1 && _wizard.PageIndex != 27)
+                    Next();
+                _dtm.Put("PrimaryCalcs_BatchFlowEnabledState", page.Item3);
+                Application.DoEvents();
+                var mask = (System.Collections.IEnumerable)_dtm.Get("&&ObjectLimit&&Coordinator_outputMappingLogic" + page.Item2);
+                Assert.Equal(new[] { 1, 1, 1, 1, page.Item3, 0 }, mask.Cast<object>().Select(Convert.ToInt32));
+            }
+        }
+
+        [Fact]
         public void AValueBeyondItsLimitStopsTheWizardOnItsPage()
         {
             Open();

@@ -481,6 +481,7 @@ namespace CYVAREX.Src.EasySetup
                             DOModeChanged();
                         }
                         break;
+                    case "PrimaryCalcs_BatchFlowEnabledState":
                     case "PrimaryCalcs_DensiMassEnabledState":
                         if (InvokeRequired)
                         {

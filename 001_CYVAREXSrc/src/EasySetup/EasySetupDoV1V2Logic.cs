@@ -593,6 +593,7 @@ namespace CYVAREX.Src.EasySetup
 
                             break;
                         }
+                    case "PrimaryCalcs_BatchFlowEnabledState":
                     case "PrimaryCalcs_DensiMassEnabledState":
                         {
                             if (this.InvokeRequired)
@@ -700,8 +701,6 @@ namespace CYVAREX.Src.EasySetup
                 {
                     blnResult = false;                    
                 }
-                // Batch flow is registered but has no case in NotifyChanged; a batch flow change
-                // only takes effect the next time DensiMassOnOffChanged runs.
                 if (_objAppManager.fncRegisterViewAtAppletItem("PrimaryCalcs_BatchFlowEnabledState", false, lViewHandle, ref res, VALUE_STATE_CHANGED, 0)
                     != DRAVEVIO.DTM500.Library.GeneralCodes.CODE_OK)
                 {
