@@ -181,10 +181,10 @@ namespace Trend
                         objTrend.chartControl1.PrimaryXAxis.DateTimeRange = new ChartDateTimeRange(culturedateTime.AddSeconds(-(DTGTrendConstants.MINUTE)), culturedateTime, 1, ChartDateTimeIntervalType.Minutes);
                         objTrend.cmbXAxisFormat.SelectedIndex = 1;
                     }
-                    else if (lInSeconds > 15 && lInSeconds < DTGTrendConstants.MINUTE)
+                    else if (lInSeconds >= 15 && lInSeconds < DTGTrendConstants.MINUTE)
                     {
                         objTrend.chartControl1.PrimaryXAxis.DateTimeFormat = DTGTrendConstants.XAXIS_FORMAT;
-                        objTrend.chartControl1.PrimaryXAxis.DateTimeRange = new ChartDateTimeRange(culturedateTime.AddSeconds(-(DTGTrendConstants.MINUTE)), culturedateTime, (5), ChartDateTimeIntervalType.Minutes);
+                        objTrend.chartControl1.PrimaryXAxis.DateTimeRange = new ChartDateTimeRange(culturedateTime.AddSeconds(-(DTGTrendConstants.MINUTE)), culturedateTime, (5), ChartDateTimeIntervalType.Seconds);
                         // Index 2 is the one-minute view.
                         objTrend.cmbXAxisFormat.SelectedIndex = 2;
                     }
@@ -488,14 +488,12 @@ namespace Trend
                 // Rounded to whole seconds. If end is before start, the result is negative and
                 // falls into the millisecond branch.
                 long lEndTimeInSeconds = Convert.ToInt64(endTimeSpan.TotalSeconds);
-                // An exact span of 1 second matches none of the branches, so the axis is left
-                // unchanged.
                 if (lEndTimeInSeconds < 1)
                 {
                     objTrend.chartControl1.PrimaryXAxis.DateTimeFormat = DTGTrendConstants.XAXIS_FORMAT_timems;
                     objTrend.chartControl1.PrimaryXAxis.DateTimeRange = new ChartDateTimeRange(startTime, endTime, DTGTrendConstants.MILLISECOND, ChartDateTimeIntervalType.Milliseconds);
                 }
-                else if (lEndTimeInSeconds > 1 && lEndTimeInSeconds < (DTGTrendConstants.DAY))
+                else if (lEndTimeInSeconds >= 1 && lEndTimeInSeconds < (DTGTrendConstants.DAY))
                 {
                     objTrend.chartControl1.PrimaryXAxis.DateTimeFormat = DTGTrendConstants.XAXIS_FORMAT;
                     // The interval is one fifth of the span, giving about five labelled divisions.

@@ -258,9 +258,11 @@ namespace Trend
         internal void SetCurrentSettings(bool checkState, int comboIndex)
         {
             // Ticking registers with the current combo index first. Changing the index afterwards
-            // re-registers and raises UpdateSeries if the index differs.
-            checkValue.CheckState = checkState ? CheckState.Checked : CheckState.Unchecked;
+            // re-registers and raises UpdateSeries if the index differs; an unticked row is then
+            // unticked again, so it is neither registered nor plotted.
+            checkValue.CheckState = CheckState.Checked;
             LabelCombo.SelectedIndex = comboIndex;
+            checkValue.CheckState = checkState ? CheckState.Checked : CheckState.Unchecked;
         }
         /// <summary>
         /// Get the unit of the value parameter

@@ -418,11 +418,12 @@ namespace Trend
                 objTrend.objComDlg.Filter = objTrend.objHelper.GetTextFromResource("DTGUserCurve_CSVFiles");
                 objTrend.objComDlg.CheckPathExistsOnLoad = true;
                 objTrend.objComDlg.CheckFileExistsOnLoad = true;
-                // Cancel returns true, which counts as success, so the caller keeps whatever
-                // curves are already shown.
+                // Cancel of a first file returns true, which counts as success, so the caller keeps
+                // whatever curves are already shown. Cancel of a compare file loads none, so
+                // Compare may be tried again.
                 dgrRemoveRows = objTrend.objComDlg.ShowOpenFileDialog();
                 if (dgrRemoveRows == DialogResult.Cancel)
-                    return true;
+                    return !blnCanCompare;
                 if (dgrRemoveRows == DialogResult.OK)
                     strFileName = objTrend.objComDlg.FileName;
                 // No file was chosen but one is already shown, so the current data stays.
@@ -532,7 +533,7 @@ namespace Trend
                     {
                         arrStrData = strTemp.Split(chrArray);
                         for (int i = 0; i < arrStrData.Length - 1; i++)
-                            objTrend.chartControl1.Series[i].YAxis.Title = arrStrData[i + 1];
+                            objTrend.chartControl1.Series[blnCanCompare ? intSeriesCount / 2 + i : i].YAxis.Title = arrStrData[i + 1];
                         strTemp = srd.ReadLine();
                     }
                     strTimeStamp = string.Empty;
@@ -737,7 +738,7 @@ namespace Trend
                 arrstrCompareCurves[i] = arrStrData[i + 1];
             if (blnCanCompare && arrstrCompareCurves.Length == arrstrCurveNames.Length)
             {
-                for (int i = 0; i < arrstrCompareCurves.Length - 1; i++)
+                for (int i = 0; i < arrstrCompareCurves.Length; i++)
                 {
                     if (!string.Equals(arrstrCurveNames[i], arrstrCompareCurves[i]))
                         return false;
@@ -1003,13 +1004,13 @@ namespace Trend
                     case 5://Month:Day
 						xAxisPrim.DateTimeRange = new ChartDateTimeRange(xAxisPrim.DateTimeRange.Start.AddSeconds(-( 3 * 24 * 3600)), xAxisPrim.DateTimeRange.End.AddSeconds(-( 3 * 24 * 3600)), 3, ChartDateTimeIntervalType.Days);
                         if (xAxisSec != null)
-                            xAxisSec.DateTimeRange = new ChartDateTimeRange(xAxisSec.DateTimeRange.Start.AddSeconds(-360), xAxisSec.DateTimeRange.End.AddSeconds(-360), 5, ChartDateTimeIntervalType.Minutes);
+                            xAxisSec.DateTimeRange = new ChartDateTimeRange(xAxisSec.DateTimeRange.Start.AddSeconds(-(3 * 24 * 3600)), xAxisSec.DateTimeRange.End.AddSeconds(-(3 * 24 * 3600)), 3, ChartDateTimeIntervalType.Days);
                         break;
 
                     case 6://Year:Month
 						xAxisPrim.DateTimeRange = new ChartDateTimeRange(xAxisPrim.DateTimeRange.Start.AddSeconds(-(39* 24 * 3600)), xAxisPrim.DateTimeRange.End.AddSeconds(-(39 * 24 * 3600)), 1, ChartDateTimeIntervalType.Months);
                         if (xAxisSec != null)
-                            xAxisSec.DateTimeRange = new ChartDateTimeRange(xAxisSec.DateTimeRange.Start.AddSeconds(-360), xAxisSec.DateTimeRange.End.AddSeconds(-360), 5, ChartDateTimeIntervalType.Minutes);
+                            xAxisSec.DateTimeRange = new ChartDateTimeRange(xAxisSec.DateTimeRange.Start.AddSeconds(-(39 * 24 * 3600)), xAxisSec.DateTimeRange.End.AddSeconds(-(39 * 24 * 3600)), 1, ChartDateTimeIntervalType.Months);
                         break;
                 }
             }
@@ -1070,13 +1071,13 @@ namespace Trend
                     case 5://Month:Day
 						xAxisPrim.DateTimeRange = new ChartDateTimeRange(xAxisPrim.DateTimeRange.Start.AddSeconds(3*24*3600), xAxisPrim.DateTimeRange.End.AddSeconds(3*24*3600), 3, ChartDateTimeIntervalType.Days);
                         if (xAxisSec != null)
-                            xAxisSec.DateTimeRange = new ChartDateTimeRange(xAxisSec.DateTimeRange.Start.AddSeconds(360), xAxisSec.DateTimeRange.End.AddSeconds(360), 5, ChartDateTimeIntervalType.Minutes);
+                            xAxisSec.DateTimeRange = new ChartDateTimeRange(xAxisSec.DateTimeRange.Start.AddSeconds(3*24*3600), xAxisSec.DateTimeRange.End.AddSeconds(3*24*3600), 3, ChartDateTimeIntervalType.Days);
                         break;
 
                     case 6://Year:Month
                         xAxisPrim.DateTimeRange = new ChartDateTimeRange(xAxisPrim.DateTimeRange.Start.AddSeconds(39 * 24 * 3600), xAxisPrim.DateTimeRange.End.AddSeconds(39* 24 * 3600), 1, ChartDateTimeIntervalType.Months);
                         if (xAxisSec != null)
-                            xAxisSec.DateTimeRange = new ChartDateTimeRange(xAxisSec.DateTimeRange.Start.AddSeconds(360), xAxisSec.DateTimeRange.End.AddSeconds(360), 5, ChartDateTimeIntervalType.Minutes);
+                            xAxisSec.DateTimeRange = new ChartDateTimeRange(xAxisSec.DateTimeRange.Start.AddSeconds(39 * 24 * 3600), xAxisSec.DateTimeRange.End.AddSeconds(39 * 24 * 3600), 1, ChartDateTimeIntervalType.Months);
                         break;
                 }
             }

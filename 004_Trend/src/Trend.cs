@@ -752,8 +752,9 @@ namespace Trend
 
         }
         /// <summary>
-        /// Unlike trendValues_UpdateMaxValue, this applies the maximum without comparing it against
-        /// the current minimum.
+        /// Applies the maximum as it is typed. A maximum at or below the current minimum is not
+        /// applied: trendValues_UpdateMaxValue refuses it when the box is left and resets the text
+        /// to the axis's maximum, which is then still the old one.
         /// </summary>
         private void objTrendValues_UpdateAxisMaxValue(object sender, ValueArgs e)
         {
@@ -764,6 +765,7 @@ namespace Trend
 
                 double dMax;
                 double.TryParse(e.Value, NumberStyles.Any, objCurrentCultureInfo, out dMax);
+                if (dMax <= chartControl1.Series[objTrendValues.ControlID - 1].YAxis.Range.Min) return;
 
                 chartControl1.Series[objTrendValues.ControlID - 1].YAxis.Range.Max = dMax;
                 chartControl1.
@@ -787,8 +789,9 @@ namespace Trend
         }
 
         /// <summary>
-        /// Unlike trendValues_UpdateMinValue, this applies the minimum without comparing it against
-        /// the current maximum.
+        /// Applies the minimum as it is typed. A minimum at or above the current maximum is not
+        /// applied: trendValues_UpdateMinValue refuses it when the box is left and resets the text
+        /// to the axis's minimum, which is then still the old one.
         /// </summary>
         private void objTrendValues_UpdateAxisMinValue(object sender, ValueArgs e)
         {
@@ -797,6 +800,7 @@ namespace Trend
             {
                 double dMin;
                 double.TryParse(e.Value, NumberStyles.Any, objCurrentCultureInfo, out dMin);
+                if (dMin >= chartControl1.Series[objTrendValues.ControlID - 1].YAxis.Range.Max) return;
 
                 chartControl1.Series[objTrendValues.ControlID - 1].YAxis.Range.Min = dMin;
                 chartControl1.

@@ -107,6 +107,12 @@ namespace Dtm.Tests
             min.Text = "600";
             Call(Row(1), "MinValue_Leave", min, EventArgs.Empty);
             Assert.Contains("DTGTREND_MINMAX: DTGTREND_MINMAX_RANGE", Dlg.Shown);
+            Assert.Equal("0", min.DigitalText);
+            Dlg.Answers.Enqueue(DialogResult.OK);
+            max.Text = "-5";
+            Call(Row(1), "MaxValue_Leave", max, EventArgs.Empty);
+            Assert.Equal(new[] { 0.0, 500.0 }, new[] { Chart.Series[0].YAxis.Range.Min, Chart.Series[0].YAxis.Range.Max });
+            Assert.Equal("500", max.DigitalText);
         }
 
         /// <summary>Answers the next ChangeTime dialog: first with the given (wrong) range, then with the right one.</summary>
@@ -162,6 +168,13 @@ namespace Dtm.Tests
             Assert.Equal(to, Chart.PrimaryXAxis.DateTimeRange.End);
             Pump(1200);
             Assert.Equal(from, Chart.PrimaryXAxis.DateTimeRange.Start);
+
+            // A one-second scale is shown too.
+            Tool("ChangeScale");
+            AnswerChangeTime(from, from, from, from.AddSeconds(1));
+            Dlg.Answers.Enqueue(DialogResult.OK);
+            Tool("ChangeScale");
+            Assert.Equal(from.AddSeconds(1), Chart.PrimaryXAxis.DateTimeRange.End);
         }
 
         /// <summary>Logs the ticked values to the folder for a while.</summary>
@@ -217,6 +230,39 @@ namespace Dtm.Tests
             {
                 if (System.IO.Directory.Exists(folder))
                     System.IO.Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void HistoryComparesOnlyAFileOfTheSameFiveCurvesAndTitlesItsOwnAxes()
+        {
+            string folder = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "OperateTrend" + Guid.NewGuid().ToString("N"))).FullName;
+            Func<string, string, string> write = (last, title) =>
+            {
+                string file = System.IO.Path.Combine(folder, Guid.NewGuid().ToString("N") + ".csv");
+                System.IO.File.WriteAllLines(file, new[] { "DTGTrend", "Time;A;B;C;D;" + last, "Time;a;b;c;d;" + title, "2026-12-14 08:00:00;1;2;3;4;5", "2026-12-14 08:00:01;1;2;3;4;6" });
+                return file;
+            };
+            try
+            {
+                Tool("History_Online");
+                ComDlg.Answers.Enqueue(write("E", "kg/h"));
+                Tool("Load");
+                ComDlg.Answers.Enqueue(null);
+                Tool("Compare");
+                ComDlg.Answers.Enqueue(write("F", "kg/h"));
+                Dlg.Answers.Enqueue(DialogResult.OK);
+                Tool("Compare");
+                Assert.Equal(new[] { "DTGTrend_LoadTrend: DTGTREND_CONFIG" }, Dlg.Shown);
+                ComDlg.Answers.Enqueue(write("E", "t/h"));
+                Tool("Compare");
+                Assert.Equal(10, Chart.Series.Count);
+                Assert.Equal("kg/h", Chart.Series[4].YAxis.Title);
+                Assert.Equal("t/h", Chart.Series[9].YAxis.Title);
+            }
+            finally
+            {
+                System.IO.Directory.Delete(folder, true);
             }
         }
 
@@ -337,17 +383,19 @@ namespace Dtm.Tests
         {
             _frame.CloseFunction(_frame.Windows.Keys.Single());
             _dtm.Put("&&private&&UseDefaultSettings", false);
-            _dtm.Put("TrendView", "#/tmp/trend#0#0%0#1%2#0%2#");
+            _dtm.Put("TrendView", "#/tmp/trend#0#0%0#1%2#0%1#");
             var view = (Operate)_frame.Open("Operate");
             var trend = Field<global::Trend.Trend>(Field<OperateValue>(view, "operateValue1"), "dtgTrend1");
             Assert.Equal("/tmp/trend", Field<TextBox>(trend, "txtPath").Text);
             Assert.False(Field<CheckBox>(Field<Control>(trend, "trendValues1"), "checkValue").Checked);
             Assert.True(Field<CheckBox>(Field<Control>(trend, "trendValues2"), "checkValue").Checked);
             Assert.Equal("DENSITY", Field<ComboBox>(Field<Control>(trend, "trendValues2"), "LabelCombo").Text);
+            Assert.Equal("VOLUMEFLOW", Field<ComboBox>(Field<Control>(trend, "trendValues3"), "LabelCombo").Text);
+            Assert.False(Field<CheckBox>(Field<Control>(trend, "trendValues3"), "checkValue").Checked);
 
             Field<CheckBox>(Field<Control>(trend, "trendValues1"), "checkValue").CheckState = CheckState.Checked;
             _frame.CloseFunction(_frame.Windows.Keys.Single());
-            Assert.Equal("#/tmp/trend#0#1%0#1%2#0%2#", _dtm.Store.SavedDataSet["TrendView"]);
+            Assert.Equal("#/tmp/trend#0#1%0#1%2#0%1#", _dtm.Store.SavedDataSet["TrendView"]);
         }
 
         [Fact]
