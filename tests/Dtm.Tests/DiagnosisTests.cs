@@ -270,18 +270,9 @@ namespace Dtm.Tests
         public void PrintAboutAndHelpOpenTheirWindows()
         {
             Open();
-            Header.HeaderBarToolStripPrintButton.PerformClick();
-            var print = Application.OpenForms.OfType<DTMPrintView>().Single();
-            Assert.Contains("TAG: FT-101", print.Controls.OfType<TextBox>().Single().Lines);
-            print.Close();
-
-            Header.AboutToolStripMenuItem.PerformClick();
-            Assert.Equal("DRAVEVIO.DTM500.Library.DTGAbout", _dtm.OpenViewRequests.Single().Value);
-            Application.OpenForms.OfType<DTGAbout>().Single().Close();
-
-            Dlg.Answers.Enqueue(DialogResult.OK);
-            Header.HeaderBarToolStripHelpButton.PerformClick();
-            Assert.Contains("Context id: 1093", Dlg.Shown.Last());
+            string help;
+            Assert.Contains("TAG: FT-101", FrameTest.PrintAboutAndHelp(Header, _dtm, out help));
+            Assert.Contains("Context id: 1093", help);
         }
 
         [Fact]

@@ -44,6 +44,27 @@ namespace Dtm.Tests
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
         }
 
+        /// <summary>
+        /// Print, About and Help from a view's header bar: closes the print view and About, and returns the
+        /// lines printed and the help text shown.
+        /// </summary>
+        internal static string[] PrintAboutAndHelp(DTGHeaderBar header, DRAVEVIO.DTM500.Library.Dtm dtm, out string help)
+        {
+            header.HeaderBarToolStripPrintButton.PerformClick();
+            var print = Application.OpenForms.OfType<DTMPrintView>().Single();
+            string[] lines = print.Controls.OfType<TextBox>().Single().Lines;
+            print.Close();
+
+            header.AboutToolStripMenuItem.PerformClick();
+            Xunit.Assert.Equal("DRAVEVIO.DTM500.Library.DTGAbout", dtm.OpenViewRequests.Single().Value);
+            Application.OpenForms.OfType<DTGAbout>().Single().Close();
+
+            Dlg.Answers.Enqueue(DialogResult.OK);
+            header.HeaderBarToolStripHelpButton.PerformClick();
+            help = Dlg.Shown.Last();
+            return lines;
+        }
+
         /// <summary>Clicks a button of a DTGButtonControl (1 to 4).</summary>
         protected static void Button(DTGButtonControl buttons, int number)
         {

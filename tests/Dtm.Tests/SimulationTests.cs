@@ -143,17 +143,9 @@ namespace Dtm.Tests
         public void PrintAboutAndHelpOpenTheirWindows()
         {
             Open();
-            var header = Field<DTGHeaderBar>("dtgHeaderBar1");
-            header.HeaderBarToolStripPrintButton.PerformClick();
-            Application.OpenForms.OfType<DTMPrintView>().Single().Close();
-
-            header.AboutToolStripMenuItem.PerformClick();
-            Assert.Equal("DRAVEVIO.DTM500.Library.DTGAbout", _dtm.OpenViewRequests.Single().Value);
-            Application.OpenForms.OfType<DTGAbout>().Single().Close();
-
-            Dlg.Answers.Enqueue(DialogResult.OK);
-            header.HeaderBarToolStripHelpButton.PerformClick();
-            Assert.Contains("Context id: 1090", Dlg.Shown.Last());
+            string help;
+            PrintAboutAndHelp(Field<DTGHeaderBar>("dtgHeaderBar1"), _dtm, out help);
+            Assert.Contains("Context id: 1090", help);
         }
     }
 }

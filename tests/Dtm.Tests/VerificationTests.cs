@@ -261,17 +261,9 @@ namespace Dtm.Tests
         public void PrintAboutAndHelpOpenTheirWindows()
         {
             Open();
-            Header.HeaderBarToolStripPrintButton.PerformClick();
-            var print = Application.OpenForms.OfType<DTMPrintView>().Single();
-            print.Close();
-
-            Header.AboutToolStripMenuItem.PerformClick();
-            Assert.Equal("DRAVEVIO.DTM500.Library.DTGAbout", _dtm.OpenViewRequests.Single().Value);
-            Application.OpenForms.OfType<DTGAbout>().Single().Close();
-
-            Dlg.Answers.Enqueue(DialogResult.OK);
-            Header.HeaderBarToolStripHelpButton.PerformClick();
-            Assert.Contains("DRAVEVIO Cor_IF-HART.chm", Dlg.Shown.Last());
+            string help;
+            FrameTest.PrintAboutAndHelp(Header, _dtm, out help);
+            Assert.Contains("DRAVEVIO Cor_IF-HART.chm", help);
         }
 
         [Fact]
