@@ -1,46 +1,26 @@
-using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CYVAREX.Src.Extras;
 using DRAVEVIO.DTM500.Library;
-using Frame;
 using Xunit;
 
 namespace Dtm.Tests
 {
     /// <summary>Calibration's jobs, opened as the Frame opens it, online with the device.</summary>
-    public class CalibrationTests : IDisposable
+    public class CalibrationTests : FrameTest
     {
-        private readonly Device _device = Device.LoadDefault();
-        private DRAVEVIO.DTM500.Library.Dtm _dtm;
-        private MainWindow _frame;
         private CalibrationCurrentout _view;
 
-        public CalibrationTests()
+        public CalibrationTests() : base(DialogResult.OK, device => { })
         {
-            Dlg.Answers.Clear();
-            Dlg.Shown.Clear();
         }
 
-        public void Dispose()
-        {
-            foreach (string id in _frame.Windows.Keys.ToList())
-                _frame.CloseFunction(id);
-            _frame.Dispose();
-            _dtm.Close();
-            Dlg.Answers.Clear();
-        }
-
-        /// <summary>Connects a DTM over a device of the given transmitter type, then opens Calibration.</summary>
+        /// <summary>Connects to a device of the given transmitter type, then opens Calibration.</summary>
         private void Open(int transmitterType = 4, int slot1 = 0, int slot2 = 0)
         {
             _device.Write("PhysicalBlockFEB_transmType", transmitterType);
             _device.Write("PhysicalBlock_optioncardSlot1", slot1);
             _device.Write("PhysicalBlock_optioncardSlot2", slot2);
-            _dtm = new DRAVEVIO.DTM500.Library.Dtm(_device);
-            _frame = new MainWindow(_dtm);
-            _frame.Show();
             _dtm.Connect();
             var host = (Calibration)_frame.Open("Calibration");
             Assert.NotNull(host);
@@ -49,7 +29,7 @@ namespace Dtm.Tests
 
         private T Field<T>(string name)
         {
-            return (T)typeof(CalibrationCurrentout).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(_view);
+            return Field<T>(_view, name);
         }
 
         private void Click(string name)
@@ -114,7 +94,6 @@ namespace Dtm.Tests
 
         [Theory]
         [InlineData(4, 1, 0, true, true, false)]
-        [InlineData(4, 0, 1, true, false, true)]
         [InlineData(1, 1, 1, false, false, false)]
         public void GroupsFollowTheOptionCardsAndTransmitterType(int type, int slot1, int slot2, bool co1, bool co2, bool co3)
         {

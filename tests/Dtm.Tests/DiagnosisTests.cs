@@ -1,41 +1,20 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CYVAREX.Src.Diagnosis;
 using DRAVEVIO.DTM500.Library;
-using Frame;
 using Telerik.WinControls.UI;
 using Xunit;
 
 namespace Dtm.Tests
 {
     /// <summary>Diagnosis's jobs, opened as the Frame opens it.</summary>
-    public class DiagnosisTests : IDisposable
+    public class DiagnosisTests : FrameTest
     {
-        private readonly Device _device = Device.LoadDefault();
-        private readonly DRAVEVIO.DTM500.Library.Dtm _dtm;
-        private readonly MainWindow _frame;
         private Diagnosis _view;
 
-        public DiagnosisTests()
+        public DiagnosisTests() : base(DialogResult.No, device => { }, SV4USER.SV4_MAINTAINENCE)
         {
-            Dlg.Answers.Clear();
-            Dlg.Shown.Clear();
-            _dtm = new DRAVEVIO.DTM500.Library.Dtm(_device, 1033, SV4USER.SV4_MAINTAINENCE);
-            _frame = new MainWindow(_dtm);
-            _frame.Show();
-        }
-
-        public void Dispose()
-        {
-            foreach (int i in Enumerable.Range(0, 4))
-                Dlg.Answers.Enqueue(DialogResult.No);
-            foreach (string id in _frame.Windows.Keys.ToList())
-                _frame.CloseFunction(id);
-            _frame.Dispose();
-            _dtm.Close();
-            Dlg.Answers.Clear();
         }
 
         /// <summary>Opens Diagnosis offline, then goes online.</summary>
@@ -45,16 +24,6 @@ namespace Dtm.Tests
             Assert.NotNull(_view);
             _dtm.Connect();
             Application.DoEvents();
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-        }
-
-        private static void Call(object owner, string name, params object[] args)
-        {
-            owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, args);
         }
 
         private T Page<T>(string name)
@@ -72,13 +41,8 @@ namespace Dtm.Tests
 
         private void Button(int number)
         {
-            Field<Button[]>(Page<DTGButtonControl>("dtgButtonControl1"), "_buttons")[number - 1].PerformClick();
+            Button(Page<DTGButtonControl>("dtgButtonControl1"), number);
             Application.DoEvents();
-        }
-
-        private static string TreeText(RadTreeView tree)
-        {
-            return string.Join("\n", tree.Nodes.Cast<RadTreeNode>().SelectMany(Flatten).Select(n => n.Text));
         }
 
         private static System.Collections.Generic.IEnumerable<RadTreeNode> Flatten(RadTreeNode node)
@@ -129,9 +93,9 @@ namespace Dtm.Tests
             var list = Field<PrintableListView>(Overview, "printableListView1");
             Assert.Equal(new[] { "Configuration data inconsistent", "Sensor amplitude too low" }, list.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
 
-            list.GetType().GetMethod("OnColumnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { new ColumnClickEventArgs(0) });
+            Call(list, "OnColumnClick", new ColumnClickEventArgs(0));
             Assert.Equal("1", list.Items[0].Text);
-            list.GetType().GetMethod("OnColumnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { new ColumnClickEventArgs(0) });
+            Call(list, "OnColumnClick", new ColumnClickEventArgs(0));
             Assert.Equal("2", list.Items[0].Text);
 
             string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "diagnosis-recording.csv");
@@ -271,7 +235,7 @@ namespace Dtm.Tests
         {
             Open();
             string help;
-            Assert.Contains("TAG: FT-101", FrameTest.PrintAboutAndHelp(Header, _dtm, out help));
+            Assert.Contains("TAG: FT-101", PrintAboutAndHelp(Header, out help));
             Assert.Contains("Context id: 1093", help);
         }
 

@@ -17,18 +17,19 @@ namespace Dtm.Tests
 
         /// <param name="closeAnswer">What the prompts answer while the functions' windows close at the end.</param>
         /// <param name="device">The device's values the test starts from.</param>
-        protected FrameTest(DialogResult closeAnswer, Action<Device> device)
+        /// <param name="userLevel">The user level the frame gives the DTM.</param>
+        protected FrameTest(DialogResult closeAnswer, Action<Device> device, SV4USER userLevel = SV4USER.SV4USER_SPECIALIST)
         {
             Dlg.Answers.Clear();
             Dlg.Shown.Clear();
             _closeAnswer = closeAnswer;
             device(_device);
-            _dtm = new DRAVEVIO.DTM500.Library.Dtm(_device);
+            _dtm = new DRAVEVIO.DTM500.Library.Dtm(_device, 1033, userLevel);
             _frame = new MainWindow(_dtm);
             _frame.Show();
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             foreach (int i in Enumerable.Range(0, 4))
                 Dlg.Answers.Enqueue(_closeAnswer);
@@ -44,11 +45,16 @@ namespace Dtm.Tests
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
         }
 
+        protected static void Call(object owner, string name, params object[] args)
+        {
+            owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
+        }
+
         /// <summary>
         /// Print, About and Help from a view's header bar: closes the print view and About, and returns the
         /// lines printed and the help text shown.
         /// </summary>
-        internal static string[] PrintAboutAndHelp(DTGHeaderBar header, DRAVEVIO.DTM500.Library.Dtm dtm, out string help)
+        protected string[] PrintAboutAndHelp(DTGHeaderBar header, out string help)
         {
             header.HeaderBarToolStripPrintButton.PerformClick();
             var print = Application.OpenForms.OfType<DTMPrintView>().Single();
@@ -56,7 +62,7 @@ namespace Dtm.Tests
             print.Close();
 
             header.AboutToolStripMenuItem.PerformClick();
-            Xunit.Assert.Equal("DRAVEVIO.DTM500.Library.DTGAbout", dtm.OpenViewRequests.Single().Value);
+            Xunit.Assert.Equal("DRAVEVIO.DTM500.Library.DTGAbout", _dtm.OpenViewRequests.Single().Value);
             Application.OpenForms.OfType<DTGAbout>().Single().Close();
 
             Dlg.Answers.Enqueue(DialogResult.OK);

@@ -24,11 +24,6 @@ namespace Dtm.Tests
             Pump(300);
         }
 
-        private static void Call(object owner, string name, params object[] args)
-        {
-            owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
-        }
-
         /// <summary>Lets the timers run and the views hear of their items for a while.</summary>
         private static void Pump(int milliseconds)
         {

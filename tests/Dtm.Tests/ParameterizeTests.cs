@@ -210,7 +210,7 @@ namespace Dtm.Tests
         {
             Open();
             string help;
-            Assert.Contains("TAG: FT-101", PrintAboutAndHelp(Header, _dtm, out help));
+            Assert.Contains("TAG: FT-101", PrintAboutAndHelp(Header, out help));
             Assert.Contains("Context id: 1049", help);
         }
 

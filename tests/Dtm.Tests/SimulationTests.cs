@@ -144,7 +144,7 @@ namespace Dtm.Tests
         {
             Open();
             string help;
-            PrintAboutAndHelp(Field<DTGHeaderBar>("dtgHeaderBar1"), _dtm, out help);
+            PrintAboutAndHelp(Field<DTGHeaderBar>("dtgHeaderBar1"), out help);
             Assert.Contains("Context id: 1090", help);
         }
     }

@@ -1,12 +1,10 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CYVAREX.Src.Diagnosis;
 using CYVAREX.Src.Verification_Tools;
 using DRAVEVIO.DTM500.Library;
-using Frame;
 using Microsoft.Win32;
 using Telerik.WinControls.UI;
 using VerficationReport;
@@ -15,33 +13,22 @@ using Xunit;
 namespace Dtm.Tests
 {
     /// <summary>Verification's jobs, opened as the Frame opens it.</summary>
-    public class VerificationTests : IDisposable
+    public class VerificationTests : FrameTest
     {
         private const string ReaderKey = @"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\AcroRd32.exe";
-        private readonly Device _device = Device.LoadDefault();
-        private readonly DRAVEVIO.DTM500.Library.Dtm _dtm;
-        private readonly MainWindow _frame;
         private readonly string _readerPath;
         private Verification _view;
 
-        public VerificationTests()
+        public VerificationTests() : base(DialogResult.OK, device => { })
         {
-            Dlg.Answers.Clear();
-            Dlg.Shown.Clear();
-            _dtm = new DRAVEVIO.DTM500.Library.Dtm(_device);
-            _frame = new MainWindow(_dtm);
-            _frame.Show();
             using (RegistryKey key = Registry.LocalMachine.OpenSubKey(ReaderKey))
                 _readerPath = key == null ? null : Convert.ToString(key.GetValue(""));
             Reader(_readerPath ?? "AcroRd32");
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            foreach (string id in _frame.Windows.Keys.ToList())
-                _frame.CloseFunction(id);
-            _frame.Dispose();
-            _dtm.Close();
+            base.Dispose();
             Reader(_readerPath);
         }
 
@@ -66,11 +53,6 @@ namespace Dtm.Tests
             Assert.NotNull(_view);
         }
 
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-        }
-
         private T Page<T>(string name)
         {
             return Field<T>(_view, name);
@@ -84,14 +66,13 @@ namespace Dtm.Tests
         /// <summary>Clicks a page's node in the tree.</summary>
         private void Show(RadTreeNode node)
         {
-            typeof(Verification).GetMethod("radTreeView1_NodeMouseUp", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(_view, new object[] { null, new RadTreeViewMouseEventArgs(node) });
+            Call(_view, "radTreeView1_NodeMouseUp", null, new RadTreeViewMouseEventArgs(node));
             Application.DoEvents();
         }
 
         private void Button(int number)
         {
-            Field<Button[]>(Page<DTGButtonControl>("dtgButtonControl1"), "_buttons")[number - 1].PerformClick();
+            Button(Page<DTGButtonControl>("dtgButtonControl1"), number);
             Application.DoEvents();
         }
 
@@ -262,7 +243,7 @@ namespace Dtm.Tests
         {
             Open();
             string help;
-            FrameTest.PrintAboutAndHelp(Header, _dtm, out help);
+            PrintAboutAndHelp(Header, out help);
             Assert.Contains("DRAVEVIO Cor_IF-HART.chm", help);
         }
 
