@@ -56,8 +56,7 @@ namespace Dtm.Tests
             print.Close();
 
             header.AboutToolStripMenuItem.PerformClick();
-            Xunit.Assert.Equal("DRAVEVIO.DTM500.Library.DTGAbout", dtm.OpenViewRequests.Single().Value);
-            Application.OpenForms.OfType<DTGAbout>().Single().Close();
+            Xunit.Assert.Single(Application.OpenForms.OfType<DTGAbout>()).Close();
 
             Dlg.Answers.Enqueue(DialogResult.OK);
             header.HeaderBarToolStripHelpButton.PerformClick();

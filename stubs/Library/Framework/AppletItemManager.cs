@@ -58,7 +58,7 @@ namespace DRAVEVIO.DTM500.Library
 
         public IDDManager DDManagInst { get; private set; }
 
-        /// <summary>Names of the sequences that ran, in order (for the Frame's log).</summary>
+        /// <summary>Names of the sequences that ran, in order.</summary>
         public List<string> SequenceLog { get; } = new List<string>();
 
         public AppletItem Resolve(string name)
@@ -544,8 +544,9 @@ namespace DRAVEVIO.DTM500.Library
                     foreach (AppletItem item in DeviceItems())
                     {
                         if (_cyclic.Contains(item.Name))
-                            SetCurrent(item, Device.Read(item.Name));
-                        SetShadow(item, Device.Read(item.Name));
+                            ReadFromDevice(item);
+                        else
+                            SetShadow(item, Device.Read(item.Name));
                     }
                 }
                 else

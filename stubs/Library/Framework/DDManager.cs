@@ -25,11 +25,10 @@ namespace DRAVEVIO.DTM500.Library
         public GeneralCodes GetObjectDataTypeInfo(string item, out string identifier, out DataTypeId typeId, out int typeData, out FormatId formatId, out string formatData)
         {
             identifier = item;
-            typeId = DataTypeId.Float;
             typeData = 0;
             bool enumerated = _device.Entries(item) != null;
             formatId = enumerated ? FormatId.Enumeration : FormatId.Default;
-            typeId = enumerated ? DataTypeId.ENUM : typeId;
+            typeId = enumerated ? DataTypeId.ENUM : DataTypeId.Float;
             formatData = enumerated ? item : string.Empty;
             return GeneralCodes.OK;
         }

@@ -2,7 +2,6 @@
 // view by type name, joins it and the function views to the item store over the device stand-in,
 // and delivers the frame's private items (country code, user level, FDT lock, connect state).
 using System;
-using System.Collections.Generic;
 using Jigfdt.Fdt100;
 
 namespace DRAVEVIO.DTM500.Library
@@ -13,7 +12,7 @@ namespace DRAVEVIO.DTM500.Library
         private readonly AppletItemManager _store;
         private IDTMStartAlwaysCallback _alwaysView;
 
-        public Dtm(Device device, int countryCode = 1033, SV4USER userLevel = SV4USER.SV4USER_SPECIALIST)
+        public Dtm(Device device, int countryCode = 1033, SV4USER userLevel = SV4USER.SPECIALIST)
         {
             _store = new AppletItemManager(device);
             _alwaysView = (IDTMStartAlwaysCallback)Activator.CreateInstance(Type.GetType(START_ALWAYS_VIEW, true));
@@ -37,19 +36,14 @@ namespace DRAVEVIO.DTM500.Library
             if (shadow || item.Name != "&&private_FDT&&FDT_Operation" || !"IFdtActiveX::OpenActiveXControlRequest".Equals(item.Current))
                 return;
             item.Current = string.Empty;
-            var request = new KeyValuePair<string, string>(Convert.ToString(Get("&&private_FDT&&FDT_InvokeId")), Convert.ToString(Get("&&private_FDT&&ActiveX_Viewname")));
-            OpenViewRequests.Add(request);
             if (OpenViewRequested != null)
-                OpenViewRequested(request.Key, request.Value);
+                OpenViewRequested(Convert.ToString(Get("&&private_FDT&&FDT_InvokeId")), Convert.ToString(Get("&&private_FDT&&ActiveX_Viewname")));
         }
 
         public AppletItemManager Store
         {
             get { return _store; }
         }
-
-        /// <summary>Requests the frame made to open views (the invoke id and the view's name), as About does.</summary>
-        public List<KeyValuePair<string, string>> OpenViewRequests { get; } = new List<KeyValuePair<string, string>>();
 
         public void Put(string name, object value)
         {

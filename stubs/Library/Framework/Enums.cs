@@ -66,7 +66,7 @@ namespace DRAVEVIO.DTM500.Library
         Disconnected = 0, DISCONNECTED = 0,
         Connected = 1, Online = 1, OnLine = 1, ON_LINE = 1, ONLINE = 1, CONNECTED = 1, Connected_ = 1, Connect_On = 1,
         Connect = 1, CONNECT_STATE_ONLINE = 1, DTMEdited = 1, Download = 1, Fail = 1,
-        Connecting = 2, CONNECTING = 2,
+        CONNECTING = 2,
     }
 
     /// <summary>User levels, lowest first.</summary>
@@ -74,9 +74,9 @@ namespace DRAVEVIO.DTM500.Library
     {
         None = 0, NO_ACCESS = 0, UL_UNKNOWN = 0,
         SV4_OBSERVER = 1, LEVEL_VIEWER = 1,
-        SV4USER_OPERATOR = 2, Operator = 2, OPERATOR = 2, SV4_OPERATOR = 2, UL_OPERATORIO = 2, LEVEL_USER = 2,
-        BasicExpert = 3, SV4USER_MAINTENANCE = 3, MAINTENANCE = 3, SV4_MAINTAINENCE = 3,
-        SV4USER_SPECIALIST = 4, SPECIALIST = 4, Plant = 4,
+        Operator = 2, OPERATOR = 2, SV4_OPERATOR = 2, UL_OPERATORIO = 2, LEVEL_USER = 2,
+        BasicExpert = 3, MAINTENANCE = 3, SV4_MAINTAINENCE = 3,
+        SPECIALIST = 4, Plant = 4,
         SV4USER_SERVICE = 5, SERVICE = 5, SV4_ADMINSTRATOR = 5,
         SV4USER_SUPER_USER = 6,
     }
@@ -91,7 +91,7 @@ namespace DRAVEVIO.DTM500.Library
         High = 3, HIGH = 3, high = 3, SEVERE = 3, DTG_Critical = 3,
     }
 
-    public enum DTMSeverityType { Information = 0, Warning = 1, Error = 2 }
+    public enum DTMSeverityType { Information = 0, Error = 2 }
 
     public enum SeverityLevel { Warning, Record, Error, MajorError, Critical }
 
@@ -104,7 +104,7 @@ namespace DRAVEVIO.DTM500.Library
 
     public enum OnlineParameterizeRequest { Upload, Download, EasySetup, CancelPendingSequence }
 
-    public enum ResponsibleForUploadDownload { Frame, DtmSelf }
+    public enum ResponsibleForUploadDownload { DtmSelf }
 
     public enum FDTLockStates { UNLOCKED = 0, LOCKED = 1 }
 
@@ -137,11 +137,12 @@ namespace DRAVEVIO.DTM500.Library
     [System.Flags]
     public enum StateInfo { SETTINGDEFAULTDEVICE = 8, UPDATINGDDS = 16 }
 
-    public enum DatasetComparisonStatusFlag { Equal, NotEqual }
+    /// <summary>Types of the start-always view's data set calls; the project names none of their values.</summary>
+    public enum DatasetComparisonStatusFlag { }
 
-    public enum DeviceStatusFlag { Ok, Failure }
+    public enum DeviceStatusFlag { }
 
-    public enum SingleDataAccessType { Read, Write }
+    public enum SingleDataAccessType { }
 
     /// <summary>State-info bits of a notification; the item store sets none of them.</summary>
     public enum FactoryState { ChangedFromDevice = 16 }

@@ -162,13 +162,15 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>The help file's path, relative to the installation root.</summary>
         public string FetchHelpFileName()
         {
-            return "Help\\DRAVEVIO Cor_IF-HART.chm";
+            return FetchGeneralFileName("HelpFile");
         }
 
-        /// <summary>A file the device description names, relative to the installation root; "HelpFile" is the help file.</summary>
+        /// <summary>A file the device description names, relative to the installation root.</summary>
         public string FetchGeneralFileName(string key)
         {
-            return key == "HelpFile" ? FetchHelpFileName() : string.Empty;
+            string path;
+            _store.DDManagInst.GetGeneralFilename(key, out path);
+            return path;
         }
 
         /// <summary>A device description enumeration as one string, "code=text|code=text" (DTGHelper reads it).</summary>
