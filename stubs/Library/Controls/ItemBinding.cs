@@ -285,7 +285,7 @@ namespace DRAVEVIO.DTM500.Library
         }
 
         /// <summary>A limit: empty means none, a number is that value, anything else names the item whose value it is.</summary>
-        public double? Limit(string limit)
+        private double? Limit(string limit)
         {
             if (string.IsNullOrEmpty(limit))
                 return null;

@@ -73,7 +73,7 @@ namespace DRAVEVIO.DTM500.Library
             return item;
         }
 
-        public AppletItem ItemByHandle(int handle)
+        private AppletItem ItemByHandle(int handle)
         {
             return handle > 0 && handle < _byHandle.Count ? _byHandle[handle] : null;
         }
@@ -126,7 +126,7 @@ namespace DRAVEVIO.DTM500.Library
             return Device.Entries(name);
         }
 
-        public IView ViewByHandle(int viewHandle)
+        private IView ViewByHandle(int viewHandle)
         {
             IView view;
             return _views.TryGetValue(viewHandle, out view) ? view : null;
@@ -225,7 +225,7 @@ namespace DRAVEVIO.DTM500.Library
         #endregion
 
         #region Values
-        public static bool ValuesEqual(object a, object b)
+        private static bool ValuesEqual(object a, object b)
         {
             if (a == null || b == null)
                 return a == null && b == null;
@@ -250,7 +250,7 @@ namespace DRAVEVIO.DTM500.Library
             Notify(item, false);
         }
 
-        public void SetShadow(AppletItem item, object value)
+        private void SetShadow(AppletItem item, object value)
         {
             if (ValuesEqual(item.Shadow, value))
                 return;
