@@ -25,8 +25,6 @@ namespace CYVAREX.Src.Operate
         private IAppletItemManager _objAppManager;
         private IFDTManagerCallback _objFDTManagerRef;
         private IView _objIView;
-        private string _strInvokeID;
-        private string _strControlName = DTMConstants.OPERATE_TREND;
         private bool _blnDisposed;
 
         private SplitContainer splitContainer1;
@@ -77,7 +75,6 @@ namespace CYVAREX.Src.Operate
                 if (_objAppManager.fncStartFormbyRef(ref _objIView, "CYVAREX.Src.Operate.Operate") != GeneralCodes.OK)
                     return false;
 
-                _strInvokeID = invokeId;
                 RegisterChildGUIs();
                 MakeTree();
                 ShowControl(DTMConstants.OPERATE_TREND);
@@ -219,7 +216,6 @@ namespace CYVAREX.Src.Operate
         /// <summary>Shows one page, refreshes its strings and sets the caption.</summary>
         internal void ShowControl(string controlName)
         {
-            _strControlName = controlName;
             operateValue1.Visible = controlName == DTMConstants.OPERATE_TREND;
             operateTotalizer1.Visible = controlName == DTMConstants.OPERATE_TOTALIZER;
             operateAdjustSetValue1.Visible = controlName == DTMConstants.OPERATE_ADJUSTSETVALUE;
@@ -227,7 +223,7 @@ namespace CYVAREX.Src.Operate
                 operateTotalizer1.RefreshUI(_objAlwaysView);
             if (operateAdjustSetValue1.Visible)
                 operateAdjustSetValue1.RefreshUI(_objAlwaysView);
-            lblCaption.Text = _objAlwaysView.LoadResString("OPERATE") + _objAlwaysView.LoadResString("DTM_SEPERATOR") + _objAlwaysView.LoadResString(_strControlName);
+            lblCaption.Text = _objAlwaysView.LoadResString("OPERATE") + _objAlwaysView.LoadResString("DTM_SEPERATOR") + _objAlwaysView.LoadResString(controlName);
         }
 
         /// <summary>

@@ -11,7 +11,6 @@ namespace CYVAREX.Src.Verification_Tools
 	/// </summary>
 	public sealed class GenerateFullReport : UserControl
 	{
-		private System.ComponentModel.IContainer components = null;
 		private Button btnGenerateReport;
 
 		public GenerateFullReport()
@@ -25,27 +24,10 @@ namespace CYVAREX.Src.Verification_Tools
 			new VerficationReportControl(false, false, true);
 		}
 
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing && (components != null))
-			{
-				components.Dispose();
-			}
-			base.Dispose(disposing);
-		}
-
 		private void InitializeComponent()
 		{
-			this.btnGenerateReport = new Button();
+			this.btnGenerateReport = MeterErosion_MonitorReport.NewReportButton("Generate full report", 12, this.btnGenerateReport_Click);
 			this.SuspendLayout();
-			// 
-			// btnGenerateReport
-			// 
-			this.btnGenerateReport.Location = new Point(12, 12);
-			this.btnGenerateReport.Name = "btnGenerateReport";
-			this.btnGenerateReport.Size = new Size(140, 25);
-			this.btnGenerateReport.Text = "Generate full report";
-			this.btnGenerateReport.Click += new EventHandler(this.btnGenerateReport_Click);
 			// 
 			// GenerateFullReport
 			// 

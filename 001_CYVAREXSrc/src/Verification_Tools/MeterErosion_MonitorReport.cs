@@ -24,7 +24,6 @@ namespace CYVAREX.Src.Verification_Tools
 		private IAppletItemManager _objAppItemManager;
 		private bool _blnOverviewRegistered;
 
-		private System.ComponentModel.IContainer components = null;
 		private GroupBox gbxHealthStatus;
 		private GroupBox gbxDiagnosisHistory;
 		private GroupBox gbxTrend;
@@ -134,6 +133,16 @@ namespace CYVAREX.Src.Verification_Tools
 		}
 
 		/// <summary>
+		/// The "Generate report" button of a report page.
+		/// </summary>
+		internal static Button NewReportButton(string text, int top, EventHandler click)
+		{
+			Button button = new Button { Location = new Point(12, top), Name = "btnGenerateReport", Size = new Size(140, 25), Text = text };
+			button.Click += click;
+			return button;
+		}
+
+		/// <summary>
 		/// The filled rows of a history: they come first, up to the first row without an entry.
 		/// </summary>
 		private static int CountRows(string[,] strArrHistory)
@@ -197,15 +206,6 @@ namespace CYVAREX.Src.Verification_Tools
 			e.Graphics.DrawLine(Pens.Red, area.Left, toScreen(fltAlarm), area.Right, toScreen(fltAlarm));
 		}
 
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing && (components != null))
-			{
-				components.Dispose();
-			}
-			base.Dispose(disposing);
-		}
-
 		private void InitializeComponent()
 		{
 			this.gbxHealthStatus = new GroupBox();
@@ -214,8 +214,8 @@ namespace CYVAREX.Src.Verification_Tools
 			this.diagnosis_Overview1 = new Diagnosis_Overview_VerificationTools();
 			this.diagnosisHistory1 = new DiagnosisHistory();
 			this.eventHistory1 = new EventHistory();
-			this.btnGenerateReport = new Button();
-			dtgxyPlot1 = new Panel();
+			this.btnGenerateReport = NewReportButton("Generate report", 8, this.btnGenerateReport_Click);
+			dtgxyPlot1 = MeterPipeCheck.NewPlot(this.dtgxyPlot1_Paint);
 			this.SuspendLayout();
 			// 
 			// diagnosis_Overview1
@@ -250,27 +250,12 @@ namespace CYVAREX.Src.Verification_Tools
 			this.gbxDiagnosisHistory.Size = new Size(700, 160);
 			this.gbxDiagnosisHistory.Text = "Diagnosis History";
 			// 
-			// dtgxyPlot1
-			// 
-			dtgxyPlot1.BackColor = Color.White;
-			dtgxyPlot1.Location = new Point(6, 19);
-			dtgxyPlot1.Size = new Size(340, 150);
-			dtgxyPlot1.Paint += new PaintEventHandler(this.dtgxyPlot1_Paint);
-			// 
 			// gbxTrend
 			// 
 			this.gbxTrend.Controls.Add(dtgxyPlot1);
 			this.gbxTrend.Location = new Point(12, 462);
 			this.gbxTrend.Size = new Size(380, 178);
 			this.gbxTrend.Text = "Meter Erosion Monitor";
-			// 
-			// btnGenerateReport
-			// 
-			this.btnGenerateReport.Location = new Point(12, 8);
-			this.btnGenerateReport.Name = "btnGenerateReport";
-			this.btnGenerateReport.Size = new Size(140, 25);
-			this.btnGenerateReport.Text = "Generate report";
-			this.btnGenerateReport.Click += new EventHandler(this.btnGenerateReport_Click);
 			// 
 			// MeterErosion_MonitorReport
 			// 

@@ -18,7 +18,6 @@ namespace CYVAREX.Src.Verification_Tools
 		/// <summary>The plot that the pipe check report copies as a picture.</summary>
 		public static Control xyPlotMeterPipeCheck;
 
-		private System.ComponentModel.IContainer components = null;
 		private GroupBox gbxSettings;
 		private GroupBox gbxCalibration;
 		private GroupBox gbxPlot;
@@ -97,6 +96,16 @@ namespace CYVAREX.Src.Verification_Tools
 		}
 
 		/// <summary>
+		/// A white plot area that draws itself with the given handler.
+		/// </summary>
+		internal static Panel NewPlot(PaintEventHandler paint)
+		{
+			Panel plot = new Panel { BackColor = Color.White, Location = new Point(6, 19), Size = new Size(340, 150) };
+			plot.Paint += paint;
+			return plot;
+		}
+
+		/// <summary>
 		/// Commits the fields the operator enters to the data set.
 		/// </summary>
 		internal void SaveItemsToDataSet()
@@ -134,15 +143,6 @@ namespace CYVAREX.Src.Verification_Tools
 			}
 		}
 
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing && (components != null))
-			{
-				components.Dispose();
-			}
-			base.Dispose(disposing);
-		}
-
 		private static DTGLabelTextUnit NewField(string caption, string item, string unit, int top, bool readOnly)
 		{
 			return new DTGLabelTextUnit
@@ -177,7 +177,7 @@ namespace CYVAREX.Src.Verification_Tools
 			this.txtDensityFullPipe = NewField("Density full pipe", DTMConstants.PRIMARYCALCS_SXDENSITYFULLPIPE, "kg/l", 91, true);
 			this.txtFrequencyCompensated = NewField("Frequency", DTMConstants.PRIMARYCALCS_SXFREQUENCYCOMPENSATED, "Hz", 115, true);
 			this.txtDensity = NewField("Density", DTMConstants.PRIMARYCALCS_SXDENSITY, "kg/l", 139, true);
-			xyPlotMeterPipeCheck = new Panel();
+			xyPlotMeterPipeCheck = NewPlot(this.xyPlotMeterPipeCheck_Paint);
 			this.SuspendLayout();
 			// 
 			// cboCheckMethod
@@ -211,13 +211,6 @@ namespace CYVAREX.Src.Verification_Tools
 			this.gbxCalibration.Location = new Point(12, 94);
 			this.gbxCalibration.Size = new Size(380, 166);
 			this.gbxCalibration.Text = "Sensor";
-			// 
-			// xyPlotMeterPipeCheck
-			// 
-			xyPlotMeterPipeCheck.BackColor = Color.White;
-			xyPlotMeterPipeCheck.Location = new Point(6, 19);
-			xyPlotMeterPipeCheck.Size = new Size(340, 150);
-			xyPlotMeterPipeCheck.Paint += new PaintEventHandler(this.xyPlotMeterPipeCheck_Paint);
 			// 
 			// gbxPlot
 			// 

@@ -15,7 +15,6 @@ namespace CYVAREX.Src.Verification_Tools
 	{
 		private IAlwaysView _objAlwaysView;
 
-		private System.ComponentModel.IContainer components = null;
 		private Label lblResult;
 		private Button btnGenerateReport;
 
@@ -83,19 +82,10 @@ namespace CYVAREX.Src.Verification_Tools
 			new VerficationReportControl(false, true, false);
 		}
 
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing && (components != null))
-			{
-				components.Dispose();
-			}
-			base.Dispose(disposing);
-		}
-
 		private void InitializeComponent()
 		{
 			this.lblResult = new Label();
-			this.btnGenerateReport = new Button();
+			this.btnGenerateReport = MeterErosion_MonitorReport.NewReportButton("Generate report", 36, this.btnGenerateReport_Click);
 			this.SuspendLayout();
 			// 
 			// lblResult
@@ -103,14 +93,6 @@ namespace CYVAREX.Src.Verification_Tools
 			this.lblResult.AutoSize = true;
 			this.lblResult.Location = new Point(12, 12);
 			this.lblResult.Text = "Pipe check result";
-			// 
-			// btnGenerateReport
-			// 
-			this.btnGenerateReport.Location = new Point(12, 36);
-			this.btnGenerateReport.Name = "btnGenerateReport";
-			this.btnGenerateReport.Size = new Size(140, 25);
-			this.btnGenerateReport.Text = "Generate report";
-			this.btnGenerateReport.Click += new EventHandler(this.btnGenerateReport_Click);
 			// 
 			// MeterPipeCheck_Report
 			// 
