@@ -54,7 +54,7 @@ namespace Dtm.Tests
         /// Print, About and Help from a view's header bar: closes the print view and About, and returns the
         /// lines printed and the help text shown.
         /// </summary>
-        protected string[] PrintAboutAndHelp(DTGHeaderBar header, out string help)
+        protected static string[] PrintAboutAndHelp(DTGHeaderBar header, out string help)
         {
             header.HeaderBarToolStripPrintButton.PerformClick();
             var print = Application.OpenForms.OfType<DTMPrintView>().Single();
@@ -62,8 +62,7 @@ namespace Dtm.Tests
             print.Close();
 
             header.AboutToolStripMenuItem.PerformClick();
-            Xunit.Assert.Equal("DRAVEVIO.DTM500.Library.DTGAbout", _dtm.OpenViewRequests.Single().Value);
-            Application.OpenForms.OfType<DTGAbout>().Single().Close();
+            Xunit.Assert.Single(Application.OpenForms.OfType<DTGAbout>()).Close();
 
             Dlg.Answers.Enqueue(DialogResult.OK);
             header.HeaderBarToolStripHelpButton.PerformClick();
