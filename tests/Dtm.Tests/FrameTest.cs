@@ -18,7 +18,7 @@ namespace Dtm.Tests
         /// <param name="closeAnswer">What the prompts answer while the functions' windows close at the end.</param>
         /// <param name="device">The device's values the test starts from.</param>
         /// <param name="userLevel">The user level the frame gives the DTM.</param>
-        protected FrameTest(DialogResult closeAnswer, Action<Device> device, SV4USER userLevel = SV4USER.SV4USER_SPECIALIST)
+        protected FrameTest(DialogResult closeAnswer, Action<Device> device, SV4USER userLevel = SV4USER.SPECIALIST)
         {
             Dlg.Answers.Clear();
             Dlg.Shown.Clear();
