@@ -688,7 +688,19 @@ namespace GALNOBEX.Src
             }
 
             tmpM = dtgItems.Register(DataTypeId.String, "&&private_PM&&TagName", false, DTGSVItemType.Internal);
+
+            if (null == tmpM)
+            {
+                result = false;
+            }
+
             tmpM = dtgItems.Register(DataTypeId.String, "&&private_PM&&Descriptor", false, DTGSVItemType.Internal);
+
+            if (null == tmpM)
+            {
+                result = false;
+            }
+
             tmpM = dtgItems.Register(DataTypeId.Integer8, "&&private_Fdt&&Locked", false, DTGSVItemType.Internal);
 
             if (null == tmpM)
