@@ -223,36 +223,31 @@ namespace Syncfusion.Pdf
         public PdfPage Page { get; private set; }
     }
 
-    public abstract class PdfPageBase
+    public class PdfPageBase
     {
-        public abstract PdfGraphics Graphics { get; }
-
-        public abstract SizeF GetClientSize();
-    }
-
-    public class PdfPage : PdfPageBase
-    {
-        private readonly PdfGraphics _graphics;
-
-        internal PdfPage(PdfDocument document)
+        internal PdfPageBase(PdfDocument document)
         {
             Document = document;
-            Section = new PdfSection(document);
-            _graphics = new PdfGraphics(() => document.ClientSize);
+            Graphics = new PdfGraphics(() => document.ClientSize);
         }
 
         internal PdfDocument Document { get; private set; }
 
-        public PdfSection Section { get; private set; }
+        public PdfGraphics Graphics { get; private set; }
 
-        public override PdfGraphics Graphics
-        {
-            get { return _graphics; }
-        }
-
-        public override SizeF GetClientSize()
+        public SizeF GetClientSize()
         {
             return Document.ClientSize;
         }
+    }
+
+    public class PdfPage : PdfPageBase
+    {
+        internal PdfPage(PdfDocument document) : base(document)
+        {
+            Section = new PdfSection(document);
+        }
+
+        public PdfSection Section { get; private set; }
     }
 }

@@ -182,15 +182,7 @@ namespace Syncfusion.Pdf.Graphics
         {
         }
 
-        public PdfPen(Color color) : this(new PdfColor(color), 1f)
-        {
-        }
-
-        public PdfPen(Color color, float width) : this(new PdfColor(color), width)
-        {
-        }
-
-        private PdfPen(PdfColor color, float width)
+        public PdfPen(PdfColor color, float width)
         {
             Color = color;
             Width = width;
@@ -198,7 +190,7 @@ namespace Syncfusion.Pdf.Graphics
 
         public PdfColor Color { get; set; }
 
-        public float Width { get; set; }
+        public float Width { get; private set; }
 
         internal XPen ToXPen()
         {
@@ -218,10 +210,6 @@ namespace Syncfusion.Pdf.Graphics
         public PdfSolidBrush(PdfColor color)
         {
             _color = color;
-        }
-
-        public PdfSolidBrush(Color color) : this(new PdfColor(color))
-        {
         }
 
         internal override XBrush ToXBrush()
@@ -351,8 +339,7 @@ namespace Syncfusion.Pdf.Graphics
 
     public enum PdfLayoutType
     {
-        Paginate,
-        OnePage
+        Paginate
     }
 }
 

@@ -47,12 +47,13 @@ namespace Syncfusion.Pdf.Tables
         /// <summary>The table's default cell style.</summary>
         public PdfCellStyle Style { get; private set; }
 
-        public void Draw(PdfPage page, float x, float y, float width)
+        /// <summary>The format's layout is the one the table always takes: rows continue on the next page.</summary>
+        public void Draw(PdfPage page, float x, float y, float width, PdfLightTableLayoutFormat format)
         {
-            Draw(page, x, y, width, new PdfLightTableLayoutFormat());
+            Draw(page, x, y, width);
         }
 
-        public void Draw(PdfPage page, float x, float y, float width, PdfLightTableLayoutFormat format)
+        public void Draw(PdfPage page, float x, float y, float width)
         {
             float[] widths = ColumnWidths(width);
             for (int row = 0; row < _data.GetLength(0); row++)
@@ -69,7 +70,7 @@ namespace Syncfusion.Pdf.Tables
                 {
                     height = Math.Max(height, PdfText.Height(_data[row, col], font, widths[col]));
                 }
-                if (format.Layout == PdfLayoutType.Paginate && y > 0 && y + height > page.GetClientSize().Height)
+                if (y > 0 && y + height > page.GetClientSize().Height)
                 {
                     page = page.Document.Pages.Next(page);
                     y = 0;
@@ -175,8 +176,5 @@ namespace Syncfusion.Pdf.Tables
 
     public class PdfLightTableException : Exception
     {
-        public PdfLightTableException(string message) : base(message)
-        {
-        }
     }
 }

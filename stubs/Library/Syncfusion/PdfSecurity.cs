@@ -8,14 +8,12 @@ namespace Syncfusion.Pdf.Security
 {
     public enum PdfEncryptionKeySize
     {
-        Key40Bit,
         Key128Bit
     }
 
     [Flags]
     public enum PdfPermissionsFlags
     {
-        Default = 0,
         Print = 1,
         EditContent = 2,
         ExtractContent = 4,
@@ -40,7 +38,7 @@ namespace Syncfusion.Pdf.Security
             _permissions = permissions;
         }
 
-        /// <summary>Encrypts the document when an owner password is set; it opens without a password.</summary>
+        /// <summary>Encrypts the document (128-bit key) when an owner password is set; it opens without a password.</summary>
         internal void Apply(PdfSharp.Pdf.PdfDocument document)
         {
             if (string.IsNullOrEmpty(OwnerPassword))
@@ -49,7 +47,7 @@ namespace Syncfusion.Pdf.Security
             }
             PdfSecuritySettings settings = document.SecuritySettings;
             settings.OwnerPassword = OwnerPassword;
-            document.SecurityHandler.SetEncryption(KeySize == PdfEncryptionKeySize.Key128Bit ? PdfDefaultEncryption.V2With128Bits : PdfDefaultEncryption.V2With40Bits);
+            document.SecurityHandler.SetEncryption(PdfDefaultEncryption.V2With128Bits);
             settings.PermitPrint = Has(PdfPermissionsFlags.Print);
             settings.PermitFullQualityPrint = Has(PdfPermissionsFlags.FullQualityPrint);
             settings.PermitModifyDocument = Has(PdfPermissionsFlags.EditContent);

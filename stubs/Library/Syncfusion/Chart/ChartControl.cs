@@ -332,7 +332,7 @@ namespace Syncfusion.Windows.Forms.Chart
             int rows = !axis.OpposedPosition && axis.LabelIntersectAction == ChartLabelIntersectAction.MultipleRows ? 2 : 1;
             while ((max - min) / step > 8 || (max - min) / step * labelWidth > strip.Width * rows)
                 step *= 2;
-            Color color = Shade(axis.LineType.ForeColor == Color.White ? Color.Black : axis.LineType.ForeColor, gray);
+            Color color = Shade(axis.LineType.ForeColor, gray);
             int lineY = axis.OpposedPosition ? strip.Bottom - 1 : strip.Top;
             using (var pen = new Pen(color))
             using (var grid = new Pen(Shade(axis.GridLineType.ForeColor, gray)) { DashStyle = System.Drawing.Drawing2D.DashStyle.Dot })

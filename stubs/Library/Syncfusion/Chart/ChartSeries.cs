@@ -8,10 +8,6 @@ namespace Syncfusion.Windows.Forms.Chart
 {
     public class ChartAxis
     {
-        public ChartAxis() : this(ChartOrientation.Horizontal)
-        {
-        }
-
         public ChartAxis(ChartOrientation orientation)
         {
             Orientation = orientation;

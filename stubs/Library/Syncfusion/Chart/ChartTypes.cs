@@ -1,7 +1,6 @@
 // Stand-in for the Syncfusion Windows Forms chart (outside code): the small types, enums and
 // collections the trend uses, written from its calls. ChartControl.cs draws with them.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -247,55 +246,18 @@ namespace Syncfusion.Windows.Forms.Chart
         public static ChartCommand ResetZooming { get; } = new ChartCommand(f => 1d);
     }
 
-    public class ChartAxesCollection : IEnumerable<ChartAxis>
+    public class ChartAxesCollection : List<ChartAxis>
     {
-        private readonly List<ChartAxis> _axes = new List<ChartAxis>();
-
-        public int Count
+        /// <summary>Adds the axis and returns its index.</summary>
+        public new int Add(ChartAxis axis)
         {
-            get { return _axes.Count; }
-        }
-
-        public ChartAxis this[int index]
-        {
-            get { return _axes[index]; }
-        }
-
-        public int Add(ChartAxis axis)
-        {
-            _axes.Add(axis);
-            return _axes.Count - 1;
-        }
-
-        public void RemoveAt(int index)
-        {
-            _axes.RemoveAt(index);
-        }
-
-        public void Remove(ChartAxis axis)
-        {
-            _axes.Remove(axis);
-        }
-
-        public bool Contains(ChartAxis axis)
-        {
-            return _axes.Contains(axis);
-        }
-
-        public IEnumerator<ChartAxis> GetEnumerator()
-        {
-            return _axes.GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return GetEnumerator();
+            base.Add(axis);
+            return Count - 1;
         }
     }
 
-    public class ChartSeriesCollection : IEnumerable<ChartSeries>
+    public class ChartSeriesCollection : List<ChartSeries>
     {
-        private readonly List<ChartSeries> _series = new List<ChartSeries>();
         private readonly ChartControl _chart;
 
         internal ChartSeriesCollection(ChartControl chart)
@@ -303,46 +265,16 @@ namespace Syncfusion.Windows.Forms.Chart
             _chart = chart;
         }
 
-        public int Count
-        {
-            get { return _series.Count; }
-        }
-
         public int VisibleCount
         {
-            get { return _series.Count(s => s.Visible); }
+            get { return this.Count(s => s.Visible); }
         }
 
-        public ChartSeries this[int index]
-        {
-            get { return _series[index]; }
-        }
-
-        public int Add(ChartSeries series)
+        /// <summary>Adds the series to the chart: its axes are the chart's primary ones until others are set.</summary>
+        public new void Add(ChartSeries series)
         {
             series.Chart = _chart;
-            _series.Add(series);
-            return _series.Count - 1;
-        }
-
-        public void Clear()
-        {
-            _series.Clear();
-        }
-
-        public int IndexOf(ChartSeries series)
-        {
-            return _series.IndexOf(series);
-        }
-
-        public IEnumerator<ChartSeries> GetEnumerator()
-        {
-            return _series.GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return GetEnumerator();
+            base.Add(series);
         }
     }
 }
