@@ -157,6 +157,27 @@ namespace Dtm.Tests
         }
 
         [Fact]
+        public void SimulationSwitchedOffShowsTheDeviceConditionsAgainAfterOneCycle()
+        {
+            Open();
+            CheckBox simulation = Field<CheckBox>(Overview, "chkSimulationMode");
+            Dlg.Answers.Enqueue(DialogResult.Yes);
+            simulation.CheckState = CheckState.Checked;
+            Flatten(Field<RadTreeView>(Overview, "radSimlnDiagnosisTree").Nodes[0]).Single(n => n.Text == "Sensor amplitude too low").Checked = true;
+            Button(3);
+            Dlg.Answers.Enqueue(DialogResult.OK);
+            simulation.CheckState = CheckState.Unchecked;
+            RadTreeNode root = Field<RadTreeView>(Overview, "radActiveDiagnosisTree").Nodes[0];
+            var watch = System.Diagnostics.Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < 1500)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+            Assert.Equal(new[] { "Sensor driver current too high", "Electronics temperature too high" }, Flatten(root).Where(n => n.Level == 2).Select(n => n.Text));
+        }
+
+        [Fact]
         public void MaskingWritesTheUncheckedConditionsAndTheAlarmBellIsKept()
         {
             Open();

@@ -141,7 +141,11 @@ namespace Dtm.Tests
             Pump(1200);
             Tool("AutoScroll");
             DateTime start = Chart.PrimaryXAxis.DateTimeRange.Start;
+            int paints = 0;
+            Chart.Paint += (s, e) => paints++;
             Tool("Left");
+            Chart.Update();
+            Assert.Equal(1, paints);
             Assert.Equal(start.AddSeconds(-6), Chart.PrimaryXAxis.DateTimeRange.Start);
             Pump(1200);
             Tool("Right");

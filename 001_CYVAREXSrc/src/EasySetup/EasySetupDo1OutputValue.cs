@@ -482,10 +482,10 @@ namespace CYVAREX.Src.EasySetup
                         // step. DownloadOutputValue sets it to 1 before starting the sequence.
                         if (this._intActiveFlag == 0)
                         {
-                            // While the sequence runs in background the flag stays 1, so the next
-                            // Next click skips the download and moves on. Any other failure code
-                            // still falls through to the move.
-                            if ((int)this.DownloadOutputValue() == (int)GeneralCodes.SequenceRunningInBackground)
+                            // On ClientError the flag stays 1, so the next Next click skips the
+                            // download and moves on. Any other failure code still falls through to
+                            // the move.
+                            if ((int)this.DownloadOutputValue() == (int)GeneralCodes.ClientError)
                             {
                                 this.Enabled = true;
                                 this.Cursor = Cursors.Default;
@@ -1010,13 +1010,13 @@ namespace CYVAREX.Src.EasySetup
             GeneralCodes enuGeneralCodes = this._objAlwaysView.StartSequence("EASYSETUP_OUTPUTVALUE");
             if (enuGeneralCodes != GeneralCodes.Ok)
             {
-                // Only traced here. The caller only checks for a sequence running in
-                // background.
-                if (enuGeneralCodes == GeneralCodes.SequenceNotNeeded)
+                // The code and message pairs here are left as they stand. The caller only checks
+                // for ClientError.
+                if (enuGeneralCodes == GeneralCodes.DD_CMD_ALREADY_IN_PROGRESS)
                 {
                     this._objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.InfoMessage, "There is no change in the values, Sequence is no needed!");
                 }
-                else if (enuGeneralCodes == GeneralCodes.SequenceRunningInBackground)
+                else if (enuGeneralCodes == GeneralCodes.ClientError)
                 {
                     this._objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.InfoMessage, "Sequence is running in background, Please Wait!");
                 }

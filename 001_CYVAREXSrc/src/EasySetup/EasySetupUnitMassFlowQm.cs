@@ -796,7 +796,7 @@ namespace CYVAREX.Src.EasySetup
             {
                 // Every result other than SUCCESS is only traced here; the caller decides from the
                 // returned code.
-                if (enmSequenceInvokeStatus == GeneralCodes.SequenceNotNeeded)
+                if (enmSequenceInvokeStatus == GeneralCodes.SEQ_OPERATION_IN_PROGRESS)
                 {
                     _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.OK, "There is no change in the values, Sequence is no needed!");
                 }

@@ -749,7 +749,7 @@ namespace CYVAREX.Src.EasySetup
             {
                 // Only DTG_SEQUENCE_ALREADY_RUNNING keeps the wizard on this step. The other
                 // non-OK codes are logged, and NextClickedinEasySetup still moves on.
-                if (retVal == GeneralCodes.SequenceNotNeeded)
+                if (retVal == GeneralCodes.DTG_GENERALSEQ_ALREADY_RUNNING)
                 {
                     _objDebugger.DTGTraceMessage(STR_COMPONENT_NAME, Severity.Warning, "There is no change in the values, Sequence is no needed!");
                 }

@@ -411,7 +411,7 @@ namespace CYVAREX.Src.EasySetup
             {
                 DataState dataStatus = dtgCtrlItemHandler1.ControlDataModifiedStatus();
 
-                if (dataStatus == DataState.InValidData)
+                if (dataStatus == DataState.DirtyValidated)
                 {
                    
                         this.Enabled = true;
@@ -424,7 +424,7 @@ namespace CYVAREX.Src.EasySetup
                         return;
                 }
 
-               else if (dataStatus == DataState.Modified)
+               else if (dataStatus == DataState.DirtyUnvalidated)
                 {
                     //Send the changes to device
                     dtgCtrlItemHandler1.CommitDataChanges();

@@ -183,6 +183,7 @@ namespace CYVAREX.Src.Parameterize
                 if ((object)dtm == null)
                     return false;
 
+                DebugTrace.LogError("Jordan", Severity.Error, "Build 05.00.00.11 - Latest build");
                 #region Holding Reference
 
                 // The control stays hidden until InvokeRequiredCheckNeededMethods has built the

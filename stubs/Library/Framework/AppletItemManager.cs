@@ -1,7 +1,7 @@
 // Stand-in for the DTM framework's item store (outside code). An item has a name, a handle,
 // a current value (the instance data set) and a shadow value (the device side). Any
 // name resolves. Views registered on an item are told its present value when they register and
-// again whenever the value they watch really changes.
+// again whenever the value they watch really changes, or is read by a cyclic read.
 // Sequences run against the device stand-in, as DESIGN.md describes.
 using System;
 using System.Collections;
@@ -113,6 +113,7 @@ namespace DRAVEVIO.DTM500.Library
             {
                 _views.Remove(handle);
                 _registrations.RemoveAll(r => r.ViewHandle == handle);
+                StopCyclicRead(handle, null);
             }
             return GeneralCodes.OK;
         }
@@ -202,7 +203,8 @@ namespace DRAVEVIO.DTM500.Library
             return _registrations.Any(r => r.ViewHandle == viewHandle && r.ItemHandle == itemHandle);
         }
 
-        private void Notify(AppletItem item, bool shadow)
+        /// <param name="changed">Whether the value really changed: only then do the controls follow it.</param>
+        private void Notify(AppletItem item, bool shadow, bool changed = true)
         {
             _dispatchDepth++;
             try
@@ -213,7 +215,7 @@ namespace DRAVEVIO.DTM500.Library
                     if (view != null && _registrations.Contains(r))
                         view.NotifyChanged(item.Handle, shadow, STATE_CHANGED, r.UserLong);
                 }
-                if (ItemChanged != null)
+                if (changed && ItemChanged != null)
                     ItemChanged(item, shadow);
             }
             finally
@@ -457,8 +459,8 @@ namespace DRAVEVIO.DTM500.Library
         }
 
         /// <summary>
-        /// Reads the timed cyclic items that are due from the device; views and controls hear of the
-        /// values that changed.
+        /// Reads the timed cyclic items that are due from the device; views hear of each value read,
+        /// changed or not, and controls of the values that changed.
         /// </summary>
         private void ReadCyclicItems()
         {
@@ -470,7 +472,7 @@ namespace DRAVEVIO.DTM500.Library
                 if (read.Elapsed < read.Cycle)
                     continue;
                 read.Elapsed = 0;
-                ReadFromDevice(read.Item);
+                ReadFromDevice(read.Item, true);
             }
         }
         #endregion
@@ -578,14 +580,22 @@ namespace DRAVEVIO.DTM500.Library
                 ReadFromDevice(Resolve(name));
         }
 
-        /// <summary>Reads a device value into the data set and the device side alike (an item the device lacks stays).</summary>
-        private void ReadFromDevice(AppletItem item)
+        /// <summary>
+        /// Reads a device value into the data set and the device side alike (an item the device lacks
+        /// stays); with tellUnchanged the views hear of an unchanged value too.
+        /// </summary>
+        private void ReadFromDevice(AppletItem item, bool tellUnchanged = false)
         {
             object value = Device.Read(item.Name);
             if (value == null)
                 return;
+            bool currentUnchanged = ValuesEqual(item.Current, value), shadowUnchanged = ValuesEqual(item.Shadow, value);
             SetCurrent(item, value);
             SetShadow(item, value);
+            if (tellUnchanged && currentUnchanged)
+                Notify(item, false, false);
+            if (tellUnchanged && shadowUnchanged)
+                Notify(item, true, false);
         }
 
         /// <summary>Copies the shadow values (as the device last gave them) into the data set.</summary>

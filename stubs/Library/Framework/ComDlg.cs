@@ -38,14 +38,17 @@ namespace DRAVEVIO.DTM500.Library
             return ShowFileDialog(() => new OpenFileDialog { Title = Title, Filter = Filter, CheckPathExists = CheckPathExistsOnLoad, CheckFileExists = CheckFileExistsOnLoad });
         }
 
-        /// <summary>The test's answer where it set one, else the dialog's; FileName is the chosen file or empty.</summary>
+        /// <summary>
+        /// The dialog is set up in any case (WinForms refuses an invalid filter); the test's answer where
+        /// it set one, else the dialog's. FileName is the chosen file or empty.
+        /// </summary>
         private DialogResult ShowFileDialog(Func<FileDialog> create)
         {
             string name;
             DialogResult result = Answer(out name);
-            if (result == DialogResult.None)
+            using (FileDialog dialog = create())
             {
-                using (FileDialog dialog = create())
+                if (result == DialogResult.None)
                 {
                     result = dialog.ShowDialog();
                     name = dialog.FileName;

@@ -56,12 +56,12 @@ namespace DRAVEVIO.DTM500.Library
             return svItem;
         }
 
-        /// <summary>With a cycle time the item is a cyclic device value, which the store reads by itself.</summary>
+        /// <summary>With a cycle time the item is a cyclic device value, which the store reads every cycle while connected.</summary>
         public DTGSVItem Register(DataTypeId type, string name, bool shadow, int userLong, int cycleTime, DTGSVItemType itemType)
         {
             DTGSVItem svItem = Register(type, name, shadow, 0, itemType);
             if (svItem != null && cycleTime > 0)
-                _store.RegisterCyclic(name);
+                _store.StartCyclicRead(_store.Resolve(name), _viewHandle, cycleTime);
             return svItem;
         }
 
@@ -78,7 +78,10 @@ namespace DRAVEVIO.DTM500.Library
                 return;
             _store.UnRegisterViewAtItem(_viewHandle, item.ItemHandle, shadow);
             if (!_store.IsRegistered(_viewHandle, item.ItemHandle))
+            {
                 _items.Remove(item.ItemName);
+                _store.StopCyclicRead(_viewHandle, _store.Resolve(item.ItemName));
+            }
         }
 
         public DTGSVItem GetItemByName(string name)

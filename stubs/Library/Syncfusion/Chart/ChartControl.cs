@@ -47,7 +47,7 @@ namespace Syncfusion.Windows.Forms.Chart
         public ChartControl()
         {
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint | ControlStyles.ResizeRedraw, true);
-            PrimaryXAxis = new ChartAxis(ChartOrientation.Horizontal);
+            PrimaryXAxis = new ChartAxis(ChartOrientation.Horizontal) { Chart = this };
             PrimaryYAxis = new ChartAxis(ChartOrientation.Vertical);
             Axes.Add(PrimaryXAxis);
             Axes.Add(PrimaryYAxis);

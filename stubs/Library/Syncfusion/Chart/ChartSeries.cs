@@ -8,6 +8,8 @@ namespace Syncfusion.Windows.Forms.Chart
 {
     public class ChartAxis
     {
+        private ChartDateTimeRange _dateTimeRange;
+
         public ChartAxis(ChartOrientation orientation)
         {
             Orientation = orientation;
@@ -15,7 +17,19 @@ namespace Syncfusion.Windows.Forms.Chart
 
         public ChartOrientation Orientation { get; private set; }
         public string DateTimeFormat { get; set; } = "g";
-        public ChartDateTimeRange DateTimeRange { get; set; }
+        /// <summary>The time range shown; a changed range redraws the chart that shows the axis.</summary>
+        public ChartDateTimeRange DateTimeRange
+        {
+            get { return _dateTimeRange; }
+            set
+            {
+                _dateTimeRange = value;
+                if (Chart != null)
+                    Chart.Invalidate();
+            }
+        }
+
+        internal ChartControl Chart { get; set; }
         public ChartValueType ValueType { get; set; }
         public bool DrawGrid { get; set; }
         public ChartLabelIntersectAction LabelIntersectAction { get; set; }
@@ -117,7 +131,12 @@ namespace Syncfusion.Windows.Forms.Chart
         public ChartAxis XAxis
         {
             get { return _xAxis ?? (Chart == null ? null : Chart.PrimaryXAxis); }
-            set { _xAxis = value; }
+            set
+            {
+                _xAxis = value;
+                if (value != null && Chart != null)
+                    value.Chart = Chart;
+            }
         }
 
         public ChartAxis ActualYAxis
