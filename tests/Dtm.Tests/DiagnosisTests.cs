@@ -168,8 +168,9 @@ namespace Dtm.Tests
             Dlg.Answers.Enqueue(DialogResult.OK);
             simulation.CheckState = CheckState.Unchecked;
             RadTreeNode root = Field<RadTreeView>(Overview, "radActiveDiagnosisTree").Nodes[0];
+            Assert.Equal("RES_HEALTH_REMOTEINTEGRAL : DTM_NAMUR_OK", root.Text);
             var watch = System.Diagnostics.Stopwatch.StartNew();
-            while (watch.ElapsedMilliseconds < 1500)
+            while (watch.ElapsedMilliseconds < 5000 && !Flatten(root).Any(n => n.Level == 2))
             {
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(10);
