@@ -753,6 +753,7 @@ namespace Trend
         private void ShowTrendValues()
         {
             //Show trend values layout in the bottom
+            objTrend.grpTrendArea.Dock = DockStyle.None;
             objTrend.grpTrendArea.Anchor = AnchorStyles.Bottom | AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             // Restores the width saved by ShowOnlyTrendArea, so that method must have run first.
             // The chart area takes the height left above the values group, minus a 10 px gap.

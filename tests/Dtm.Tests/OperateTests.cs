@@ -224,6 +224,11 @@ namespace Dtm.Tests
                 Assert.Equal(4, Chart.Series.Count);
                 Assert.Equal(300, LastY(Chart.Series[2]));
                 Assert.Empty(Dlg.Shown);
+
+                Tool("History_Online");
+                Control values = Field<Control>(Trend, "grpTrendValues");
+                Assert.True(values.Visible);
+                Assert.True(Field<Control>(Trend, "grpTrendArea").Top >= values.Bottom);
             }
             finally
             {
