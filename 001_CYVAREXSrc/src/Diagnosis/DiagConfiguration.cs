@@ -24,6 +24,7 @@ namespace CYVAREX.Src.Diagnosis
         private DTGSVItems _objDtgItems;
 
         private bool blnAlarmValueUpdated = false;
+        private bool blnForcingParent = false;
 
         private UInt64 lErrValue;
         private XmlNode[] xNodes;
@@ -167,12 +168,16 @@ namespace CYVAREX.Src.Diagnosis
                     // unchecked while any of its conditions is checked.
                     if (childNode.CheckState == ToggleState.On)
                     {
+                        blnForcingParent = true;
                         childNode.GetParentByDepth(childNode.Level - 1).CheckState = ToggleState.On;
+                        blnForcingParent = false;
                     }
                 }
                 if (node.CheckState == ToggleState.On)
                 {
+                    blnForcingParent = true;
                     node.GetParentByDepth(node.Level - 1).CheckState = ToggleState.On;
+                    blnForcingParent = false;
                 }
             }
         }
@@ -620,10 +625,11 @@ namespace CYVAREX.Src.Diagnosis
 
         private void radTreeViewConfig_NodeCheckedChanged(object sender, RadTreeViewEventArgs e)
         {
-            // A category (level 1) passes its state to all of its conditions.
+            // A category (level 1) passes its state to all of its conditions, unless a condition
+            // or the device load is forcing it on.
             if (e.Node.GetParentByDepth(e.Node.Level - 1) != null)
             {
-                if (e.Node.Level == 1)
+                if (e.Node.Level == 1 && !blnForcingParent)
                 {
                     foreach (RadTreeNode node in e.Node.Nodes)
                     {
@@ -632,8 +638,9 @@ namespace CYVAREX.Src.Diagnosis
                 }
             }
 
-            // The root passes its state to the categories and then directly to every condition.
-            if (e.Node.Level == 0)
+            // The root passes its state to the categories and then directly to every condition,
+            // unless the device load is forcing it on.
+            if (e.Node.Level == 0 && !blnForcingParent)
             {
                 foreach (RadTreeNode node in e.Node.Nodes)
                 {
@@ -654,7 +661,10 @@ namespace CYVAREX.Src.Diagnosis
             {
                 if (e.Node.CheckState == ToggleState.On)
                 {
+                    bool blnWasForcing = blnForcingParent;
+                    blnForcingParent = true;
                     e.Node.GetParentByDepth(e.Node.Level - 1).CheckState = ToggleState.On;
+                    blnForcingParent = blnWasForcing;
                 }
             }
             radTreeViewConfig.Refresh();
