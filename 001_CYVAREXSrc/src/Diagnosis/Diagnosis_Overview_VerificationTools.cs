@@ -49,7 +49,7 @@ namespace CYVAREX.Src.Diagnosis
 
         private DTGSVItem objDtgItem;
 
-        private IDlg objDlg;
+        private IDlg objDlg = Dlg.GetInstance;
 
         //Configuration file Name
         private string strConfigFileName = Constants.XMLFILENAME;
@@ -1905,7 +1905,7 @@ namespace CYVAREX.Src.Diagnosis
             {
                 ColumnClickEventArgs e = new ColumnClickEventArgs(4);
                 printableListView1_ColumnClick(new object(), e);
-                for (int i = 49; i <= 99; i++)
+                for (int i = 99; i >= 49; i--)
                 {
                     printableListView1.Items.RemoveAt(i);
                 }
