@@ -167,6 +167,8 @@ namespace CYVAREX.Src.EasySetup
                 }
 
                 // Cleanup the reference variables
+                if (_objAlwaysView != null)
+                    _objAlwaysView.OnCultureChanged -= objAlwaysView_OnCultureChanged;
                 _objFDTManagerRef = null;
                 _objAlwaysView = null;
                 dtgCtrlItemHandler1 = null;
