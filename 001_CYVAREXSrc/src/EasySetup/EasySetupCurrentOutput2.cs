@@ -252,6 +252,10 @@ namespace CYVAREX.Src.EasySetup
                     dtgCtrlItemHandler1.UnRegister();
                 }
                 // Delete the objects created
+                if (null != _objAlwaysView)
+                {
+                    _objAlwaysView.OnCultureChanged -= objAlwaysView_OnCultureChanged;
+                }
                 _objFDTManagerRef = null;
                 _objAlwaysView = null;
                 dtgCtrlItemHandler1 = null;
