@@ -237,6 +237,10 @@ namespace CYVAREX.Src.EasySetup
                 // Any later audit trail call will throw.
                 this._objFDTManagerRef = null;
 
+                if (this._objAlwaysView != null)
+                {
+                    this._objAlwaysView.OnCultureChanged -= this.objAlwaysView_OnCultureChanged;
+                }
                 this._objAlwaysView = null;
 
                 //Clean up the dtg controls if any
