@@ -192,6 +192,8 @@ namespace CYVAREX.Src.EasySetup
                     dtgCtrlItemHandler1.UnRegister();
 
                 _objFDTManagerRef = null;
+                if (_objAlwaysView != null)
+                    _objAlwaysView.OnCultureChanged -= objAlwaysView_OnCultureChanged;
                 _objAlwaysView = null;
                 dtgCtrlItemHandler1 = null;
                 _blnDisposed = true;
