@@ -237,6 +237,10 @@ namespace CYVAREX.Src.EasySetup
                 }
 
                 this._objFDTManagerRef = null;
+                if (this._objAlwaysView != null)
+                {
+                    this._objAlwaysView.OnCultureChanged -= this.objAlwaysView_OnCultureChanged;
+                }
                 this._objAlwaysView = null;
                 this.dtgCtrlItemHandler1 = null;
                 this._blnDisposed = true;
@@ -728,8 +732,8 @@ namespace CYVAREX.Src.EasySetup
                     RefreshUI();
                 }
 
-                // The culture handler is added on each call, so repeated calls add it more than
-                // once. Cleanup does not remove it.
+                // The culture handler is added once, even over repeated calls, and Cleanup
+                // removes it.
                 this.RegisterEvent();
 
                 if (!blnRegStatus)
@@ -767,6 +771,7 @@ namespace CYVAREX.Src.EasySetup
         {
             try
             {
+                this._objAlwaysView.OnCultureChanged -= this.objAlwaysView_OnCultureChanged;
                 this._objAlwaysView.OnCultureChanged += this.objAlwaysView_OnCultureChanged;
             }
             catch (System.Threading.ThreadAbortException)
