@@ -214,6 +214,10 @@ namespace CYVAREX.Src.EasySetup
                 }
 
                 _objFDTManagerRef = null;               
+                if (_objAlwaysView != null)
+                {
+                    _objAlwaysView.OnCultureChanged -= objAlwaysView_OnCultureChanged;
+                }
                 _objAlwaysView = null;
                 dtgCtrlItemHandler1 = null;
                 _blnDisposed = true;
@@ -655,6 +659,7 @@ namespace CYVAREX.Src.EasySetup
         {
             try
             {
+                _objAlwaysView.OnCultureChanged -= objAlwaysView_OnCultureChanged;
                 _objAlwaysView.OnCultureChanged += objAlwaysView_OnCultureChanged;
             }
             catch (System.Threading.ThreadAbortException)
