@@ -289,6 +289,11 @@ namespace CYVAREX.Src.EasySetup
 
                // cleanup the context interfaces pointers
                 this._objFDTManagerRef = null;
+                if (this._objAlwaysView != null)
+                {
+                    this._objAlwaysView.OnCultureChanged -= this.objAlwaysView_OnCultureChanged;
+                }
+
                 this._objAlwaysView = null;
                 this.dtgCtrlItemHandler1 = null;
 
