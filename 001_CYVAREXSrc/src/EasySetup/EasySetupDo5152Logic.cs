@@ -201,6 +201,11 @@ namespace CYVAREX.Src.EasySetup
                     dtgCtrlItemHandler1.UnRegister();
                 }
 
+                if (_objAlwaysView != null)
+                {
+                    _objAlwaysView.OnCultureChanged -= objAlwaysView_OnCultureChanged;
+                }
+
                 _objFDTManagerRef = null;
                 _objAlwaysView = null;
                 dtgCtrlItemHandler1 = null;
