@@ -229,6 +229,10 @@ namespace CYVAREX.Src.EasySetup
                 }
                               
                 this._objFDTManagerRef = null;
+                if (null != this._objAlwaysView)
+                {
+                    this._objAlwaysView.OnCultureChanged -= new EventHandler<CultureArgsEventArgs>(this.objAlwaysView_OnCultureChanged);
+                }
                 this._objAlwaysView = null;
                 
                 this.dtgCtrlItemHandler1 = null;
