@@ -160,6 +160,10 @@ namespace CYVAREX.Src.EasySetup
                 {
                     dtgCtrlItemHandler1.UnRegister();
                 }
+                if (_objAlwaysView != null)
+                {
+                    _objAlwaysView.OnCultureChanged -= objAlwaysView_OnCultureChanged;
+                }
                 _objFDTManagerRef = null;
                 _objAlwaysView = null;
                 dtgCtrlItemHandler1 = null;
@@ -524,8 +528,7 @@ namespace CYVAREX.Src.EasySetup
         {
             try
             {
-                // Each successful call adds another subscription; nothing in this class removes
-                // it.
+                // Each successful call adds another subscription; Cleanup removes one of them.
                 _objAlwaysView.OnCultureChanged += objAlwaysView_OnCultureChanged;
             }
             catch (System.Threading.ThreadAbortException)
