@@ -512,6 +512,10 @@ namespace CYVAREX.Src.EasySetup
                 {
                     this.dtgCtrlItemHandler1.UnRegister();
                 }
+                if (this._objAlwaysView != null)
+                {
+                    this._objAlwaysView.OnCultureChanged -= this.objAlwaysView_OnCultureChanged;
+                }
                 this._objFDTManagerRef = null;
                 this._objAlwaysView = null;
                 this.dtgCtrlItemHandler1 = null;
