@@ -226,6 +226,11 @@ namespace CYVAREX.Src.EasySetup
                 }
 
                 _objFDTManagerRef = null;
+                if (_objAlwaysView != null)
+                {
+                    _objAlwaysView.OnCultureChanged -= objAlwaysView_OnCultureChanged;
+                }
+
                 _objAlwaysView = null;
                 this.dtgCtrlItemHandler1 = null;
                 _blnDisposed = true;
