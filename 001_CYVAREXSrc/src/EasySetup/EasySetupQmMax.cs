@@ -160,6 +160,11 @@ namespace CYVAREX.Src.EasySetup
                     dtgCtrlItemHandler1.UnRegister();
                 }
 
+                if (_objAlwaysView != null)
+                {
+                    _objAlwaysView.OnCultureChanged -= new EventHandler<CultureArgsEventArgs>(objAlwaysView_OnCultureChanged);
+                }
+
                 _objFDTManagerRef = null;
                 _objAlwaysView = null;
                 dtgCtrlItemHandler1 = null;
