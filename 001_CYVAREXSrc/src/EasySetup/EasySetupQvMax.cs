@@ -161,6 +161,8 @@ namespace CYVAREX.Src.EasySetup
                     dtgCtrlItemHandler1.UnRegister();
 
                 this._objFDTManagerRef = null;
+                if (_objAlwaysView != null)
+                    _objAlwaysView.OnCultureChanged -= objAlwaysView_OnCultureChanged;
                 this._objAlwaysView = null;
                 this.dtgCtrlItemHandler1 = null;
                 _blnDisposed = true;
