@@ -537,6 +537,7 @@ namespace CYVAREX.Src.EasySetup
                     // could no longer be detached and the host would keep calling into this page.
                     _objAlwaysView.AdjustSetValueCompleted -= new EventHandler<CustomEventArgs>(_objAlwaysView_AdjustSetValueCompleted);
                     _objAlwaysView.ProgressBarReadCompleted -= new EventHandler<CustomEventArgs>(_objAlwaysView_ProgressBarReadCompleted);
+                    _objAlwaysView.OnCultureChanged -= new EventHandler<CultureArgsEventArgs>(objAlwaysView_OnCultureChanged);
                 }
                 _objFDTManagerRef = null;
                 _objAlwaysView = null;
