@@ -429,6 +429,10 @@ namespace CYVAREX.Src.EasySetup
                     dtgCtrlItemHandler1.UnRegister();
                 }
 
+                if (_objAlwaysView != null)
+                {
+                    _objAlwaysView.OnCultureChanged -= objAlwaysView_OnCultureChanged;
+                }
                 _objFDTManagerRef = null;
                 _objAlwaysView = null;
                 // The handler is nulled after UnRegister so a second path cannot unregister it
