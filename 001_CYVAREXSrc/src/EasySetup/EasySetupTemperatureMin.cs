@@ -608,6 +608,11 @@ namespace CYVAREX.Src.EasySetup
                     dtgCtrlItemHandler1.UnRegister();
                 }
 
+                if (_objAlwaysView != null)
+                {
+                    _objAlwaysView.OnCultureChanged -= new EventHandler<CultureArgsEventArgs>(objAlwaysView_OnCultureChanged);
+                }
+
                 _objFDTManagerRef = null;
                 _objAlwaysView = null;
                 dtgCtrlItemHandler1 = null;
@@ -660,8 +665,8 @@ namespace CYVAREX.Src.EasySetup
         {
             try
             {
-                // The handler is subscribed on every SetAppletItemManagRef call and is never
-                // removed. Repeated calls would attach it more than once.
+                // The handler is subscribed on every SetAppletItemManagRef call and is removed
+                // only by Cleanup. Repeated calls would attach it more than once.
                 _objAlwaysView.OnCultureChanged += new EventHandler<CultureArgsEventArgs>(objAlwaysView_OnCultureChanged);
             }
             catch (ThreadAbortException ex)
