@@ -175,6 +175,10 @@ namespace CYVAREX.Src.EasySetup
                 // unregistered, because that handler was registered against the same applet item
                 // manager.
                 _objFDTManagerRef = null;
+                if (_objAlwaysView != null)
+                {
+                    _objAlwaysView.OnCultureChanged -= objAlwaysView_OnCultureChanged;
+                }
                 _objAlwaysView = null;
                 dtgCtrlItemHandler1 = null;
                 
