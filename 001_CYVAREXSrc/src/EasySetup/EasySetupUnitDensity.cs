@@ -291,6 +291,11 @@ namespace CYVAREX.Src.EasySetup
                     }
 
                     _objFDTManagerRef = null;
+                    if (_objAlwaysView != null)
+                    {
+                        _objAlwaysView.OnCultureChanged -= this.objAlwaysView_OnCultureChanged;
+                    }
+
                     _objAlwaysView = null;
                     dtgCtrlItemHandler1 = null;
 
@@ -787,8 +792,8 @@ namespace CYVAREX.Src.EasySetup
         {
             try
             {
-                // The handler is added on each SetAppletItemManagRef call and never removed in the
-                // code shown.
+                // The handler is added once per SetAppletItemManagRef call and removed in Cleanup.
+                this._objAlwaysView.OnCultureChanged -= this.objAlwaysView_OnCultureChanged;
                 this._objAlwaysView.OnCultureChanged += this.objAlwaysView_OnCultureChanged;
             }
             catch (System.Threading.ThreadAbortException)
