@@ -223,6 +223,7 @@ namespace CYVAREX.Src.EasySetup
                 // _objSvItems for null, so it releases the view only once.
                 if (_blnDisposed) return;
 
+                if (_objAlwaysView != null) _objAlwaysView.OnCultureChanged -= objAlwaysView_OnCultureChanged;
                 if (dtgCtrlItemHandler1 != null) dtgCtrlItemHandler1.UnRegister();
                 _objFDTManagerRef = null;
                 _objAlwaysView = null;
