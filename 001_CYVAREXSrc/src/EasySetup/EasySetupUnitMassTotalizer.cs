@@ -214,6 +214,8 @@ namespace CYVAREX.Src.EasySetup
             if (dtgCtrlItemHandler1 != null)
                     dtgCtrlItemHandler1.UnRegister();
             _objFDTManagerRef = null;
+            if (_objAlwaysView != null)
+                _objAlwaysView.OnCultureChanged -= objAlwaysView_OnCultureChanged;
             _objAlwaysView = null;
             dtgCtrlItemHandler1 = null;
             _blnDisposed = true;
@@ -643,7 +645,7 @@ namespace CYVAREX.Src.EasySetup
                     RefreshUI();
                 }
                 // This subscribes to culture changes so the labels follow the selected language.
-                // Each successful call adds one more handler.
+                // A repeated call replaces the earlier handler.
                 RegisterEvent();
 
                 if (!blnTotalizerUnitCode)
@@ -685,6 +687,7 @@ namespace CYVAREX.Src.EasySetup
             {
                 // Only ThreadAbortException is caught. A null _objAlwaysView still throws to the
                 // caller, which is caught there.
+                _objAlwaysView.OnCultureChanged -= objAlwaysView_OnCultureChanged;
                 _objAlwaysView.OnCultureChanged += objAlwaysView_OnCultureChanged;
             }
             catch (System.Threading.ThreadAbortException)
