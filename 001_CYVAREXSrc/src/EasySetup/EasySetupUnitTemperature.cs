@@ -264,6 +264,10 @@ namespace CYVAREX.Src.EasySetup
                 }
                 _objFDTManagerRef = null;
 
+                if (_objAlwaysView != null)
+                {
+                    _objAlwaysView.OnCultureChanged -= this.objAlwaysView_OnCultureChanged;
+                }
                 _objAlwaysView = null;
                 dtgCtrlItemHandler1 = null;
                 _blnDisposed = true;
@@ -653,8 +657,8 @@ namespace CYVAREX.Src.EasySetup
         {
             try
             {
-                 // The subscription is made on every SetAppletItemManagRef call and is never
-                 // removed in Cleanup. A repeated call would therefore add a second handler.
+                 // The subscription is made on every SetAppletItemManagRef call and is
+                 // removed in Cleanup. A repeated call before Cleanup would therefore add a second handler.
                  _objAlwaysView.OnCultureChanged += this.objAlwaysView_OnCultureChanged;
             }
             catch (ThreadAbortException)
