@@ -451,7 +451,7 @@ namespace CYVAREX.Src.EasySetup
                     allRegistered = false;
                 }
 
-                if (_objSvItems.Register(DataTypeId.Float, "FrontendCalcs_VolumeFlowCustomUnitsStrg", false,
+                if (_objSvItems.Register(DataTypeId.String, "FrontendCalcs_VolumeFlowCustomUnitsStrg", false,
                                          DTGSVItemType.General) == null)
                 {
                     allRegistered = false;
@@ -571,6 +571,10 @@ namespace CYVAREX.Src.EasySetup
                     dtgCtrlItemHandler1.UnRegister();
                 }
                 _objFDTManagerRef = null;
+                if (_objAlwaysView != null)
+                {
+                    _objAlwaysView.OnCultureChanged -= objAlwaysView_OnCultureChanged;
+                }
                 _objAlwaysView = null;
                 dtgCtrlItemHandler1 = null;
                 _blnDisposed = true;
