@@ -164,6 +164,8 @@ namespace CYVAREX.Src.EasySetup
                 if (dtgCtrlItemHandler1 != null)
                     dtgCtrlItemHandler1.UnRegister();
                 _objFDTManagerRef = null;
+                if (_objAlwaysView != null)
+                    _objAlwaysView.OnCultureChanged -= objAlwaysView_OnCultureChanged;
                 _objAlwaysView = null;
                 dtgCtrlItemHandler1 = null;
                 _blnDisposed = true;
@@ -521,12 +523,12 @@ namespace CYVAREX.Src.EasySetup
                 {
                     blnReturn = false;
                 }
-                if (_objSvItems.Register(DataTypeId.StringVariable, "Totalizer_totQvUnitCode") == null)
+                if (_objSvItems.Register(DataTypeId.LongVariable, "Totalizer_totQvUnitCode") == null)
 
                 {
                     blnReturn = false;
                 }
-                if (_objSvItems.Register(DataTypeId.LongVariable, "UnitsOfMeasure_volumeCustomStrg") == null)
+                if (_objSvItems.Register(DataTypeId.StringVariable, "UnitsOfMeasure_volumeCustomStrg") == null)
                 {
                     blnReturn = false;
                 }
