@@ -350,6 +350,8 @@ namespace CYVAREX.Src.EasySetup
                 }
 
                 _objFDTManagerRef = null;
+                if (_objAlwaysView != null)
+                    _objAlwaysView.OnCultureChanged -= objAlwaysView_OnCultureChanged;
                 _objAlwaysView = null;
 
                 dtgCtrlItemHandler1 = null;
