@@ -839,9 +839,9 @@ namespace CYVAREX.Src.Parameterize
             }
             else
             {
-                // Batch flow on always allows all six entries here, whatever the density mass
-                // state; DensiMassOnOffChanged agrees with this for both density mass states.
-                arrLogicMax = new int[] { 1, 1, 1, 1, 1, 1 };
+                // Batch flow on allows entry five; entry six follows the density mass state,
+                // as in DensiMassOnOffChanged.
+                arrLogicMax = (densiMassStatus == 0) ? new int[] { 1, 1, 1, 1, 1, 0 } : new int[] { 1, 1, 1, 1, 1, 1 };
             }
 
             DTMHelper.UpdateOctetsSVDObject("&&ObjectLimit&&" + DTMConstants.COORDINATOR_OUTPUTMAPPINGLOGICDO1, arrLogicMax);
