@@ -830,7 +830,7 @@ namespace CYVAREX.Src.Parameterize
             this.txtCurrentBatchCounts.CycleTimeText = 10;
             this.txtCurrentBatchCounts.CycleTimeUnit = 0;
             this.txtCurrentBatchCounts.HideSelection = true;
-            this.txtCurrentBatchCounts.LabelTextId = "CURRENTBATCHTOTAL";
+            this.txtCurrentBatchCounts.LabelTextId = "CURRENTBATCHCOUNTS";
             this.txtCurrentBatchCounts.LeftLabel = 0;
             this.txtCurrentBatchCounts.LeftText = 130;
             this.txtCurrentBatchCounts.LeftUnit = 201;
@@ -926,7 +926,7 @@ namespace CYVAREX.Src.Parameterize
             this.txtCurrentBatchTotal.CycleTimeText = 3;
             this.txtCurrentBatchTotal.CycleTimeUnit = 0;
             this.txtCurrentBatchTotal.HideSelection = true;
-            this.txtCurrentBatchTotal.LabelTextId = "CURRENTBATCHCOUNTS";
+            this.txtCurrentBatchTotal.LabelTextId = "CURRENTBATCHTOTAL";
             this.txtCurrentBatchTotal.LeftLabel = 0;
             this.txtCurrentBatchTotal.LeftText = 190;
             this.txtCurrentBatchTotal.LeftUnit = 261;
