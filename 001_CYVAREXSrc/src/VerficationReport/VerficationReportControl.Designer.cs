@@ -287,6 +287,8 @@ namespace VerficationReport
                 float fltEndYloc = objPage.GetClientSize().Height - _fltSigYLoc;
                 if (fltEndYloc < 0)
                 {
+                    _objPdfDoc.Pages.Add();
+                    objPage = _objPdfDoc.Pages[_objPdfDoc.Pages.Count - 1];
                     fltEndYloc *= -1f;
                     _fltSigYLoc = fltEndYloc;
                 }
