@@ -227,10 +227,10 @@ namespace VerficationReport
                     PdfPermissionsFlags.EditAnnotations | PdfPermissionsFlags.FormEditing |
                     PdfPermissionsFlags.AccessibilityExtractContent);
 
-                // The loop ends only once CreateTempVerificationFile returns true. The message box
-                // result does not stop it, so while another program holds the file, the user sees
-                // the message again after each failed attempt. _objFstream must be open before
-                // Save on the line after the loop.
+                // The loop ends once CreateTempVerificationFile returns true, or when the user
+                // cancels the message box, in which case no file is saved. While another program
+                // holds the file, the user sees the message again after each failed attempt.
+                // _objFstream must be open before Save on the line after the loop.
                 bool blnTempFileCreated = CreateTempVerificationFile(_strPdfFilename);
                 while (blnTempFileCreated == false)
                 {
@@ -238,11 +238,11 @@ namespace VerficationReport
                     if (blnTempFileCreated != true)
                     {
                         if (_objDlg.DTGMessageBox(DTMHelper.ObjAlwaysView.LoadResString("RES_FILE_OPEN_MESSGE") + ":->" + Path.GetFileName(_strPdfFilename),
-                                                                                 MessageBoxButtons.OK, MessageBoxIcon.Information,
+                                                                                 MessageBoxButtons.OKCancel, MessageBoxIcon.Information,
                                                                                  MessageBoxDefaultButton.Button1,
                                                                                  MessageBoxOptions.DefaultDesktopOnly,
                                                                                  "ScanMaster:->" + DTMHelper.ObjAlwaysView.LoadResString("RES_VERIFICATION_REPORT"), string.Empty, 0) != DialogResult.OK)
-                            continue;
+                            return;
                     }
                     else
                         break;
@@ -356,11 +356,11 @@ namespace VerficationReport
                     if (blnTempFileCreated != true)
                     {
                         if (_objDlg.DTGMessageBox(DTMHelper.ObjAlwaysView.LoadResString("RES_FILE_OPEN_MESSGE") + ":->" + Path.GetFileName(_strPdfFilename),
-                                                                                 MessageBoxButtons.OK, MessageBoxIcon.Information,
+                                                                                 MessageBoxButtons.OKCancel, MessageBoxIcon.Information,
                                                                                  MessageBoxDefaultButton.Button1,
                                                                                  MessageBoxOptions.DefaultDesktopOnly,
                                                                                  "ScanMaster:->" + DTMHelper.ObjAlwaysView.LoadResString("RES_VERIFICATION_REPORT"), string.Empty, 0) != DialogResult.OK)
-                            continue;
+                            return;
                     }
                     else
                         break;
@@ -616,11 +616,11 @@ namespace VerficationReport
                     if (blnTempFileCreated != true)
                     {
                         if (_objDlg.DTGMessageBox(DTMHelper.ObjAlwaysView.LoadResString("RES_FILE_OPEN_MESSGE") + ":->" + Path.GetFileName(_strPdfFilename),
-                                                                                 MessageBoxButtons.OK, MessageBoxIcon.Information,
+                                                                                 MessageBoxButtons.OKCancel, MessageBoxIcon.Information,
                                                                                  MessageBoxDefaultButton.Button1,
                                                                                  MessageBoxOptions.DefaultDesktopOnly,
                                                                                  "ScanMaster:->" + DTMHelper.ObjAlwaysView.LoadResString("RES_VERIFICATION_REPORT"), string.Empty, 0) != DialogResult.OK)
-                            continue;
+                            return;
                     }
                     else
                         break;
