@@ -470,7 +470,7 @@ namespace GALNOBEX.Src
         /// </summary>
         public const string SVD_PVUNIT_MFR_DEVICE_TYPE_M5_BS = "primaryValueUnitM5BS";
 
-        public const string SVD_PVUNIT_MFR_DEVICE_TYPE_M3 = "primaryValueUnitM4BS";
+        public const string SVD_PVUNIT_MFR_DEVICE_TYPE_M3 = "primaryValueUnitM3";
 
         /// <summary>
         /// Primary-value unit variable for device type MFR_DEVICE_TYPE_M4_B (0x7b).
