@@ -156,10 +156,10 @@ namespace GALNOBEX.Src
                     // reason; the default case discards it and returns an empty message.
                     strMessage = strResponseCode + intRetResultByte + "\n" + strCommand + intCommand + "\n" + strCommunicationErr + "," + strResponseMessage;
 
-                    // Only bit 0x40 of the result byte is kept. For example, 0xC0 gives 0x40 and
-                    // appends the parity text, while 0x90 gives 0x00 and appends the
-                    // not-identified text.
-                    int intErrCode = intRetResultByte & 0x40;
+                    // The lower seven bits of the result byte are kept. For example, 0xC0 gives 0x40 and
+                    // appends the parity text, while 0x90 gives 0x10 and appends the
+                    // framing text.
+                    int intErrCode = intRetResultByte & 0x7F;
 
                     switch (intErrCode)
                     {
