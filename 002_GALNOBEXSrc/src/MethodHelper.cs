@@ -497,13 +497,12 @@ namespace GALNOBEX.Src
         public static bool CompareArrayData(int[] arrBase, int[] arrCmp)
         {
             // Both null is treated as "not equal". If only arrBase is null, the loop still runs on
-            // arrCmp and the result is true. If only arrCmp is null, reading its Length throws
-            // NullReferenceException.
+            // arrCmp and the result is true. If only arrCmp is null, the result is false.
             if (arrBase == null && arrCmp == null)
             {
                 return false;
             }
-            if (arrBase != null && arrCmp.Length != arrBase.Length)
+            if (arrBase != null && (arrCmp == null || arrCmp.Length != arrBase.Length))
             {
                 return false;
             }
