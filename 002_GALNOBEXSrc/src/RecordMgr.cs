@@ -274,7 +274,7 @@ namespace GALNOBEX.Src
                     {                        
                         // The name is read before the abort, and the restart below starts the
                         // upload that belongs to the download that failed.
-                        string seqName = Helper.CurrentSequenceName;
+                        string seqName = Helper.CurrentSequenceName ?? string.Empty;
                         AbortSequenceForRecord(intRespCode, currentRecord.Identifier);
                         currentRecord.DoAction(rRstate);
                         DTGSequence sequence;
@@ -375,7 +375,7 @@ namespace GALNOBEX.Src
                     // The message starts with the response code and command number, so the user
                     // can see which command failed, for example code 144 on command 3.
                     strMessage = strResponseCode + intRespCode + "\n" + strCommand + intReqCode + "\n" + strCommunicationErr + "," + strResponseMessage;
-                    int mask = intRespCode & 0x40;
+                    int mask = intRespCode & 0x7F;
                     switch (mask)
                     {
                         case (int)ResponseErrorChannelType.ErrorNotIdentified:
