@@ -237,6 +237,14 @@ namespace Trend
                         fsLogtoFile.Dispose();
                 }
             }
+            catch (UnauthorizedAccessException ex)
+            {
+                Trend.objDebugger.DTGTraceMessage("DTGTrend", Severity.LevelWarning, ex.Message + ex.StackTrace);
+            }
+            catch (ArgumentException ex)
+            {
+                Trend.objDebugger.DTGTraceMessage("DTGTrend", Severity.LevelWarning, ex.Message + ex.StackTrace);
+            }
             catch (IOException)
             {
                 objTrend.objDlg.DTGMessageBox(
@@ -258,8 +266,7 @@ namespace Trend
         {
             try
             {
-                // Opened and closed for each line, so no handle is held between timer ticks. Only
-                // IOException is caught here.
+                // Opened and closed for each line, so no handle is held between timer ticks.
                 fsLogtoFile = new FileStream(strTrendLogFileName,
                                              FileMode.Append);
 
@@ -269,6 +276,14 @@ namespace Trend
                 Sw = new StreamWriter(fsLogtoFile, Encoding.Unicode);
                 Sw.WriteLine(Content);
                 Sw.Close();
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                Trend.objDebugger.DTGTraceMessage("DTGTrend", Severity.LevelWarning, ex.Message + ex.StackTrace);
+            }
+            catch (ArgumentException ex)
+            {
+                Trend.objDebugger.DTGTraceMessage("DTGTrend", Severity.LevelWarning, ex.Message + ex.StackTrace);
             }
             catch (IOException)
             {
