@@ -319,6 +319,7 @@ namespace Trend
         /// </summary>
         internal void AddComboItems()
         {
+            blnRecursion = true;
             LabelCombo.Items.Clear();
             List<string> comboItems;
             objStoreData.GetComboItems(out comboItems);
@@ -471,13 +472,16 @@ namespace Trend
 
         private void LabelCombo_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Set only while AddComboItems picks the initial entry.
+            // Set while AddComboItems clears, refills and picks the initial entry.
             if (blnRecursion)
                 return;
-            // Re-registration runs on every selection change. UpdateSeries below fires only when
-            // the index differs from the last one recorded in intIndex.
-            UnRegisterExisting();
-            RegisterItems();
+            // Re-registration runs on every selection change while the row is ticked. UpdateSeries
+            // below fires only when the index differs from the last one recorded in intIndex.
+            if (checkValue.Checked)
+            {
+                UnRegisterExisting();
+                RegisterItems();
+            }
             if (intIndex != LabelCombo.SelectedIndex)
             {
                 intIndex = LabelCombo.SelectedIndex;
