@@ -93,6 +93,7 @@ namespace Trend
             {
                 _dataMangers[i].NewPage = true;
             }
+            _CurrDataRow = 0;
         }
 
         private void DrawLines(PrintPageEventArgs e)
@@ -190,11 +191,16 @@ namespace Trend
                 _nTextPosY = e.MarginBounds.Top;
 
                 // Finished sections are skipped. The next pending one starts on the same page
-                // after a gap of font height + 20.
+                // after a gap of font height + 20, unless the page is already full.
                 for (int i = 0; i < _dataMangers.Length; i++)
                 {
                     if (_dataMangers[i].NewPage)
                     {
+                        if (_nTextPosY > e.MarginBounds.Top && _nTextPosY - 110 > e.MarginBounds.Height)
+                        {
+                            e.HasMorePages = true;
+                            return;
+                        }
                         if (DoDrawing(_dataMangers[i], e) == PrintStatus.Print_in_progress)
                         {
                             // Left false otherwise, which ends the job.
