@@ -83,9 +83,8 @@ namespace Trend
                     char[] charDel = new char[1];
                     strFilterVal = strFilterVal.Trim(charDel);
                     // A trailing ';' is dropped so Split does not produce an empty last entry; an
-                    // empty string here would throw IndexOutOfRangeException, which the outer
-                    // catch handles.
-                    if (strFilterVal[strFilterVal.Length - 1] == ';')
+                    // empty string is left as it is and falls through to the unfiltered path.
+                    if (strFilterVal.Length > 0 && strFilterVal[strFilterVal.Length - 1] == ';')
                         strFilterVal = strFilterVal.Remove(strFilterVal.Length - 1);
                     // Storage is sized from the filter entry count before interior NULs are
                     // removed, so it matches the number of channels listed.
@@ -116,6 +115,7 @@ namespace Trend
                     // Without a filter every child of the first Parameters node is a curve.
                     intCurveTotCount = xnlParameters[0].ChildNodes.Count;
                     objTrend.objTrendData.InitData(intCurveTotCount);
+                    ArlFileredValues = null;
                 }
                 // At most five curves are configured, whatever the file or filter lists.
                 objTrend.intConfigCurveCount = (intCurveTotCount > 5 ? 5 : intCurveTotCount);
@@ -285,6 +285,10 @@ namespace Trend
                     return Convert.ToInt16(node.Attributes["id"].Value, culInfo);
                 }
                 catch (XmlException)
+                {
+                    return 0;
+                }
+                catch (FormatException)
                 {
                     return 0;
                 }
