@@ -398,12 +398,12 @@ namespace VerficationReport
                 strArrGTableParameterize[i, 0] = DTMHelper.ObjAlwaysView.LoadResString("BATCHAUTOLOGCORRFACTOR");
                 strArrGTableParameterize[i++, 1] = " " + DTMHelper.GetFloatObjectValue("totalizer_totBatchAutoLagCorrFactor", false);
 
-                strArrGTableParameterize[i, 0] = DTMHelper.ObjAlwaysView.LoadResString("CURRENTBATCHCOUNTS");
+                strArrGTableParameterize[i, 0] = DTMHelper.ObjAlwaysView.LoadResString("CURRENTBATCHTOTAL");
                 // The current batch rows and the totals below pass true as the second argument to
                 // the value getters, while most other parameters pass false.
                 strArrGTableParameterize[i++, 1] = " " + DTMHelper.GetDoubleObjectValue("totalizer_totBatchCurrentDisp", true);
 
-                strArrGTableParameterize[i, 0] = DTMHelper.ObjAlwaysView.LoadResString("CURRENTBATCHTOTAL");
+                strArrGTableParameterize[i, 0] = DTMHelper.ObjAlwaysView.LoadResString("CURRENTBATCHCOUNTS");
                 strArrGTableParameterize[i++, 1] = " " + DTMHelper.GetUIntObjectValue("totalizer_totBatchCurrentCount", true);
 
 
