@@ -856,11 +856,13 @@ namespace VerficationReport
                     }
 
                     float fltYlocTemp = objPdfPage1.GetClientSize().Height - _fltMeterPipeCheckTrendYLoc;
-                    // When the computed Y lies past the page's client height, the overshoot is
-                    // used as the new Y on the same page. No page is added. For example, a height
-                    // of 780 and Y 830 give Y 50.
+                    // When the computed Y lies past the page's client height, a page is added and
+                    // the overshoot is used as the new Y on it. For example, a height of 780 and
+                    // Y 830 give Y 50 on the new page.
                     if (fltYlocTemp < 0)
                     {
+                        _objPdfDoc.Pages.Add();
+                        objPdfPage1 = _objPdfDoc.Pages[_objPdfDoc.Pages.Count - 1];
                         fltYlocTemp = fltYlocTemp*-1;
                        _fltMeterPipeCheckTrendYLoc = fltYlocTemp;
                     }
