@@ -667,6 +667,12 @@ namespace Trend
                 objTrend.objDlg.DTGMessageBox(objTrend.objHelper.GetTextFromResource("DTG_LOAD_FILE_FAILED"), MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly, "", "", 0);
                 return false;
             }
+            catch (UnauthorizedAccessException e)
+            {
+                Trend.objDebugger.DTGTraceMessage("DTGTrend", Severity.Error, e.Message + e.StackTrace);
+                objTrend.objDlg.DTGMessageBox(objTrend.objHelper.GetTextFromResource("DTG_LOAD_FILE_FAILED"), MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly, "", "", 0);
+                return false;
+            }
         }
 
         internal void Compare()
