@@ -299,6 +299,11 @@ namespace Dtm.Tests
             sensor.Checked = false;
             Button(3);
             Assert.Equal(new[] { 1, 0, 0, 0, 4, 0 }, _device.Read("alarmMasking"));
+            sensor = Field<RadTreeView>(Page<DiagConfiguration>("diagConfiguration1"), "radTreeViewConfig").Nodes[0].Nodes[0];
+            sensor.Checked = false;
+            sensor.Nodes[0].Checked = true;
+            Button(3);
+            Assert.Equal(new[] { 0, 0, 0, 0, 4, 0 }, _device.Read("alarmMasking"));
         }
     }
 }
