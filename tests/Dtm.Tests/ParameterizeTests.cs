@@ -187,6 +187,10 @@ namespace Dtm.Tests
 
             _dtm.Put("PrimaryCalcs_DensiMassEnabledState", 0);
             Assert.False(Field<DTGLabelTextUnit>(sensor, "txtNetQmMax").Enabled);
+            _dtm.Put("PrimaryCalcs_BatchFlowEnabledState", 1);
+            Application.DoEvents();
+            var mask = (System.Collections.IEnumerable)_dtm.Get("&&ObjectLimit&&Coordinator_outputMappingLogicDO1");
+            Assert.Equal(new[] { 1, 1, 1, 1, 1, 0 }, mask.Cast<object>().Select(Convert.ToInt32));
         }
 
         [Fact]
