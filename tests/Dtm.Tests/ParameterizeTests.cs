@@ -123,6 +123,11 @@ namespace Dtm.Tests
 
             _dtm.Disconnect();
             Open();
+            Field<DTGLabelTextUnit>(Page<DeviceSetupTransmitter>("deviceSetup_Transmitter1"), "txtDampingQm").Text = "6";
+            Dlg.Answers.Enqueue(DialogResult.Cancel);
+            Button(1);
+            Assert.Equal(0f, _device.Read("FrontendCalcs_DampingMass"));
+            Assert.Single(_frame.Windows);
             Field<DTGLabelTextUnit>(Page<DeviceSetupTransmitter>("deviceSetup_Transmitter1"), "txtDampingQm").Text = "4";
             Dlg.Answers.Enqueue(DialogResult.Yes);
             Button(1);

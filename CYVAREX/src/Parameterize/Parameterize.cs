@@ -1266,10 +1266,10 @@ namespace CYVAREX.Src.Parameterize
                         }
                     }
                 }
-                else if (Math.Abs(_dblDataSet - 2.00) < double.Epsilon)
+                else if (caliber != DialogResult.Cancel && Math.Abs(_dblDataSet - 2.00) < double.Epsilon)
                 {
                     // When the user answers No and the data set is 2, the download still starts.
-                    // Only the database write is skipped.
+                    // Only the database write is skipped. Cancel starts nothing.
                     GeneralCodes code = _svItems.StartSequence(sequanceName);
                     if ((int)code == -2142633982)
                     {
