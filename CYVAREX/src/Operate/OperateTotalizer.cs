@@ -196,6 +196,11 @@ namespace CYVAREX.Src.Operate
             (txtTotalQvRevTref).UnRegister();
             (txtTotalQmSum).UnRegister();
             (txtTotalQvSum).UnRegister();
+            (txtTotalNetQmSum).UnRegister();
+            (txtTotalNetQvSum).UnRegister();
+            (txtTotalQvSumTref).UnRegister();
+            (txtTotBatchCurrentCount).UnRegister();
+            (txtCurrentBatchCounts).UnRegister();
         }
 
         #endregion
