@@ -134,14 +134,14 @@ namespace CYVAREX.Src.Diagnosis
         /// <returns></returns>
         bool IDtmActiveXControl.Init(string invokeId, string functionCall, IDtm dtm)
         {
-            // Only a NullReferenceException is caught. Any such failure shows an error and closes
-            // the view through the cancel path.
+            // Only a NullReferenceException is caught. Once the always-view and the dialog are set,
+            // such a failure shows an error and closes the view through the cancel path.
             try
             {
                 // Retrieve the IFDTManager interface pointer from the main FDT executable
                 if (dtm == null) { return false; }
                 // If dtm does not implement IFDTManagerCallback, the cast gives null and the next
-                // call throws. That exception closes the view below.
+                // call throws. Init then returns false below.
                 objFDTManagerRef = dtm as IFDTManagerCallback;
 
                 bool blnSettings = false;
@@ -243,6 +243,10 @@ namespace CYVAREX.Src.Diagnosis
             //otherwise close the dtm
             catch (System.NullReferenceException ex)
             {
+                // A failure before the always-view and the dialog were set leaves nothing to show
+                // the error with, so Init only reports it.
+                if (objAlwaysView == null || objDlg == null)
+                    return false;
                 CloseOnError(ex, "IDtmActiveXControl.Init failed");
                 return false;
             }
@@ -255,7 +259,8 @@ namespace CYVAREX.Src.Diagnosis
         bool IDtmActiveXControl.PrepareToRelease()
         {
             // If simulation is still on, the user is told about it, pending data is committed and
-            // simulation is switched off. ClearAll and Cleanup run whatever the answer.
+            // simulation is switched off, on the UI thread and before ClearAll and Cleanup, which
+            // run whatever the answer.
             if (diagnosisOverview1.blnSimlnMode)
             {
                 if (objDlg.DTGMessageBox(objAlwaysView.LoadResString("DTM_INFRMN_SIMLN"), MessageBoxButtons.OK,
@@ -265,7 +270,7 @@ namespace CYVAREX.Src.Diagnosis
                     dtgCtrlItemHandler1.CommitDataChanges();
                     if (this.InvokeRequired)
                     {
-                        this.BeginInvoke((MethodInvoker)delegate () { diagnosisOverview1.SwitchOffSimulation(); });
+                        this.Invoke((MethodInvoker)delegate () { diagnosisOverview1.SwitchOffSimulation(); });
                     }
                     else
                     {
@@ -503,7 +508,7 @@ namespace CYVAREX.Src.Diagnosis
                         dtgCtrlItemHandler1.CommitDataChanges();
                         if (this.InvokeRequired)
                         {
-                            this.BeginInvoke((MethodInvoker)delegate () { diagnosisOverview1.SwitchOffSimulation(); });
+                            this.Invoke((MethodInvoker)delegate () { diagnosisOverview1.SwitchOffSimulation(); });
                         }
                         else
                         {
