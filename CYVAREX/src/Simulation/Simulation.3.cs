@@ -88,14 +88,18 @@ namespace CYVAREX.Src.Simulation
             }
             catch (NullReferenceException ex)
             {
+                // A failure before the always-view and the dialog were set leaves nothing to show
+                // the error with, so Init only reports it.
+                if (_objAlwaysView == null || _objDlg == null)
+                    return false;
                 CloseOnError(ex);
-                // If the failure happened before the always-view was fetched, this line throws a
-                // second exception out of Init.
                 _objAlwaysView.CommunicationActive = false;
                 return false;
             }
             catch (Exception ex)
             {
+                if (_objAlwaysView == null || _objDlg == null)
+                    return false;
                 CloseOnError(ex);
                 _objAlwaysView.CommunicationActive = false;
                 return false;

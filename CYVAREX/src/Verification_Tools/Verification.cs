@@ -749,9 +749,10 @@ namespace CYVAREX.Src.Verification_Tools
                 // event cannot run before the tree exists on the UI-thread path.
                 RegisterEvent();
 
-                // This needs the tree already loaded by PerformGUIOperations. That is only certain
-                // when it ran synchronously above.
-                tvwCalibrationTree.Nodes[0].Font = new Font(this.Font, FontStyle.Bold);
+                // The tree is loaded by PerformGUIOperations, which was only queued when called off
+                // the UI thread; an empty tree has no root to make bold.
+                if (tvwCalibrationTree.Nodes.Count > 0)
+                    tvwCalibrationTree.Nodes[0].Font = new Font(this.Font, FontStyle.Bold);
                 // This opens the start page by default and sets the caption.
                 ShowControl(CYVAREX.Src.Verification_Tools.Verification.STR_COMPONENT_NAME);
 
@@ -760,12 +761,17 @@ namespace CYVAREX.Src.Verification_Tools
             catch (NullReferenceException ex)
             {
                 // Both handlers do the same thing. The error is shown, changes are discarded, and
-                // the control is closed.
+                // the control is closed. A failure before the always-view and the dialog were set
+                // leaves nothing to show the error with, so Init only reports it.
+                if (_objAlwaysView == null || _objDlg == null)
+                    return false;
                 CloseOnError(ex);
                 return false;
             }
             catch (Exception ex)
             {
+                if (_objAlwaysView == null || _objDlg == null)
+                    return false;
                 CloseOnError(ex);
                 return false;
             }
