@@ -203,10 +203,10 @@ namespace GALNOBEX.Src
 
                     //Discussed with OR and COR team, We will not show Diag Bit Info or Interface Field Warning as error.
                     //"CommFailure" is a common error for all VT4 DTM's if VT4 field device is not communicating.So "Warning" is changed to "NotConfigured".           
-                    if ((intCommand == 1 && intRetResultByte == 0x50) || (intCommand == 2 && intRetResultByte == 0x50) || (intCommand == 3 && intRetResultByte == 0x50)
-                        || (intCommand == 11 && intRetResultByte == 0x50) || (intCommand == 12 && intRetResultByte == 0x50) || (intCommand == 13 && intRetResultByte == 0x50)
-                        || (intCommand == 14 && intRetResultByte == 0x50) || (intCommand == 15 && intRetResultByte == 0x50) || (intCommand == 16 && intRetResultByte == 0x50)
-                        || (intCommand == 48 && intRetResultByte == 0x50))                      
+                    if ((intCommand == 1 && intErrCode == 0x50) || (intCommand == 2 && intErrCode == 0x50) || (intCommand == 3 && intErrCode == 0x50)
+                        || (intCommand == 11 && intErrCode == 0x50) || (intCommand == 12 && intErrCode == 0x50) || (intCommand == 13 && intErrCode == 0x50)
+                        || (intCommand == 14 && intErrCode == 0x50) || (intCommand == 15 && intErrCode == 0x50) || (intCommand == 16 && intErrCode == 0x50)
+                        || (intCommand == 48 && intErrCode == 0x50))                      
                     {
                         strMessage = string.Empty;
                         recordState = DRAVEVIO.DTM500.Library.RecordState.NotConfigured;
